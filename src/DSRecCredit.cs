@@ -1,0 +1,13 @@
+using DotNet.Business;
+using DotNet.CardRW.Server;
+using DotNet.Utilities;
+
+namespace DotNet.WinForm
+{
+    class DSRecCredit
+    {
+        public DotNet.Business.OneCard.socialAddMoneyEntity socialAddMoneyEntity = null;
+
+
+    }
+}
