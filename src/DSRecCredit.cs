@@ -1,5 +1,4 @@
 using DotNet.Business;
-using DotNet.CardRW.Server;
 using DotNet.Utilities;
 
 namespace DotNet.WinForm

@@ -90,7 +90,7 @@ namespace DotNet.WinForm
 
                     //通过门票获取门票实体
                     cardEntity cardEntity = DBServiceHelper.cardService.GetEntity(UserInfo, GridSFZ.Rows[e.RowIndex].Cells[Col票ID.Name].Value.ToString());
-                    frm_ic = new FrmBindOtherMsg_ICCard() { ParentText = ParentText, cardno = "'" + cardEntity + "'", 售票单 = cardEntity.Orderno.Value };
+                    frm_ic = new FrmBindOtherMsg_ICCard() { ParentText = ParentText, cardno = "'" + cardEntity.Cardno + "'", 售票单 = cardEntity.Orderno.Value };
                     frm_ic.ShowDialog();
                 }
 

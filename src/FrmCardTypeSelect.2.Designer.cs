@@ -3265,5 +3265,24 @@ namespace DotNet.WinForm
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn34;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn35;
         private DataGridViewCheckBoxColumn col可搭售;
+        private Panel panel5;
+        private Panel panel15;
+        private NumericUpDown npStockAll;
+        private NumericUpDown npStockday;
+        private RadioButton radioStockInOut;
+        private RadioButton radioStockday;
+        private RadioButton radioStockall;
+        private RadioButton radioStock0;
+        private LabelExtend labelExtend16;
+        private LabelExtend labelExtend19;
+        private NumericUpDown upyajin;
+        private NumericUpDown Edt销售价格;
+        private NumericUpDown Edt赠送金额;
+        private TextBoxExtend txt线上产品编号;
+        private GroupBox groupBox1;
+        private GroupBox groupBox3;
+        private GroupBox groupBox4;
+        private DataGridViewExtend grid充值;
+        private TabPage tab搭售设置;
     }
 }

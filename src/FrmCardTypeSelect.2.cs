@@ -43,6 +43,65 @@ namespace DotNet.WinForm
     /// </summary>
     public partial class FrmCardTypeSelect : BaseForm
     {
+        /// <summary>
+        /// 选中的票类分组(tGoodsCatalogue.id)
+        /// </summary>
+        private string TicketGroupID = "";
+
+        /// <summary>
+        /// 票类显示图片(tFaceFingerInfo)
+        /// </summary>
+        private DotNet.Business.OneCard.tFaceFingerInfoEntity tFaceFingerInfoEntity = null;
+
+        /// <summary>
+        /// 确认选择后返回: 票类id、销售价格、名称(同一下标是同一票类)
+        /// </summary>
+        public System.Collections.Generic.List<string> SelList = new System.Collections.Generic.List<string>();
+        public System.Collections.Generic.List<string> Selprice = new System.Collections.Generic.List<string>();
+        public System.Collections.Generic.List<string> Selname = new System.Collections.Generic.List<string>();
+
+        public FrmCardTypeSelect()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 加载窗体: 模版、次数共用、产品类型下拉, 产品目录树(选中根节点即查询列表), 浏览状态
+        /// </summary>
+        public override void FormOnLoad()
+        {
+            try
+            {
+                ComboBoxSelect.GetReportByCode(UserInfo, comboBoxExtend1, "   fType='0'");
+                ComboBoxSelect.GetReportByCode(UserInfo, comboBoxExtend2, "   fType='0'");
+                ComboBoxSelect.GetCardPrint(UserInfo, cbcardprint);
+                DataTable dt次数共用 = DBServiceHelper.businessDbHelper.Fill(@"select  '0' as ItemKey ,'' as ItemValue union all   select ItemKey,ItemValue
+                 from ItemsAdmin where code ='CheckItemGroup'  and Itemtype =1 and ISNULL(DeletionStateCode,0)=0");
+                Col次数共用.Items.Clear();
+                for (int i = 0; i < dt次数共用.Rows.Count; i++)
+                {
+                    Col次数共用.Items.Add(dt次数共用.Rows[i]["ItemValue"].ToString());
+                }
+                // 产品类型的值即下拉项的序号, 与添加菜单各项的 Tag(0-9)一致
+                DataTable dtType = new DataTable();
+                dtType.Columns.Add("name", typeof(string));
+                dtType.Columns.Add("Id", typeof(int));
+                for (int i = 0; i < cbmodetype.Items.Count; i++)
+                {
+                    dtType.Rows.Add(cbmodetype.Items[i].ToString(), i);
+                }
+                cbmodetype.DisplayMember = "name";
+                cbmodetype.ValueMember = "Id";
+                cbmodetype.DataSource = dtType;
+                LoadTree();
+                SetStatus(0);
+            }
+            catch (Exception ex)
+            {
+                ListBoxAdd_Value = ex.Message;
+            }
+        }
+
 
         public string GetCharStart()
         {

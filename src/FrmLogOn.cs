@@ -8,6 +8,7 @@ using DotNet.Model;
 using DotNet.Utilities;
 using DotNet.WinForm.CommonModule.Common;
 using DotNet.WinForm.CommonModule.LogOn;
+using DotNet.WinForm.CommonModule.Utilities;
 using System.IO;
 using DRARELOR.GatewayAgent;
 using System.Text;
@@ -870,6 +871,7 @@ namespace DotNet.WinForm
                 }
             }
             this.txtUserName.Text = BaseSystemInfo.CurrentNickName;
+            this.chkOffLine.Checked = !BaseSystemInfo.OnInternet;
         }
 
         /// <summary>

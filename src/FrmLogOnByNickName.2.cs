@@ -20,6 +20,7 @@ using DotNet.WinForm.CommonModule.Agent.CyvaVik;
 using DRARELOR.Platform.API.Server.CyvaVik.Request;
 using DRARELOR.Platform.API.Server.CyvaVik.Response;
 using DRARELOR.Platform.API.Server.CyvaVik.Enum;
+using DotNet.WinForm.Properties;
 
 namespace DotNet.WinForm
 {

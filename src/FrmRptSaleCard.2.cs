@@ -1,7 +1,6 @@
 using DotNet.Business;
 using DotNet.Business.OneCard;
 using DotNet.Model;
-using DotNet.Model.OneCardModel;
 using DotNet.Utilities;
 using DotNet.WinForm.CommonModule.Utilities;
 using ICSharpCode.TextEditor.Actions;

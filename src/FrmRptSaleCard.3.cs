@@ -20,7 +20,7 @@ using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 namespace DotNet.WinForm
 {
-    public partial class FrmRptSaleCard : DotNet.Utilities.BaseForm
+    public partial class FrmRptSaleCard : BaseForm
     {
         /// <summary>
         /// Ends each grid's BeginInit and resumes the suspended layouts, so it must run last, once

@@ -17,8 +17,6 @@ namespace DotNet.WinForm
 	{
 		private bool b多支付方式 = false;
 
-		private IContainer components = null;
-
 		public FrmRptSaleCard()
 		{
 			this.InitializeComponent();

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using System.Xml.Xsl;
-using System.Xml.Xsl.Runtime;
 using System.Xml.XPath;
 using System.Xml.Schema;
 
@@ -28,7 +27,6 @@ using System.Net.Sockets;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using DotNet.WinForm.BusinessModule;
-using ReportLibrary;
 using System.Speech.Synthesis;
 
 namespace DotNet.WinForm

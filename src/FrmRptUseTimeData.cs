@@ -89,9 +89,9 @@ namespace DotNet.WinForm
 
         public override void FormOnLoad()
         {
-            DotNet.WinForm.CommonModule.Utilities.ComboBoxSelect.GetSaleType(UserInfo, Edt销售途径);
-            DotNet.WinForm.CommonModule.Utilities.ComboBoxSelect.GetCardType(UserInfo, Edt门票票类, "");
-            DotNet.WinForm.CommonModule.Utilities.ComboBoxSelect.GetSocialNo(UserInfo, Edt售票单位);
+            ComboBoxSelect.GetSaleType(UserInfo, Edt销售途径);
+            ComboBoxSelect.GetCardType(UserInfo, Edt门票票类, "");
+            ComboBoxSelect.GetSocialNo(UserInfo, Edt售票单位);
             ComboBoxSelect.Get门店站点(UserInfo, cbsite, "");
 
             this.Edt售票时间结束.Value = System.DateTime.Now.Date.AddDays(1).AddSeconds(-1);

@@ -1339,7 +1339,7 @@ namespace DotNet.WinForm
                             if (ticketinfo.NoPrint == 1 && ticketinfo.Report_ID != "")
                             {                              
                                 this.ListBoxAdd_Value = "打印门票[" + pCardNo.Cardno.ToString() + "]";
-                                this.TicketCode.PrintTicket(pCardNo);
+                                TicketCode.PrintTicket(pCardNo);
                                 // The 600 ms pause gives the printer time between multi-part
                                 // tickets.
                                 Thread.Sleep(600);//打印多联时给缓冲时间，防止打印机卡顿  
@@ -1434,7 +1434,7 @@ namespace DotNet.WinForm
             // Nothing is printed until a sale has set Orderno.
             if (string.IsNullOrEmpty(Orderno))
                 return;
-            this.TicketCode.PrintSaleOrder(Orderno);
+            TicketCode.PrintSaleOrder(Orderno);
         }
 
         protected override void Dispose(bool disposing)

@@ -6,7 +6,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Ribbon.Controls;
 using DotNet.Business;
 using DotNet.Business.CardRW;
-using DotNet.Business.CardRW.RFID;
 using DotNet.Business.Normal;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DotNet.Utilities;
 using DotNet.Business;
 using System.Runtime.Serialization.Json;
-using Comm;
 using NPOI.HSSF.UserModel;
 using NPOI.XSSF.UserModel;
 using NPOI.SS.UserModel;

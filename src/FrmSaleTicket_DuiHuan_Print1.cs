@@ -153,7 +153,7 @@ namespace DotNet.WinForm {
                     string num = this.rbNumber.Checked ? code : string.Empty;
                     string orderId = this.radioButtonExtend1.Checked ? code : string.Empty;
                     this.bLoading = true;
-                    string result = DSOrder.QueryOrderSale(base.UserInfo, id, num, orderId, this.comboBoxExtend1);
+                    string result = DSOrder.QueryOrderSale(base.UserInfo, id, num, orderId, this.comboBoxExtend1, false);
                     if (result != "SUCCESS") {
                         string sql = "select  convert(varchar(200),pdate,120) as pdate,tb_ticketsale_id  from  tb_ticketsale where 1=1  ";
                         if (!string.IsNullOrEmpty(id)) {

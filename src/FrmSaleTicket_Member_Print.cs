@@ -1003,8 +1003,8 @@ namespace DotNet.WinForm
                                     printentity.游玩项目 = ticketkindEntity.Description;
                                     printentity.包含人次 = maxNum.ToString();
                                     printentity.票价 = needMoney.ToString("N2");
-                                    printentity.优惠金额 = (cardInfo.Will_money - cardInfo.Rec_money).ToString("N2");
-                                    printentity.实收金额 = cardInfo.Rec_money.ToString("N2");
+                                    printentity.优惠金额 = (cardInfo.Will_money - cardInfo.Rec_money).Value.ToString("N2");
+                                    printentity.实收金额 = cardInfo.Rec_money.Value.ToString("N2");
                                     printentity.有效期始 = beginDate.ToString("yyyy-MM-dd HH:mm:ss");
                                     printentity.有效期至 = endDate.ToString("yyyy-MM-dd HH:mm:ss");
                                     printentity.是否含保险 = "不含保险";

@@ -10,7 +10,6 @@ using DotNet.WinForm.CommonModule.Utilities;
 using DotNet.Utilities;
 using DotNet.WinForm.CommonModule.DateFormat;
 using DotNet.Business.OneCard;
-using ReportOffline;
 
 namespace DotNet.WinForm
 {
@@ -1187,7 +1186,7 @@ namespace DotNet.WinForm
                         for (int i = 0; i < _csOrderPayQueryRes.TicketList.Count; i++)
                         {
                             csOrderPayQueryResTicket resTicketMsg = _csOrderPayQueryRes.TicketList[i];
-                            PrintCardNoMsg m_PrintCardInfo = new ReportOffline.PrintCardNoMsg();
+                            PrintCardNoMsg m_PrintCardInfo = new PrintCardNoMsg();
 
                             ticketkindEntity kindinfo = DBServiceHelper.ticketkindService.GetEntity(UserInfo, resTicketMsg.ticketno.ToString());
 

@@ -7,7 +7,7 @@ using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using DotNet.WinForm.CommonModule.Utilities.UserControl;
 using ComboBox = DotNet.WinForm.CommonModule.Utilities.UserControl.ComboBoxExtend;
-using TextBox = DotNet.WinForm.CommonModule.Utilities.UserControl.TextBoxExtend;
+using TextBox = DotNet.WinForm.TextBoxExtend;
 
 
 namespace DotNet.WinForm

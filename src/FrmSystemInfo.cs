@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Drawing;
 using System.Windows.Forms;
 using DotNet.Utilities;
 using DotNet.UI;
@@ -10,6 +12,7 @@ using Newtonsoft.Json.Linq;
 using System.Security.Cryptography;
 using System.Net.Sockets;
 using DotNet.WinForm;
+using DotNet.Business.OneCard;
 
 namespace DotNet.WinForm
 {
@@ -829,5 +832,258 @@ namespace DotNet.WinForm
         }
         #endregion
 
+        #region 窗体、参数读取与保存
+        /// <summary>
+        /// 参数配置窗体
+        /// </summary>
+        public FrmSystemInfo()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// 读取 SystemInfo 中本程序用到的参数
+        /// </summary>
+        public override void FormOnLoad()
+        {
+            try
+            {
+                DataTable dt = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill("select * from SystemInfo");
+                if (dt == null || dt.Rows.Count == 0)
+                {
+                    return;
+                }
+                DataRow row = dt.Rows[0];
+                this.textBoxExtend10.Text = this.GetSetting(row, "ServerIP");
+                this.textBoxExtend13.Text = this.GetSetting(row, "ServerPort");
+                this.EdtHttp地址.Text = this.GetSetting(row, "CZCOM");
+                this.edtserverip2.Text = this.GetSetting(row, "ServerIP2");
+                this.edttcp2.Text = this.GetSetting(row, "TcpPort2");
+                this.edthttp2.Text = this.GetSetting(row, "HttpPort2");
+                this.textBoxExtend15.Text = this.GetSetting(row, "MobilePayMaxTime");
+                this.EdtPayMultiType.Checked = this.GetSetting(row, "PayMultiType") == "1";
+                this.textBox7.Text = this.GetSetting(row, "OnetTicketInAllLimit");
+                this.radioButton12.Checked = this.GetSetting(row, "PrintIDType") == "1";
+                this.radioButton11.Checked = !this.radioButton12.Checked;
+                this.textBox3.Text = this.GetSetting(row, "AreaNM");
+                this.ckrefundanlysale.Checked = this.GetSetting(row, "Refundanlysale") == "1";
+                this.Edt支持订单提前取票.Checked = this.GetSetting(row, "OrderPreGet") == "1";
+                this.checkBox2.Checked = this.GetSetting(row, "QuanYuTong") == "1";
+                this.checkBox4.Checked = this.GetSetting(row, "ICCardBackStock") == "1";
+                this.comboBox4.SelectedIndex = this.GetSetting(row, "HotelBuildType") == "1" ? 1 : 0;
+                if (this.GetSetting(row, "CheckTicketEndTime") != "")
+                {
+                    this.dateTimePicker1.Value = ConvertUtil.ToDateTime(DateTime.Today.ToString("yyyy-MM-dd ") + this.GetSetting(row, "CheckTicketEndTime").Trim());
+                }
+                if (this.GetSetting(row, "HotelBuildTime") != "")
+                {
+                    this.dateTimePicker6.Value = ConvertUtil.ToDateTime(DateTime.Today.ToString("yyyy-MM-dd ") + this.GetSetting(row, "HotelBuildTime").Trim());
+                }
+                if (this.GetSetting(row, "SeatUseColor") != "")
+                {
+                    this.panel4.BackColor = Color.FromArgb(unchecked((int)Convert.ToUInt32(row["SeatUseColor"])));
+                }
+                if (this.GetSetting(row, "SeatUnUseColor") != "")
+                {
+                    this.panel5.BackColor = Color.FromArgb(unchecked((int)Convert.ToUInt32(row["SeatUnUseColor"])));
+                }
+                this.textBox10.Text = this.GetSetting(row, "SeatSize");
+                this.textBox11.Text = this.GetSetting(row, "SeatTextSize");
+            }
+            catch (Exception ex)
+            {
+                ListBoxAdd_Value = ex.Message;
+            }
+        }
+
+        /// <summary>
+        /// 读一列的值(无此列或为空时为空串)
+        /// </summary>
+        private string GetSetting(DataRow row, string columnName)
+        {
+            if (!row.Table.Columns.Contains(columnName) || row[columnName] == DBNull.Value)
+            {
+                return string.Empty;
+            }
+            return row[columnName].ToString();
+        }
+
+        /// <summary>
+        /// 保存
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Dictionary<string, object> parameters = new Dictionary<string, object>();
+                parameters.Add("@ServerIP", this.textBoxExtend10.Text.Trim());
+                parameters.Add("@ServerPort", this.textBoxExtend13.Text.Trim());
+                parameters.Add("@CZCOM", this.EdtHttp地址.Text.Trim());
+                parameters.Add("@ServerIP2", this.edtserverip2.Text.Trim());
+                parameters.Add("@TcpPort2", this.edttcp2.Text.Trim());
+                parameters.Add("@HttpPort2", this.edthttp2.Text.Trim());
+                parameters.Add("@MobilePayMaxTime", ConvertUtil.ToInt(this.textBoxExtend15.Text.Trim()));
+                parameters.Add("@PayMultiType", this.EdtPayMultiType.Checked ? 1 : 0);
+                parameters.Add("@OnetTicketInAllLimit", ConvertUtil.ToInt(this.textBox7.Text.Trim()));
+                parameters.Add("@PrintIDType", this.radioButton12.Checked ? 1 : 0);
+                parameters.Add("@AreaNM", this.textBox3.Text.Trim());
+                parameters.Add("@Refundanlysale", this.ckrefundanlysale.Checked ? 1 : 0);
+                parameters.Add("@OrderPreGet", this.Edt支持订单提前取票.Checked ? 1 : 0);
+                parameters.Add("@QuanYuTong", this.checkBox2.Checked ? 1 : 0);
+                parameters.Add("@ICCardBackStock", this.checkBox4.Checked ? 1 : 0);
+                parameters.Add("@HotelBuildType", this.comboBox4.SelectedIndex == 1 ? 1 : 0);
+                parameters.Add("@CheckTicketEndTime", this.dateTimePicker1.Value.ToString("HH:mm:ss"));
+                parameters.Add("@HotelBuildTime", this.dateTimePicker6.Value.ToString("HH:mm:ss"));
+                parameters.Add("@SeatUseColor", (long)unchecked((uint)this.panel4.BackColor.ToArgb()));
+                parameters.Add("@SeatUnUseColor", (long)unchecked((uint)this.panel5.BackColor.ToArgb()));
+                parameters.Add("@SeatSize", ConvertUtil.ToInt(this.textBox10.Text.Trim()));
+                parameters.Add("@SeatTextSize", ConvertUtil.ToInt(this.textBox11.Text.Trim()));
+                List<string> columns = new List<string>();
+                foreach (string name in parameters.Keys)
+                {
+                    columns.Add(name.Substring(1) + "=" + name);
+                }
+                DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.ExecuteNonQuery("update SystemInfo set " + string.Join(",", columns.ToArray()), parameters);
+                TicketCode.GetSystemInfo(this.UserInfo);
+                ListBoxAdd_Value = "保存成功";
+            }
+            catch (Exception ex)
+            {
+                ListBoxAdd_Value = ex.Message;
+            }
+        }
+
+        /// <summary>
+        /// 取消
+        /// </summary>
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// 清理本机登录信息
+        /// </summary>
+        private void buttonExtend11_Click(object sender, EventArgs e)
+        {
+            BaseSystemInfo.CurrentUserName = string.Empty;
+            BaseSystemInfo.CurrentNickName = string.Empty;
+            BaseSystemInfo.CurrentPassword = string.Empty;
+            BaseSystemInfo.HistoryUsers = new string[0];
+            UserConfigHelper.SaveConfig();
+            ListBoxAdd_Value = "已清理本机登录信息";
+        }
+
+        /// <summary>
+        /// 清理本机界面排版
+        /// </summary>
+        private void buttonExtend12_Click(object sender, EventArgs e)
+        {
+            string styleDirectory = Path.Combine(BaseSystemInfo.StartupPath, "Config", "FormStyle");
+            if (Directory.Exists(styleDirectory))
+            {
+                Directory.Delete(styleDirectory, true);
+            }
+            ListBoxAdd_Value = "已清理本机界面排版";
+        }
+
+        /// <summary>
+        /// 自助机购买须知: 双击全选
+        /// </summary>
+        private void textBoxExtend14_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            this.textBoxExtend14.SelectAll();
+        }
+        #endregion
+
+        #region 硬件测试
+        /// <summary>
+        /// 读取证件
+        /// </summary>
+        private void buttonExtend16_Click(object sender, EventArgs e)
+        {
+            IDCardMsg msg = SFZ_ReadSFZ(this.Text);
+            this.listBox1.Items.Add(msg == null ? "读取证件失败" : "读取证件成功");
+            this.textBoxExtend22.Text = msg == null ? string.Empty : JsonConvert.SerializeObject(msg);
+        }
+
+        /// <summary>
+        /// 响声音: 按声音时长(毫秒)响声音次数次
+        /// </summary>
+        private void buttonExtend17_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < ConvertUtil.ToInt(this.textBoxExtend23.Text); i++)
+            {
+                Console.Beep(2000, ConvertUtil.ToInt(this.textBoxExtend21.Text));
+            }
+        }
+
+        /// <summary>
+        /// 播放声音内容
+        /// </summary>
+        private void buttonExtend19_Click(object sender, EventArgs e)
+        {
+            System.Speech.Synthesis.SpeechSynthesizer synthesizer = new System.Speech.Synthesis.SpeechSynthesizer();
+            synthesizer.SpeakAsync(this.textBoxExtend24.Text);
+        }
+
+        /// <summary>
+        /// 按行数、列数设计坐席
+        /// </summary>
+        private void buttonExtend20_Click(object sender, EventArgs e)
+        {
+            ListBoxAdd_Value = this.seatDesign1.BuildSeat(ConvertUtil.ToInt(this.textBoxExtend25.Text), ConvertUtil.ToInt(this.textBoxExtend26.Text));
+        }
+
+        /// <summary>
+        /// 点击坐席时启用或禁用
+        /// </summary>
+        private void radioButton6_Click(object sender, EventArgs e)
+        {
+            this.seatDesign1.bActive = this.radioButton6.Checked ? 1 : 0;
+        }
+        #endregion
+
+        #region 检票服务、WebTicket 测试
+        /// <summary>
+        /// 检票服务与 WebTicket 的测试报文不在本程序中, 这些按钮只记下未执行
+        /// </summary>
+        private void NotInProgram(object sender)
+        {
+            ListBoxAdd_Value = "[" + ((Control)sender).Text + "] 测试报文不在本程序中, 未执行";
+        }
+
+        private void buttonExtend1_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend2_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend3_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend5_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend6_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend7_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend8_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend9_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend10_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend13_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend14_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend15_Click(object sender, EventArgs e) { this.NotInProgram(sender); }
+        private void buttonExtend18_Click_1(object sender, EventArgs e) { this.NotInProgram(sender); }
+
+        /// <summary>
+        /// 清空返回
+        /// </summary>
+        private void buttonExtend4_Click(object sender, EventArgs e)
+        {
+            this.textBoxExtend2.Text = string.Empty;
+            this.textBoxExtend17.Text = string.Empty;
+            this.textBoxExtend5.Text = string.Empty;
+        }
+
+        /// <summary>
+        /// 会员卡密码解析(解析方法不在本程序中)
+        /// </summary>
+        private void textBoxExtend7_TextChanged(object sender, EventArgs e)
+        {
+            this.textBoxExtend8.Text = string.Empty;
+        }
+        #endregion
     }
 }

@@ -7,7 +7,6 @@ using DotNet.Business.CardRW;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using DotNet.WinForm.CommonModule.Utilities.UserControl;
-using SocketClient.Utilities.ConfigHelper;
 using System.Data;
 
 namespace DotNet.WinForm

@@ -29,7 +29,7 @@ namespace DotNet.WinForm
         {
             Common_New.SetDateTimePickerToDay(dateTimePicker1, 0);
             Common_New.SetDateTimePickerToDay(dateTimePicker2, 1);
-            buttonExtend8.PerformClick();
+            buttonExtend5.PerformClick();
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace DotNet.WinForm
                 string retInfo = string.Empty;
 
                 string posId = DBServiceHelper.tPosDownTaskService.Add(this.UserInfo, posTask, out retCode, out retInfo);
-                if (retCode == StatusCode.OK.ToString())
+                if (retCode == StatusCode.OKAdd.ToString())
                 {
                     this.ListBoxAdd("门票[" + pingHao + "]退租储物柜[" + lockerName + "]柜门[" + lockerCode + "]已生成退租记录", true);
                     LockerReqMsg sendmsg = new LockerReqMsg();

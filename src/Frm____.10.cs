@@ -10,7 +10,7 @@ using System.Drawing.Printing;
 using System.Net.Sockets;
 namespace DotNet.WinForm
 {
-    public partial class Frm门店编辑 : DotNet.WinForm.CommonModule.Utilities.UserControl.BaseForm
+    public partial class Frm门店编辑 : BaseForm
     {
         /// <summary>
         /// 单据ID

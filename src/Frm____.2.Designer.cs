@@ -36,17 +36,17 @@ namespace DotNet.WinForm
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm门票租赁));
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
-            this.Grd可消费项目列表 = new DotNet.WinForm.CommonModule.Utilities.UserControl.DataGridViewExtend();
+            this.Grd可消费项目列表 = new DotNet.WinForm.DataGridViewExtend();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.buttonExtend14 = new DotNet.WinForm.CommonModule.Utilities.UserControl.ButtonExtend();
-            this.EdtCardno = new DotNet.WinForm.CommonModule.Utilities.UserControl.TextBoxExtend();
+            this.buttonExtend14 = new DotNet.WinForm.ButtonExtend();
+            this.EdtCardno = new DotNet.WinForm.TextBoxExtend();
             this.lHint = new DotNet.WinForm.CommonModule.Utilities.UserControl.LabelExtend();
             this.splitter1 = new System.Windows.Forms.Splitter();
             this.tabControl2 = new System.Windows.Forms.TabControl();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.treeView1 = new System.Windows.Forms.TreeView();
             this.gdLocker = new System.Windows.Forms.FlowLayoutPanel();
-            this.buttonExtend7 = new DotNet.WinForm.CommonModule.Utilities.UserControl.ButtonExtend();
+            this.buttonExtend7 = new DotNet.WinForm.ButtonExtend();
             this.Col剩余可检次数 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col租赁物品 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -61,7 +61,7 @@ namespace DotNet.WinForm
             this.Column8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.labelExtend1 = new DotNet.WinForm.CommonModule.Utilities.UserControl.LabelExtend();
             this.comboBox1 = new System.Windows.Forms.ComboBox();
-            this.buttonExtend1 = new DotNet.WinForm.CommonModule.Utilities.UserControl.ButtonExtend();
+            this.buttonExtend1 = new DotNet.WinForm.ButtonExtend();
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Grd可消费项目列表)).BeginInit();
@@ -470,12 +470,12 @@ namespace DotNet.WinForm
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.TreeView treeView1;
         private System.Windows.Forms.FlowLayoutPanel gdLocker;
-        private CommonModule.Utilities.UserControl.ButtonExtend buttonExtend7;
+        private ButtonExtend buttonExtend7;
         private System.Windows.Forms.Panel panel2;
-        private CommonModule.Utilities.UserControl.TextBoxExtend EdtCardno;
+        private TextBoxExtend EdtCardno;
         private CommonModule.Utilities.UserControl.LabelExtend lHint;
-        private CommonModule.Utilities.UserControl.ButtonExtend buttonExtend14;
-        private CommonModule.Utilities.UserControl.DataGridViewExtend Grd可消费项目列表;
+        private ButtonExtend buttonExtend14;
+        private DataGridViewExtend Grd可消费项目列表;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col剩余可检次数;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col租赁物品;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
@@ -490,6 +490,6 @@ namespace DotNet.WinForm
         private System.Windows.Forms.DataGridViewTextBoxColumn Column8;
         private System.Windows.Forms.ComboBox comboBox1;
         private CommonModule.Utilities.UserControl.LabelExtend labelExtend1;
-        private CommonModule.Utilities.UserControl.ButtonExtend buttonExtend1;
+        private ButtonExtend buttonExtend1;
     }
 }

@@ -6,7 +6,6 @@ using DotNet.Business;
 using DevComponents.DotNetBar.Controls;
 using DotNet.Model;
 using DotNet.Utilities;
-using DotNet.WinForm.Utilities;
 using DotNet.WinForm.IDCardModule;
 
 namespace DotNet.WinForm
@@ -23,6 +22,10 @@ namespace DotNet.WinForm
         private TabControl tabControl2;
         private CommonModule.Utilities.UserControl.LabelExtend labelExtend10;
         private Panel panel7;
+        /// <summary>
+        /// Editable combo box rather than a drop-down list. The user can type a day count other
+        /// than 1 to 10, so code reading it must parse the text and handle bad input.
+        /// </summary>
         private ComboBox Edt售票当天开始有效天数;
         private DateTimePicker DT指定日期2;
         private DateTimePicker DT指定日期1;
@@ -42,12 +45,21 @@ namespace DotNet.WinForm
         private CommonModule.Utilities.UserControl.LabelExtend labelExtend5;
         private CommonModule.Utilities.UserControl.LabelExtend labelExtend18;
         private CommonModule.Utilities.UserControl.LabelExtend labelExtend15;
+        /// <summary>
+        /// Barcode marker. Input is limited to 3 characters and forced to upper case.
+        /// </summary>
         private TextBoxExtend Edt条码标识;
         private CommonModule.Utilities.UserControl.LabelExtend labelExtend6;
         private TextBoxExtend Edt票类名称;
         private TabPage tab检票规则设置;
         private Panel panel5;
         private MenuStrip miniToolStrip;
+        /// <summary>
+        /// Grid of attractions this product may pass. It uses EditOnEnter, so a click opens the
+        /// cell for editing at once. Check-box edits stay pending until the cell commits, which is
+        /// why the grid also handles CurrentCellDirtyStateChanged. Combo columns accept only their
+        /// listed items; a bound value outside that list makes the grid raise a DataError.
+        /// </summary>
         private DataGridViewExtend Grd可消费项目列表;
         private TabPage tab实名制规则;
         private TabPage tab控制管理设置;
@@ -57,6 +69,10 @@ namespace DotNet.WinForm
         private CheckBox ckIsSaleOneAll;
         private CheckBox ckIsSaleOne;
         private CheckBox Chk一票多人;
+        /// <summary>
+        /// Maximum number of ID documents. The on-form note says one ticket for several people is
+        /// allowed only when ID entry is required and this value is 1.
+        /// </summary>
         private NumericUpDown edtZjMaxNum;
         private CommonModule.Utilities.UserControl.LabelExtend labelExtend21;
         private CheckBoxExtend Chk手持售;
@@ -94,6 +110,10 @@ namespace DotNet.WinForm
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn43;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn44;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn48;
+        /// <summary>
+        /// Refund ratio of the sale amount, from 0 to 1 with two decimals, default 1. For example,
+        /// 0.80 on a 50.00 sale refunds 40.00.
+        /// </summary>
         private NumericUpDown textBoxExtend3;
         private Panel panel14;
         private ButtonExtend buttonExtend1;
@@ -106,6 +126,10 @@ namespace DotNet.WinForm
         private ToolStripMenuItem toolStripMenuItem1;
         private ToolStripMenuItem toolStripMenuItem2;
         private ToolStripMenuItem toolStripMenuItem3;
+        /// <summary>
+        /// Sale price, from 0 to 100000 with two decimals. Values outside that range are clamped by
+        /// NumericUpDown.
+        /// </summary>
         private NumericUpDown Edt销售价格;
         private NumericUpDown Edt赠送金额;
         private CheckBox Chk实名;
@@ -114,9 +138,18 @@ namespace DotNet.WinForm
         private CheckBox ck售后打印;
         private CommonModule.Utilities.UserControl.ComboBoxExtend comboBoxExtend4;
         private CheckBox checkBox1;
+        /// <summary>
+        /// Deposit amount, from 0 to 10000 with two decimals. The "已缴押金" check condition in the
+        /// attraction grid appears to relate to this deposit.
+        /// </summary>
         private NumericUpDown upyajin;
         private CommonModule.Utilities.UserControl.LabelExtend labelExtend16;
         private Panel panel15;
+        /// <summary>
+        /// Total stock and daily stock are each capped at 10000 by their Maximum. Which of the two
+        /// applies depends on the radio buttons in panel15, where radioStock0 (no stock control) is
+        /// the default.
+        /// </summary>
         private NumericUpDown npStockAll;
         private NumericUpDown npStockday;
         private RadioButton radioStockday;
@@ -160,6 +193,11 @@ namespace DotNet.WinForm
         public DotNet.Business.OneCard.tFaceFingerInfoEntity tFaceFingerInfoEntity = null;
         private CheckBox Chk预售出票;
         private CommonModule.Utilities.UserControl.LabelExtend labelExtend29;
+        /// <summary>
+        /// Minimum number of ID documents required at sale. The on-form note says any shortfall up
+        /// to edtZjMaxNum is added later. Both boxes keep the NumericUpDown default range of 0 to
+        /// 100, since no Maximum is set.
+        /// </summary>
         private NumericUpDown edtZjNum;
         private CommonModule.Utilities.UserControl.LabelExtend labelExtend17;
         CommonModule.Utilities.UserControl.LabelExtend labelExtend30;
@@ -211,6 +249,10 @@ namespace DotNet.WinForm
         private DataGridViewComboBoxColumn Col通行类型;
         private DataGridViewComboBoxColumn Col检票方式;
         private DataGridViewComboBoxColumn Col次数共用;
+        /// <summary>
+        /// Entry window start and end for each attraction. Only the time part is shown (HH:mm:ss),
+        /// so the date part of the bound value is not visible to the user.
+        /// </summary>
         private DevComponents.DotNetBar.Controls.DataGridViewDateTimeInputColumn Colbchecktime;
         private DevComponents.DotNetBar.Controls.DataGridViewDateTimeInputColumn ColeChecktime;
         private DataGridViewComboBoxColumn Col可检条件;

@@ -373,7 +373,7 @@ namespace DotNet.WinForm
                             entity.Enabled = 1;
                             entity.DeletionStateCode = 0;
                             catalogueID = DBServiceHelper.tGoodsCatalogueService.Add(UserInfo, entity, out strResult, out strError);
-                            if (strResult == DotNet.Utilities.StatusCode.OK.ToString())
+                            if (strResult == DotNet.Utilities.StatusCode.OKAdd.ToString())
                             {
                                 this.ListBoxAdd_Value = "新增商品分类[" + Col商品分类 + "]成功";
                                 DotNet.Business.OneCard.商品分组 info = new DotNet.Business.OneCard.商品分组();

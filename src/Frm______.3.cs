@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using DotNet.Business.OneCard;
 using Newtonsoft.Json.Linq;
 using System.Drawing.Printing;
@@ -19,7 +18,6 @@ using DotNet.Utilities.WinFormUI;
 using System.Linq;
 using DotNet.WinForm.Util.Printer;
 using DotNet.Business.OnlineShopping;
-using SocketClient.InitializeEquipment.JL.CRW01;
 namespace DotNet.WinForm
 {
 	/// <summary>

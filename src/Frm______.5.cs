@@ -548,8 +548,8 @@ case a.State when 0 then '租赁中' when 1 then '已归还' when 2 then '已撤
                 // to the server in one call.
                 string serviceResult = DBServiceHelper.tRoomUsePlanService.RentBack(UserInfo, Rent_YaJin, out rightMessages, out errMessages);
                 // Success is signalled only when rightMessages equals the text of
-                // StatusCode.Right. Anything else counts as a failure and shows errMessages.
-                if (rightMessages == StatusCode.Right.ToString())
+                // StatusCode.OK. Anything else counts as a failure and shows errMessages.
+                if (rightMessages == StatusCode.OK.ToString())
                 {
                     bool 退款失败 = false;
                     foreach (Rent_YaJinDetail Rent_YaJinDetail1 in Rent_YaJin.押金票号明细)

@@ -326,7 +326,7 @@ select  orderno,     sum(WillMoney-DiscountMoney+DiscountMoney2-FreeMoney-Discou
                 string sql = "";
                 string fsql = "";
                 //判断是否有模版
-                if (!DotNet.Business.OneCard.TicketCode.Check(UserInfo,"3001", out errMsg, out ProjectContent))
+                if (!TicketCode.Check(UserInfo,"3001", out errMsg, out ProjectContent))
                 {
                     ListBoxAdd_Value = "请先设计餐饮交班小票明细模版";
                 }
@@ -378,7 +378,7 @@ select  orderno,     sum(WillMoney-DiscountMoney+DiscountMoney2-FreeMoney-Discou
                 errMsg = "";
                 ProjectContent = "";
                 //判断是否有模版
-                if (!DotNet.Business.OneCard.TicketCode.Check(UserInfo,"3002", out errMsg, out ProjectContent))
+                if (!TicketCode.Check(UserInfo,"3002", out errMsg, out ProjectContent))
                 {
                     ListBoxAdd_Value = "请先设计餐饮交班小票收款模版";
                 }

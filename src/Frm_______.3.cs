@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using DotNet.Business.Print;
-using DotNet.Utility;
 
 namespace DotNet.WinForm
 {

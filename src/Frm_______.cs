@@ -1,6 +1,5 @@
 using DevExpress.XtraPrinting;
 using DotNet.Business.OneCard;
-using DotNet.Business.OneCard.CardRW;
 using DotNet.Utilities;
 using DotNet.WinForm.CommonModule.Utilities.UserControl;
 using DotNet.WinForm.DataImport;
@@ -528,9 +527,9 @@ namespace DotNet.WinForm
                 string iResult = string.Empty;
                 string strResultMsg = string.Empty;
                 //租赁都退租成功时再退租余额
-                var stra = DBServiceHelper.tRoomUsePlanService.RentBackInTicket(UserInfo, lists, listSql, ticketmoney, ref iResult, ref strResultMsg);
-                // Only an exact match with the Success status string counts as success.
-                if (iResult == StatusCode.Success.ToString())
+                var stra = DBServiceHelper.tRoomUsePlanService.RentBackInTicket(UserInfo, lists, listSql, ticketmoney, out iResult, out strResultMsg);
+                // Only an exact match with the OK status string counts as success.
+                if (iResult == StatusCode.OK.ToString())
                 {
                     this.DialogResult = DialogResult.OK;
                     return;

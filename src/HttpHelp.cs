@@ -9,7 +9,7 @@ using System.Web;
 
 namespace DotNet.WinForm
 {
-    public class HttpHelp
+    public partial class HttpService
     {
         /// <summary>  
         /// 通过URL获取URL返回值  

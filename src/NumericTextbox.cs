@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ExcelModule;
 using DevComponents.DotNetBar;
 using DotNet.Utilities;
 

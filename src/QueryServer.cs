@@ -4,7 +4,6 @@ using DotNet.Business;
 using DotNet.Model;
 using DotNet.Utilities;
 using System.Windows.Forms;
-using ExcelModule;
 using DotNet.Business.OneCard;
 
 namespace DotNet.WinForm

@@ -3,6 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using DotNet.Utilities;
+using ZWPrint;
 
 namespace DotNet.WinForm
 {
@@ -12,6 +13,14 @@ namespace DotNet.WinForm
     /// </summary>
     public class ReportCenter
     {
+        /// <summary>
+        /// 报表库 (替身) 的查询走业务库的数据访问
+        /// </summary>
+        static ReportCenter()
+        {
+            ZWPrintLibrary.Fill = (connection, sql) => DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill(sql);
+        }
+
         #region DLL导入
         //功能:打印报表
         //参数一:数据库连接字串,string
@@ -19,8 +28,8 @@ namespace DotNet.WinForm
         //参数三:报表编号,string
         //参数四:打印机名称,string
         //参数五:是否显示报表,bool
-        [DllImport("ZWPrint.dll", CallingConvention = CallingConvention.StdCall)]
-        static extern private bool ReportToPrint(StringBuilder constr, StringBuilder sSQL, StringBuilder Reportid, StringBuilder PrinterName, bool IsPrew);
+        static private bool ReportToPrint(StringBuilder constr, StringBuilder sSQL, StringBuilder Reportid, StringBuilder PrinterName, bool IsPrew)
+            => ZWPrintLibrary.ReportToPrint(constr, sSQL, Reportid, PrinterName, IsPrew);
 
 
 
@@ -29,21 +38,21 @@ namespace DotNet.WinForm
         //参数二:主查询sql,string
         //参数三:报表编号,string
         //参数四:是否显示报表,bool
-        [DllImport("ZWPrint.dll", CallingConvention = CallingConvention.StdCall)]
-        static extern private bool ReportToPrint25(StringBuilder constr, StringBuilder sSQL, StringBuilder Reportid, bool IsPrew);
+        static private bool ReportToPrint25(StringBuilder constr, StringBuilder sSQL, StringBuilder Reportid, bool IsPrew)
+            => ZWPrintLibrary.ReportToPrint25(constr, sSQL, Reportid, IsPrew);
 
         //Function:定制报表格式
         //传入参数One:sql数据库连接字符串
         //传入参数Two:打印sql
         //传入参数Three:报表编号
-        [DllImport("ZWPrint.dll", CallingConvention = CallingConvention.StdCall)]
-        static extern private bool ReportToDesign(StringBuilder constr, StringBuilder sSQL, StringBuilder Reportid);
+        static private bool ReportToDesign(StringBuilder constr, StringBuilder sSQL, StringBuilder Reportid)
+            => ZWPrintLibrary.ReportToDesign(constr, sSQL, Reportid);
         /// <summary>
         /// This entry point takes the same three arguments as ReportToDesign. The two are separate
         /// exports of ZWPrint.dll, and the wrapper picks which one is called.
         /// </summary>
-        [DllImport("ZWPrint.dll", CallingConvention = CallingConvention.StdCall)]
-        static extern private bool ReportToDesign25(StringBuilder constr, StringBuilder sSQL, StringBuilder Reportid);
+        static private bool ReportToDesign25(StringBuilder constr, StringBuilder sSQL, StringBuilder Reportid)
+            => ZWPrintLibrary.ReportToDesign25(constr, sSQL, Reportid);
 
         //Function:打印带一组明细的报表
         //传入参数One:sql数据库连接字符串
@@ -52,8 +61,8 @@ namespace DotNet.WinForm
         //传入参数Four:报表编号
         //传入参数Five:打印机名称
         //传入参数Six:是否显示报表
-        [DllImport("ZWPrint.dll", CallingConvention = CallingConvention.StdCall)]
-        static extern private bool ReportToPrint1(StringBuilder constr, StringBuilder sSQL, StringBuilder detailSQL, StringBuilder Reportid, StringBuilder PrinterName, bool IsPrew);
+        static private bool ReportToPrint1(StringBuilder constr, StringBuilder sSQL, StringBuilder detailSQL, StringBuilder Reportid, StringBuilder PrinterName, bool IsPrew)
+            => ZWPrintLibrary.ReportToPrint1(constr, sSQL, detailSQL, Reportid, PrinterName, IsPrew);
 
 
         //Function:打印带一组明细的报表
@@ -62,8 +71,8 @@ namespace DotNet.WinForm
         //传入参数Three:明细查询sql
         //传入参数Four:报表编号
         //传入参数Five:是否显示报表
-        [DllImport("ZWPrint.dll", CallingConvention = CallingConvention.StdCall)]
-        static extern private bool ReportToPrint251(StringBuilder constr, StringBuilder sSQL, StringBuilder detailSQL, StringBuilder Reportid, bool IsPrew);
+        static private bool ReportToPrint251(StringBuilder constr, StringBuilder sSQL, StringBuilder detailSQL, StringBuilder Reportid, bool IsPrew)
+            => ZWPrintLibrary.ReportToPrint251(constr, sSQL, detailSQL, Reportid, IsPrew);
 
 
         //Function:定制报表格式
@@ -71,8 +80,8 @@ namespace DotNet.WinForm
         //传入参数Two:打印sql
         //传入参数Three:patienDetailSql
         //传入参数四:报表编号
-        [DllImport("ZWPrint.dll", CallingConvention = CallingConvention.StdCall)]
-        static extern private bool ReportToDesign1(StringBuilder constr, StringBuilder sSQL, StringBuilder detailSQL, StringBuilder Reportid);
+        static private bool ReportToDesign1(StringBuilder constr, StringBuilder sSQL, StringBuilder detailSQL, StringBuilder Reportid)
+            => ZWPrintLibrary.ReportToDesign1(constr, sSQL, detailSQL, Reportid);
 
 
 
@@ -81,8 +90,8 @@ namespace DotNet.WinForm
         //传入参数Two:打印sql
         //传入参数Three:patienDetailSql
         //传入参数四:报表编号
-        [DllImport("ZWPrint.dll", CallingConvention = CallingConvention.StdCall)]
-        static extern private bool ReportToDesign251(StringBuilder constr, StringBuilder sSQL, StringBuilder detailSQL, StringBuilder Reportid);
+        static private bool ReportToDesign251(StringBuilder constr, StringBuilder sSQL, StringBuilder detailSQL, StringBuilder Reportid)
+            => ZWPrintLibrary.ReportToDesign251(constr, sSQL, detailSQL, Reportid);
 
                 /// <summary>
         /// 调整数据库中的报表--直接加载文件
@@ -91,8 +100,8 @@ namespace DotNet.WinForm
         /// <param name="_FileName">报表名称用xml</param>
         /// <param name="_Variable">打印传入参数 null</param>
         /// <returns></returns>
-        [DllImport("ZWPrint.dll", CallingConvention = CallingConvention.StdCall)]
-        static extern private bool ReportToDesignInFile(StringBuilder Connstr, StringBuilder _FileName, StringBuilder _Variable);
+        static private bool ReportToDesignInFile(StringBuilder Connstr, StringBuilder _FileName, StringBuilder _Variable)
+            => ZWPrintLibrary.ReportToDesignInFile(Connstr, _FileName, _Variable);
         /// <summary>
         /// 打印文件中的报表
         /// </summary>
@@ -101,8 +110,8 @@ namespace DotNet.WinForm
         /// <param name="IsPrew">是否显示窗体</param>
         /// <param name="PrinterName">打印机名称</param>
         /// <returns></returns>
-        [DllImport("ZWPrint.dll", CallingConvention = CallingConvention.StdCall)]
-        static extern private bool ReportToPrintInFile(StringBuilder _FileName, StringBuilder _Variable, bool IsPrew, StringBuilder PrinterName);
+        static private bool ReportToPrintInFile(StringBuilder _FileName, StringBuilder _Variable, bool IsPrew, StringBuilder PrinterName)
+            => ZWPrintLibrary.ReportToPrintInFile(_FileName, _Variable, IsPrew, PrinterName);
 
 
         #endregion

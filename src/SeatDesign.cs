@@ -532,24 +532,4 @@ namespace DotNet.WinForm
 
         #endregion
     }
-
-    //座位设置有效位图信息
-    public class SeatDesignValidMsg
-    {
-        public int RowIndex = 1;
-        public int ColumnIndex = 1;
-        /// <summary>
-        /// 1 means usable; any other value loads the seat as unusable.
-        /// </summary>
-        public int Active = 1;
-        public int Saled = 0;
-        public string sText = "";
-        /// <summary>
-        /// Read only when bSetColor is true.
-        /// </summary>
-        public Color color = Color.DarkGray;
-        public bool bSetColor = false;
-        public string ID = "";
-        public int IsSeat = 1;
-    }
 }

@@ -3,6 +3,7 @@ using System.Drawing;
 
 namespace DotNet.WinForm
 {
+    //座位设置有效位图信息
     /// <summary>
     /// 信息验证消息
     /// </summary>
@@ -11,15 +12,17 @@ namespace DotNet.WinForm
         /// <summary>
         /// 行
         /// </summary>
-        public int RowIndex;
+        public int RowIndex = 1;
         /// <summary>
         /// 列
         /// </summary>
-        public int ColumnIndex;
+        public int ColumnIndex = 1;
         /// <summary>
         /// 激活
+        /// 1 means usable; any other value loads the seat as unusable.
         /// </summary>
-        public bool Active = false;
+        public int Active = 1;
+        public int Saled = 0;
         /// <summary>
         /// 是否设置颜色
         /// </summary>
@@ -30,6 +33,7 @@ namespace DotNet.WinForm
         public string sText = "";
         /// <summary>
         /// 颜色
+        /// Read only when bSetColor is true.
         /// </summary>
         public Color color = Color.DarkGray;
 
@@ -37,5 +41,6 @@ namespace DotNet.WinForm
         /// ID
         /// </summary>
         public string ID = "";
+        public int IsSeat = 1;
     }
 }

@@ -3,7 +3,6 @@ using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using DotNet.WinForm.CommonModule.Button;
 using DotNet.WinForm.CommonModule.BusinessObject;
-using DotNet.WinForm.CommonModule.CardRW;
 using DotNet.WinForm.CommonModule.Utilities.UserControl;
 using System;
 using System.Collections.Generic;

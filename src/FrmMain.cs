@@ -1,0 +1,106 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DotNet.Utilities;
+
+namespace DotNet.WinForm
+{
+    /// <summary>
+    /// FrmMain
+    /// 主窗体: 菜单取自菜单模块(BaseModule), 点击菜单打开对应的界面
+    /// </summary>
+    public partial class FrmMain : BaseForm, IBaseMainForm
+    {
+        private MenuStrip menuStrip = new MenuStrip();
+        private ToolStripMenuItem mnuSystem = new ToolStripMenuItem("系统");
+        private ToolStripMenuItem mnuModules = new ToolStripMenuItem("功能");
+
+        public FrmMain()
+        {
+            this.Text = "一卡通";
+            this.IsMdiContainer = true;
+            this.mnuSystem.DropDownItems.Add("重新登录", null, (sender, e) => new FrmLogOn().ShowDialog(this));
+            this.mnuSystem.DropDownItems.Add("退出", null, (sender, e) => Application.Exit());
+            this.menuStrip.Items.Add(this.mnuSystem);
+            this.menuStrip.Items.Add(this.mnuModules);
+            this.MainMenuStrip = this.menuStrip;
+            this.Controls.Add(this.menuStrip);
+        }
+
+        /// <summary>
+        /// 初始化窗体: 按菜单模块建菜单
+        /// </summary>
+        public void InitForm()
+        {
+            this.Text = "一卡通 - " + this.UserInfo.RealName;
+            this.mnuModules.DropDownItems.Clear();
+            string sql = "SELECT Code, FullName, NavigateUrl FROM BaseModule WHERE Enabled = 1 AND DeletionStateCode = 0 ORDER BY SortCode";
+            using (IDbHelper dbHelper = DbHelperFactory.GetHelper(BaseSystemInfo.UserCenterDbType, BaseSystemInfo.UserCenterDbConnection))
+            {
+                foreach (DataRow dr in dbHelper.Fill(sql).Rows)
+                {
+                    ToolStripMenuItem item = new ToolStripMenuItem(dr["FullName"].ToString());
+                    item.Tag = dr["Code"].ToString();
+                    string formName = dr["NavigateUrl"].ToString();
+                    item.Click += (sender, e) => this.OpenForm(formName);
+                    this.mnuModules.DropDownItems.Add(item);
+                }
+            }
+            this.CheckMenu();
+        }
+
+        /// <summary>
+        /// 初始化服务
+        /// </summary>
+        public void InitService()
+        {
+        }
+
+        /// <summary>
+        /// 登录后同步
+        /// </summary>
+        public void AfterSynchronous()
+        {
+        }
+
+        /// <summary>
+        /// 检测界面菜单权限: 没有权限的菜单不显示
+        /// </summary>
+        public void CheckMenu()
+        {
+            foreach (ToolStripItem item in this.mnuModules.DropDownItems)
+            {
+                item.Visible = this.IsAuthorized(item.Tag.ToString());
+            }
+        }
+
+        /// <summary>
+        /// 重新登录: 换了用户, 关闭上一个用户打开的界面
+        /// </summary>
+        public void ReLogOn()
+        {
+            foreach (Form form in this.MdiChildren)
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// 打开菜单对应的界面
+        /// </summary>
+        /// <param name="formName">界面的类名</param>
+        public void OpenForm(string formName)
+        {
+            Type type = typeof(FrmMain).Assembly.GetType("DotNet.WinForm." + formName);
+            Form form = (Form)Activator.CreateInstance(type);
+            if (form is BaseForm && ((BaseForm)form).ShowDialogOnly)
+            {
+                form.ShowDialog(this);
+                return;
+            }
+            form.MdiParent = this;
+            form.WindowState = FormWindowState.Maximized;
+            form.Show();
+        }
+    }
+}

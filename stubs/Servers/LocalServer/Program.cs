@@ -1,0 +1,702 @@
+// Stand-in for the remote servers the program talks to, all on this machine (127.0.0.1):
+//   HTTP 9002 (SystemInfo.CZCOM and HttpPort2, ServerIP/ServerIP2 = 127.0.0.1):
+//     /api/Ticket/POSAction     ticket server: MD5-signed head + Base64 JSON body
+//                               (doOrderBuy, doApplyRoom2, doLockRoom, refunds, queries ...)
+//     /api/Ticket/BackTicket    online original-route refund requests
+//     /api/Ticket/GetIDCodeQr   electronic ID-card QR lookups
+//     /api/Ticket/QuanYuTongQuery  全域通 itinerary lookups
+//     /api/Locker/<TargetName>, /api/Locker/Mqtt   locker / cloud-printer service
+//     /api/Ticket/user*, Facedetect, FactMatch2, /person/*, /face/* ...  face terminal
+//                               (the terminal's IP/port in its device row: 127.0.0.1:9002)
+//     /zto/<method>             ZhongTian gateway (setting ZtoGatewayUrl)
+//     /admin/<collection>/<key> PUT/POST a record the servers answer from (orders, socialbalance,
+//                               wxvip, idqr, itinerary, ztmessage, ztbalance); GET reads it back
+//   TCP 9001 (SystemInfo.ServerPort and TcpPort2): order/pay socket server, one JSON line per call.
+// Everything sent is kept in memory and in a JSON file (--data, default localserver-data.json).
+// Pay requests are decided by the payment-code rules (WeChat: 18 digits starting 10-15; Alipay:
+// 16-24 digits starting 25-30) and, when --db names the business SQLite file, written to its
+// t_PayInfo row (PayStatus 3 paid, 4 failed), which is where the program's pay dialog polls.
+// Usage: mono LocalServer.exe [--http 9002] [--tcp 9001] [--data file.json] [--db business.db]
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Mono.Data.Sqlite;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace LocalServer
+{
+    /// <summary>
+    /// 本机服务端替身
+    /// </summary>
+    public static class Program
+    {
+        private static readonly object Sync = new object();
+        private static JObject data = new JObject();
+        private static string dataFile = "localserver-data.json";
+        private static string dbFile;
+
+        /// <summary>
+        /// 启动 HTTP 与 TCP 服务
+        /// </summary>
+        public static int Main(string[] args)
+        {
+            int httpPort = 9002;
+            int tcpPort = 9001;
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                switch (args[i])
+                {
+                    case "--http": httpPort = int.Parse(args[i + 1]); break;
+                    case "--tcp": tcpPort = int.Parse(args[i + 1]); break;
+                    case "--data": dataFile = args[i + 1]; break;
+                    case "--db": dbFile = args[i + 1]; break;
+                }
+            }
+            if (File.Exists(dataFile))
+            {
+                data = JObject.Parse(File.ReadAllText(dataFile, Encoding.UTF8));
+            }
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + httpPort + "/");
+            listener.Start();
+            TcpListener tcp = new TcpListener(IPAddress.Loopback, tcpPort);
+            tcp.Start();
+            new Thread(() => TcpLoop(tcp)) { IsBackground = true }.Start();
+            Console.WriteLine("LocalServer: http 127.0.0.1:" + httpPort + ", tcp 127.0.0.1:" + tcpPort + ", data " + dataFile + (dbFile == null ? "" : ", db " + dbFile));
+            while (true)
+            {
+                HttpListenerContext context = listener.GetContext();
+                ThreadPool.QueueUserWorkItem(_ => Serve(context));
+            }
+        }
+
+        #region 存储
+
+        private static JObject Collection(string name)
+        {
+            JObject c = data[name] as JObject;
+            if (c == null)
+            {
+                c = new JObject();
+                data[name] = c;
+            }
+            return c;
+        }
+
+        private static void Keep(string collection, string key, JToken value)
+        {
+            Collection(collection)[key] = value;
+            File.WriteAllText(dataFile, data.ToString(), Encoding.UTF8);
+        }
+
+        private static JObject Find(string collection, string key)
+        {
+            if (string.IsNullOrEmpty(key))
+            {
+                return null;
+            }
+            return Collection(collection)[key] as JObject;
+        }
+
+        private static string NextNumber(string name)
+        {
+            JObject seq = Collection("seq");
+            long next = (long?)seq[name] ?? 0;
+            next++;
+            seq[name] = next;
+            return DateTime.Now.ToString("yyyyMMdd") + next.ToString("000000");
+        }
+
+        #endregion
+
+        #region HTTP
+
+        private static void Serve(HttpListenerContext context)
+        {
+            string reply;
+            int status = 200;
+            try
+            {
+                string body;
+                using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                {
+                    body = reader.ReadToEnd();
+                }
+                string path = context.Request.Url.AbsolutePath;
+                lock (Sync)
+                {
+                    reply = Route(context.Request.HttpMethod, path, body, context.Request.QueryString, out status);
+                }
+            }
+            catch (Exception ex)
+            {
+                status = 500;
+                reply = JsonConvert.SerializeObject(new { head = new { code = 500, describe = ex.Message } });
+            }
+            byte[] bytes = Encoding.UTF8.GetBytes(reply);
+            context.Response.StatusCode = status;
+            context.Response.ContentType = "application/json; charset=utf-8";
+            context.Response.ContentLength64 = bytes.Length;
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
+        }
+
+        private static string Route(string method, string path, string body, System.Collections.Specialized.NameValueCollection query, out int status)
+        {
+            status = 200;
+            string[] parts = path.Trim('/').Split('/');
+            if (parts[0] == "admin" && parts.Length == 3)
+            {
+                if (method == "GET")
+                {
+                    JObject found = Find(parts[1], parts[2]);
+                    status = found == null ? 404 : 200;
+                    return found == null ? "{}" : found.ToString();
+                }
+                Keep(parts[1], parts[2], JObject.Parse(body));
+                return "{\"code\":1000}";
+            }
+            if (parts[0] == "zto" && parts.Length == 2)
+            {
+                return Zto(parts[1], JObject.Parse(string.IsNullOrEmpty(body) ? "{}" : body));
+            }
+            if (parts[0] == "api" && parts.Length == 3 && parts[1] == "Locker")
+            {
+                return Locker(parts[2], JObject.Parse(body));
+            }
+            if (path == "/api/Ticket/POSAction")
+            {
+                return PosAction(JObject.Parse(body));
+            }
+            if (path == "/api/Ticket/BackTicket")
+            {
+                return BackTicket(JObject.Parse(body));
+            }
+            if (path == "/api/Ticket/GetIDCodeQr")
+            {
+                string code = JsonConvert.DeserializeObject<string>(body) ?? string.Empty;
+                JObject person = Find("idqr", code.Trim());
+                if (person == null)
+                {
+                    return JsonConvert.SerializeObject(new { success = false, code = "404", msg = "无效的电子身份证二维码", data = "" });
+                }
+                return JsonConvert.SerializeObject(new { success = true, code = "200", msg = "成功", data = person.ToString(Formatting.None) });
+            }
+            if (path == "/api/Ticket/QuanYuTongQuery")
+            {
+                JObject req = JObject.Parse(body);
+                JObject trip = Find("itinerary", (string)req["QueryCode"]);
+                if (trip == null)
+                {
+                    return JsonConvert.SerializeObject(new { QueryCode = (string)req["QueryCode"], QueryStatus = "FAIL", Des = "行程单不存在" });
+                }
+                JObject result = (JObject)trip.DeepClone();
+                result["QueryCode"] = (string)req["QueryCode"];
+                result["QueryStatus"] = "SUCCESS";
+                return result.ToString();
+            }
+            return FaceTerminal(path, body);
+        }
+
+        #endregion
+
+        #region 票务服务 POSAction
+
+        private static string PosAction(JObject request)
+        {
+            JObject head = (JObject)request["head"];
+            string sign = Md5((string)head["partnerid"] + (string)head["key"] + "#" + (string)head["noncestr"] + "#");
+            if (!string.Equals(sign, (string)head["sign"], StringComparison.OrdinalIgnoreCase))
+            {
+                return PosReply(1002, "签名错误", null);
+            }
+            string target = (string)head["targetname"];
+            JToken body = JToken.Parse(Encoding.UTF8.GetString(Convert.FromBase64String((string)request["data"] ?? string.Empty)).Trim() is string s && s.Length > 0 ? s : "{}");
+            JObject record = body as JObject ?? new JObject { ["items"] = body };
+            string key = Key(record);
+            if (target.StartsWith("doGet") || target.EndsWith("Query"))
+            {
+                JObject found = Find("orders", key) ?? Find("refunds", key) ?? Find("rooms", key);
+                return found == null ? PosReply(1001, "订单不存在", null) : PosReply(1000, "成功", found);
+            }
+            if (target.Contains("Back") || target.Contains("Refound") || target.Contains("Cancel"))
+            {
+                JObject order = Find("orders", key);
+                if (order == null)
+                {
+                    return PosReply(1001, "订单不存在", null);
+                }
+                if ((string)order["state"] == "refunded")
+                {
+                    return PosReply(1003, "订单已退", order);
+                }
+                order["state"] = "refunded";
+                order["refund"] = record;
+                Keep("orders", key, order);
+                return PosReply(1000, "成功", order);
+            }
+            if (target == "doApplyRoom2" || target == "doLockRoom")
+            {
+                record["targetname"] = target;
+                record["deviceno"] = (string)head["deviceno"];
+                Keep("rooms", key ?? NextNumber("rooms"), record);
+                return PosReply(1000, "成功", record);
+            }
+            string orderno = NextNumber("orders");
+            record["orderno"] = orderno;
+            record["targetname"] = target;
+            record["deviceno"] = (string)head["deviceno"];
+            record["state"] = "ok";
+            Keep("orders", orderno, record);
+            if (key != null && key != orderno)
+            {
+                Keep("orders", key, record);
+            }
+            return PosReply(1000, "成功", record);
+        }
+
+        private static string Key(JObject record)
+        {
+            foreach (string name in new[] { "orderno", "Orderno", "OperateID", "operateid", "voucher", "cardno", "Cardno", "tb_ticketsale_id" })
+            {
+                string value = (string)record[name];
+                if (!string.IsNullOrEmpty(value))
+                {
+                    return value;
+                }
+            }
+            return null;
+        }
+
+        private static string PosReply(int code, string describe, JObject body)
+        {
+            JObject reply = new JObject { ["head"] = new JObject { ["code"] = code, ["describe"] = describe } };
+            reply["data"] = body == null ? string.Empty : Convert.ToBase64String(Encoding.UTF8.GetBytes(body.ToString(Formatting.None)));
+            return reply.ToString(Formatting.None);
+        }
+
+        private static string BackTicket(JObject request)
+        {
+            string key = Key(request) ?? NextNumber("refunds");
+            if (Find("refunds", key) != null)
+            {
+                return JsonConvert.SerializeObject(new { code = "1001", describe = "该门票已申请退款" });
+            }
+            request["state"] = "applied";
+            Keep("refunds", key, request);
+            return JsonConvert.SerializeObject(new { code = "1000", describe = "成功" });
+        }
+
+        private static string Md5(string text)
+        {
+            using (MD5 md5 = MD5.Create())
+            {
+                return string.Concat(md5.ComputeHash(Encoding.UTF8.GetBytes(text)).Select(b => b.ToString("x2")));
+            }
+        }
+
+        #endregion
+
+        #region 储物柜 / 云打印
+
+        private static string Locker(string target, JObject request)
+        {
+            if (target == "Mqtt")
+            {
+                string locker = (string)request["LockerID"];
+                string door = (string)request["DoorID"];
+                request["time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                Keep("lockerMqtt", NextNumber("lockerMqtt"), request);
+                return JsonConvert.SerializeObject(new { code = 1000, describe = "已下发[" + locker + "/" + door + "]" });
+            }
+            if (target != "OpenDoor" && target != "ReturnDoor")
+            {
+                return JsonConvert.SerializeObject(new { code = 1001, describe = "不支持的操作" + target });
+            }
+            string bill = (string)request["PosBillID"];
+            if (string.IsNullOrEmpty(bill))
+            {
+                return JsonConvert.SerializeObject(new { code = 1001, describe = "缺少任务单号" });
+            }
+            JObject task = Find("lockerTasks", bill);
+            if (task != null && (string)task["TargetName"] == target)
+            {
+                return JsonConvert.SerializeObject(new { code = 1003, describe = "任务已执行" });
+            }
+            request["time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            Keep("lockerTasks", bill, request);
+            return JsonConvert.SerializeObject(new { code = 1000, describe = "成功" });
+        }
+
+        #endregion
+
+        #region 人脸终端
+
+        private static string FaceTerminal(string path, string body)
+        {
+            JObject request = new JObject();
+            if (body.TrimStart().StartsWith("{"))
+            {
+                request = JObject.Parse(body);
+            }
+            else
+            {
+                foreach (string pair in body.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    int pos = pair.IndexOf('=');
+                    request[WebUtility.UrlDecode(pos < 0 ? pair : pair.Substring(0, pos))] = pos < 0 ? string.Empty : WebUtility.UrlDecode(pair.Substring(pos + 1));
+                }
+            }
+            string id = null;
+            foreach (string name in new[] { "personId", "PersonId", "IDNumber", "IdNumber", "id", "Id", "faceId" })
+            {
+                if (!string.IsNullOrEmpty((string)request[name]))
+                {
+                    id = (string)request[name];
+                    break;
+                }
+            }
+            string op = path.Substring(path.LastIndexOf('/') + 1);
+            string collection = path.StartsWith("/face/") ? "faces" : "persons";
+            if (op.StartsWith("user") || path.StartsWith("/person/") || path.StartsWith("/face/"))
+            {
+                if (id == null)
+                {
+                    return FaceReply(1001, "缺少人员标识", null);
+                }
+                JObject found = Find(collection, id);
+                if (op.Contains("Add") || op.Contains("create") || op.Contains("Create") || op.Contains("Reg") || op.Contains("Edit") || op.Contains("update"))
+                {
+                    JObject merged = found ?? new JObject();
+                    merged.Merge(request);
+                    Keep(collection, id, merged);
+                    return FaceReply(1000, "成功", merged);
+                }
+                if (found == null)
+                {
+                    return FaceReply(1001, "人员不存在", null);
+                }
+                if (op.Contains("elete"))
+                {
+                    Collection(collection).Remove(id);
+                    Keep("deleted", collection + ":" + id, found);
+                    return FaceReply(1000, "成功", found);
+                }
+                return FaceReply(1000, "成功", op == "find" ? new JArray(found) : (JToken)found);
+            }
+            if (op == "Facedetect" || op == "FactMatch2")
+            {
+                JObject person = id == null ? null : Find("persons", id);
+                return person == null ? FaceReply(1001, "未找到人员", null) : FaceReply(1000, "比对通过", person);
+            }
+            return FaceReply(1001, "不支持的接口" + path, null);
+        }
+
+        private static string FaceReply(int code, string describe, JToken body)
+        {
+            return new JObject { ["head"] = new JObject { ["code"] = code, ["describe"] = describe }, ["Data"] = body, ["result"] = code == 1000 ? 1 : 0, ["success"] = code == 1000 }.ToString(Formatting.None);
+        }
+
+        #endregion
+
+        #region 中天网关
+
+        private static string Zto(string method, JObject request)
+        {
+            switch (method)
+            {
+                case "sms.send":
+                case "sms.sendBillCode":
+                    {
+                        string mobile = (string)request["Mobiles"] ?? (string)request["BillCode"];
+                        if (string.IsNullOrEmpty(mobile) || string.IsNullOrEmpty((string)request["Message"]))
+                        {
+                            return JsonConvert.SerializeObject(new { Success = false, Message = "手机号和内容不能为空" });
+                        }
+                        request["SendTime"] = DateTime.Now;
+                        request["MobileOrBillCode"] = mobile;
+                        Keep("smslog", NextNumber("smslog"), request);
+                        return JsonConvert.SerializeObject(new { Success = true, Message = "已发送" });
+                    }
+                case "sms.querySendLog":
+                    {
+                        string filter = (string)request["MobileOrBillCode"];
+                        DateTime start = (DateTime?)request["StartDate"] ?? DateTime.MinValue;
+                        DateTime end = (DateTime?)request["EndDate"] ?? DateTime.MaxValue;
+                        List<JObject> items = Collection("smslog").Properties().Select(p => (JObject)p.Value)
+                            .Where(x => (string.IsNullOrEmpty(filter) || (string)x["MobileOrBillCode"] == filter) && (DateTime)x["SendTime"] >= start && (DateTime)x["SendTime"] <= end).ToList();
+                        int size = Math.Max(1, (int?)request["PageSize"] ?? 20);
+                        int index = Math.Max(1, (int?)request["PageIndex"] ?? 1);
+                        return JsonConvert.SerializeObject(new { Success = true, Total = items.Count, Items = items.Skip((index - 1) * size).Take(size) });
+                    }
+                case "message.waitedToList":
+                    {
+                        string user = (string)request["UserID"];
+                        int size = Math.Max(1, (int?)request["PageSize"] ?? 10);
+                        int index = Math.Max(1, (int?)request["PageIndex"] ?? 1);
+                        IEnumerable<JObject> messages = Collection("ztmessage").Properties().Select(p => (JObject)p.Value)
+                            .Where(x => (string)x["UserID"] == user && (bool?)x["Read"] != true);
+                        return new JArray(messages.Skip((index - 1) * size).Take(size)).ToString();
+                    }
+                case "message.read":
+                    {
+                        int count = 0;
+                        foreach (JProperty p in Collection("ztmessage").Properties().ToList())
+                        {
+                            JArray ids = request["MessageIds"] as JArray;
+                            if ((string)p.Value["UserID"] == (string)request["UserID"] && (ids == null || ids.Any(i => (string)i == p.Name || (string)i == (string)p.Value["MessageId"])))
+                            {
+                                p.Value["Read"] = true;
+                                Keep("ztmessage", p.Name, p.Value);
+                                count++;
+                            }
+                        }
+                        return JsonConvert.SerializeObject(new { Success = count > 0, Message = "已读" + count + "条" });
+                    }
+                case "balance.details":
+                    {
+                        JObject account = Find("ztbalance", (string)request["UserID"]);
+                        if (account == null)
+                        {
+                            return JsonConvert.SerializeObject(new { Success = false, Message = "账户不存在" });
+                        }
+                        JObject reply = (JObject)account.DeepClone();
+                        reply["Success"] = true;
+                        return reply.ToString();
+                    }
+            }
+            return JsonConvert.SerializeObject(new { Success = false, Message = "不支持的方法" + method });
+        }
+
+        #endregion
+
+        #region 订单/支付 socket 服务
+
+        private static void TcpLoop(TcpListener tcp)
+        {
+            while (true)
+            {
+                TcpClient client = tcp.AcceptTcpClient();
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    using (client)
+                    using (NetworkStream stream = client.GetStream())
+                    using (StreamReader reader = new StreamReader(stream, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(stream, new UTF8Encoding(false)))
+                    {
+                        string reply;
+                        try
+                        {
+                            JObject call = JObject.Parse(reader.ReadLine() ?? "{}");
+                            lock (Sync)
+                            {
+                                reply = Socket((string)call["cmd"], (JObject)call["args"] ?? new JObject()).ToString(Formatting.None);
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            reply = new JObject { ["ret"] = "ERROR", ["message"] = ex.Message }.ToString(Formatting.None);
+                        }
+                        writer.WriteLine(reply);
+                        writer.Flush();
+                    }
+                });
+            }
+        }
+
+        private static JObject Socket(string cmd, JObject args)
+        {
+            switch (cmd)
+            {
+                case "DoGetOrderInfo":
+                    {
+                        JObject order = Find("orders", (string)args["voucher"]) ?? Find("orders", (string)args["tbid"]) ?? Find("orders", (string)args["orderno"])
+                            ?? Collection("orders").Properties().Select(p => (JObject)p.Value).FirstOrDefault(o => !string.IsNullOrEmpty((string)args["personid"]) && (string)o["personid"] == (string)args["personid"]);
+                        return order == null ? Ret("FAIL", "订单不存在") : Ret("SUCCESS", order.ToString(Formatting.None));
+                    }
+                case "DoOrderCheckDS":
+                    {
+                        JObject order = Find("orders", (string)args["tbid"]);
+                        if (order == null)
+                        {
+                            return Ret("订单不存在");
+                        }
+                        order["checked_" + (string)args["detailid"]] = (string)args["salenum"];
+                        Keep("orders", (string)args["tbid"], order);
+                        return Ret("SUCCESS");
+                    }
+                case "DoGetSocialBalance":
+                    {
+                        JObject account = Find("socialbalance", (string)args["socialno"]);
+                        return account == null ? Ret("ERROR") : Ret(((decimal)account["balance"]).ToString("0.00"));
+                    }
+                case "DoUsingSocialBalance":
+                    {
+                        string orderCode = (string)args["orderCode"];
+                        string socialno = (string)args["socialno"];
+                        decimal money;
+                        if (socialno == null)
+                        {
+                            JObject charge = Find("socialcharge", orderCode);
+                            if (charge == null)
+                            {
+                                return Ret("计费记录不存在");
+                            }
+                            socialno = (string)charge["socialno"];
+                            money = (decimal)charge["money"];
+                        }
+                        else
+                        {
+                            money = decimal.Parse((string)args["money"]);
+                        }
+                        if (Find("socialpaid", orderCode) != null)
+                        {
+                            return Ret("重复扣费");
+                        }
+                        JObject account = Find("socialbalance", socialno);
+                        if (account == null)
+                        {
+                            return Ret("账户不存在");
+                        }
+                        if ((decimal)account["balance"] < money)
+                        {
+                            return Ret("余额不足");
+                        }
+                        account["balance"] = (decimal)account["balance"] - money;
+                        Keep("socialbalance", socialno, account);
+                        Keep("socialpaid", orderCode, new JObject { ["socialno"] = socialno, ["money"] = money, ["remark"] = (string)args["remark"] });
+                        return Ret("SUCCESS");
+                    }
+                case "DoWxMicroPay":
+                    return MicroPay((string)args["code"], true);
+                case "DoWxOrderQuery":
+                case "DoChkWeiXinVIPPay":
+                    return MicroPay((string)args["code"], false);
+                case "DoWeiXinVIPYuer":
+                    {
+                        JObject member = Find("wxvip", (string)args["phone"]);
+                        if (member == null || (string)member["pass"] != (string)args["pass"])
+                        {
+                            return Ret("会员不存在或验证码错误");
+                        }
+                        string authcode = (string)args["phone"] + (string)args["pass"] + NextNumber("wxauth");
+                        member["authcode"] = authcode;
+                        Keep("wxvip", (string)args["phone"], member);
+                        return new JObject { ["ret"] = "SUCCESS", ["yuer"] = ((decimal)member["balance"]).ToString("0.00"), ["authcode"] = authcode };
+                    }
+                case "DoWeiXinVIPPay":
+                    {
+                        JObject member = Find("wxvip", (string)args["phone"]);
+                        if (member == null || (string)member["pass"] != (string)args["yzcode"])
+                        {
+                            return Ret("会员不存在或验证码错误");
+                        }
+                        decimal money = decimal.Parse((string)args["money"]);
+                        decimal balance = (decimal)member["balance"];
+                        if ((int)args["paytype"] == 2 && balance < money)
+                        {
+                            return Ret("余额不足");
+                        }
+                        member["balance"] = (int)args["paytype"] == 1 ? balance + money : balance - money;
+                        Keep("wxvip", (string)args["phone"], member);
+                        return Ret("SUCCESS");
+                    }
+                case "DoWeiXinVIPCardCheck":
+                    {
+                        string cardno = (string)args["cardno"];
+                        bool known = Collection("wxvip").Properties().Any(p => (string)p.Value["cardno"] == cardno);
+                        return known ? Ret("SUCCESS") : Ret("ERROR");
+                    }
+            }
+            return Ret("ERROR", "不支持的指令" + cmd);
+        }
+
+        private static JObject Ret(string ret, string message = null)
+        {
+            return new JObject { ["ret"] = ret, ["message"] = message ?? ret };
+        }
+
+        /// <summary>
+        /// 付款码支付：按 t_PayInfo.Code 读出付款码和金额，按付款码规则判定，结果写回 t_PayInfo
+        /// </summary>
+        private static JObject MicroPay(string code, bool submit)
+        {
+            JObject pay = Find("pays", code);
+            if (pay == null && !submit)
+            {
+                return Ret("订单不存在");
+            }
+            if (pay == null)
+            {
+                if (dbFile == null)
+                {
+                    return Ret("未配置业务库，无法读取支付记录");
+                }
+                pay = ReadPayInfo(code);
+                if (pay == null)
+                {
+                    return Ret("支付记录不存在");
+                }
+                string auth = (string)pay["Auth_code"] ?? string.Empty;
+                bool wx = Regex.IsMatch(auth, "^1[0-5][0-9]{16}$");
+                bool ali = Regex.IsMatch(auth, "^(2[5-9]|30)[0-9]{14,22}$");
+                pay["PayStatus"] = wx || ali ? 3 : 4;
+                pay["PayStatusDesc"] = wx || ali ? "支付成功" : "无效的付款码";
+                pay["Transaction_id"] = wx || ali ? (wx ? "wx" : "ali") + NextNumber("trade") : string.Empty;
+                Keep("pays", code, pay);
+            }
+            if (dbFile != null)
+            {
+                WritePayInfo(code, pay);
+            }
+            return Ret("SUCCESS");
+        }
+
+        private static JObject ReadPayInfo(string code)
+        {
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + dbFile))
+            {
+                connection.Open();
+                using (SqliteCommand command = new SqliteCommand("select Auth_code, PayMoney from t_PayInfo where Code=@code", connection))
+                {
+                    command.Parameters.AddWithValue("@code", code);
+                    using (SqliteDataReader reader = command.ExecuteReader())
+                    {
+                        if (!reader.Read())
+                        {
+                            return null;
+                        }
+                        return new JObject { ["Auth_code"] = reader.IsDBNull(0) ? "" : reader.GetValue(0).ToString(), ["PayMoney"] = reader.IsDBNull(1) ? "0" : reader.GetValue(1).ToString() };
+                    }
+                }
+            }
+        }
+
+        private static void WritePayInfo(string code, JObject pay)
+        {
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + dbFile))
+            {
+                connection.Open();
+                using (SqliteCommand command = new SqliteCommand("update t_PayInfo set PayStatus=@status, PayStatusDesc=@desc, Transaction_id=@trade, Out_trade_no=@auth where Code=@code", connection))
+                {
+                    command.Parameters.AddWithValue("@status", (int)pay["PayStatus"]);
+                    command.Parameters.AddWithValue("@desc", (string)pay["PayStatusDesc"]);
+                    command.Parameters.AddWithValue("@trade", (string)pay["Transaction_id"]);
+                    command.Parameters.AddWithValue("@auth", (string)pay["Auth_code"]);
+                    command.Parameters.AddWithValue("@code", code);
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
+
+        #endregion
+    }
+}
