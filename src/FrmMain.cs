@@ -19,6 +19,7 @@ namespace DotNet.WinForm
         {
             this.Text = "一卡通";
             this.IsMdiContainer = true;
+            this.Size = new System.Drawing.Size(1200, 860);
             this.mnuSystem.DropDownItems.Add("重新登录", null, (sender, e) => new FrmLogOn().ShowDialog(this));
             this.mnuSystem.DropDownItems.Add("退出", null, (sender, e) => Application.Exit());
             this.menuStrip.Items.Add(this.mnuSystem);
@@ -42,6 +43,10 @@ namespace DotNet.WinForm
                     ToolStripMenuItem item = new ToolStripMenuItem(dr["FullName"].ToString());
                     item.Tag = dr["Code"].ToString();
                     string formName = dr["NavigateUrl"].ToString();
+                    if (typeof(FrmMain).Assembly.GetType("DotNet.WinForm." + formName) == null)
+                    {
+                        continue;
+                    }
                     item.Click += (sender, e) => this.OpenForm(formName);
                     this.mnuModules.DropDownItems.Add(item);
                 }
