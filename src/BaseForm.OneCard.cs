@@ -24,7 +24,7 @@ namespace DotNet.WinForm
         /// <summary>
         /// 数据库服务器的当前时间
         /// </summary>
-        public DateTime GetServerDateTime2(BaseUserInfo userInfo)
+        public static DateTime GetServerDateTime2(BaseUserInfo userInfo)
         {
             DataTable dt = DBServiceHelper.businessDbHelper.Fill(userInfo, "select getdate()");
             if (dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value)
@@ -59,11 +59,11 @@ namespace DotNet.WinForm
         }
 
         /// <summary>
-        /// 表的下一个编号: 现有最大的数字编号加 1, 左补 paddingChar 到 length 位
+        /// 表的下一个编号: 现有最大的正数编号加 1 (内置产品的负编号不算), 左补 paddingChar 到 length 位
         /// </summary>
         public string GetNextCode(string tableName, int length, char paddingChar)
         {
-            DataTable dt = DBServiceHelper.businessDbHelper.Fill("select max(cast(Code as int)) from " + tableName + " where isnumeric(Code) = 1");
+            DataTable dt = DBServiceHelper.businessDbHelper.Fill("select max(cast(Code as int)) from " + tableName + " where isnumeric(Code) = 1 and cast(Code as int) > 0");
             long next = 1;
             if (dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value)
             {
@@ -211,14 +211,14 @@ namespace DotNet.WinForm
         }
 
         /// <summary>
-        /// 证件号对应的 (最近一张) 票号; 没有时原样返回
+        /// 证件号对应的 (最近一张) 票号; 没有时为空
         /// </summary>
         public string GetCardNoByIdno(string idno)
         {
             Dictionary<string, object> parameters = new Dictionary<string, object>();
             parameters.Add("@Idno", idno);
             DataTable dt = DBServiceHelper.businessDbHelper.Fill("select Cardno from t_CardNoAndPeople where IDNumber = @Idno order by Id desc", parameters);
-            return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : idno;
+            return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : string.Empty;
         }
 
         /// <summary>

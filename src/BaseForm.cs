@@ -369,6 +369,16 @@ namespace DotNet.WinForm
         }
 
         /// <summary>
+        /// 记下一条消息并向操作员提问(默认标题)
+        /// </summary>
+        /// <param name="message">消息</param>
+        /// <param name="button">按钮</param>
+        public DialogResult ListBoxAdd(string message, ShowMessageButton button)
+        {
+            return this.ListBoxAdd(message, AppMessage.MSG0000, button);
+        }
+
+        /// <summary>
         /// 添加一条消息: 都记日志, showMessage 为 true 时弹框提示
         /// </summary>
         /// <param name="message">消息</param>

@@ -1191,7 +1191,7 @@ namespace DotNet.WinForm
                 string sSQL = @"select  id,name  from  ticket_kind where   ISNULL(DeletionStateCode,0)=0";
                 if (!string.IsNullOrEmpty(sWhere))
                     sSQL = sSQL + sWhere;
-                sSQL = sSQL + "order by name";
+                sSQL = sSQL + " order by name";
 
                 DataTable dt = DBServiceHelper.businessDbHelper.Fill(UserInfo, sSQL);
                 if (dt != null && dt.Rows.Count > 0)

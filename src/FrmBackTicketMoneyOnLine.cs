@@ -157,7 +157,7 @@ namespace DotNet.WinForm
                 #endregion
 
                 OnLineRefund refundReq = new OnLineRefund();
-                refundReq.operateid = SapSecurityUtil.MD5(card.Cardno);
+                refundReq.operateid = SecretUtil.md5(card.Cardno);
                 refundReq.orderid = orderid;
                 refundReq.ticketList = new List<OnLineTicket>();
 
@@ -182,7 +182,7 @@ namespace DotNet.WinForm
                     // The operate id is recomputed over the main barcode plus the bundled barcode,
                     // so a request carrying both tickets gets a different id than one for the main
                     // ticket alone.
-                    refundReq.operateid = SapSecurityUtil.MD5(card.Cardno + ticket2.barcode);
+                    refundReq.operateid = SecretUtil.md5(card.Cardno + ticket2.barcode);
                 }
 
                

@@ -57,6 +57,24 @@ namespace DotNet.WinForm
         public bool needphone = false;
 
         /// <summary>
+        /// 售票界面打开本窗口时的购票数量 (确定时 购票数量 改为录入证件所需的票数)
+        /// </summary>
+        private int 原购票数量 = 0;
+
+        /// <summary>
+        /// 记下售票界面给的购票数量; 售票界面给的是票价 (TicketPrice), 价格框显示它
+        /// </summary>
+        public override void FormOnLoad()
+        {
+            this.原购票数量 = this.购票数量;
+            if (string.IsNullOrEmpty(this.价格))
+            {
+                this.价格 = this.TicketPrice.ToString("0.##");
+            }
+            base.FormOnLoad();
+        }
+
+        /// <summary>
         /// 确认时: 核对电话, 把票类、场次与区域记到每个证件上, 需要时加票
         /// </summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
@@ -85,9 +103,9 @@ namespace DotNet.WinForm
                 }
                 int perTicket = this.ticketkindEntity == null ? 1 : Math.Max(1, this.ticketkindEntity.ZjNum.GetValueOrDefault());
                 int needTickets = (this.idlist.Count + perTicket - 1) / perTicket;
-                if (this.setTicketCountHandler != null && needTickets > this.购票数量)
+                if (this.setTicketCountHandler != null && needTickets > this.原购票数量)
                 {
-                    this.setTicketCountHandler(this.ticketkindEntity, this.RowIndex, needTickets - this.购票数量);
+                    this.setTicketCountHandler(this.ticketkindEntity, this.RowIndex, needTickets - this.原购票数量);
                 }
             }
             base.OnFormClosing(e);

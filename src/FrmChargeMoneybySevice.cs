@@ -180,7 +180,15 @@ namespace DotNet.WinForm
             bill.Description = this.PayDetail;
             bill.Enabled = 1;
             string message;
-            if (!DBServiceHelper.Run(() => service.Insert(this.UserInfo, bill), out message))
+            if (!DBServiceHelper.Run(() =>
+            {
+                service.Insert(this.UserInfo, bill);
+                // 租赁 (JobType 4): 收款单与 OtherData 里的业务一并存下
+                if (buy.JobType == 4)
+                {
+                    DBServiceHelper.tRoomUsePlanService.RentOrderPaid(this.UserInfo, buy, this.ticketpaywayEntityLst, this.tPayInfoEntity);
+                }
+            }, out message))
             {
                 this.ListBoxAdd("收款单保存失败:" + message, true);
                 return null;

@@ -332,6 +332,7 @@ namespace DotNet.WinForm
                     if (strStatus == StatusCode.OKUpdate.ToString())
                     {
                         ListBoxAdd_Value = "任务建档成功，正在下发中";
+                        FaceDownLoad();
                     }
                     else
                     {
@@ -368,6 +369,7 @@ namespace DotNet.WinForm
                     if (strStatus == StatusCode.OKUpdate.ToString())
                     {
                         ListBoxAdd_Value = "任务建档成功，正在下发中";
+                        FaceDownLoad();
                     }
                     else
                     {

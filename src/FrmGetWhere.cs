@@ -31,7 +31,7 @@ namespace DotNet.WinForm
         /// </summary>
         public override void FormOnLoad()
         {
-            foreach (TabPage EachTabPage in tabControl1.TabPages)
+            foreach (TabPage EachTabPage in new System.Collections.ArrayList(tabControl1.TabPages))
             {
                 if (EachTabPage.Name.ToUpper() == ("Tab" + TargetForm).ToUpper())
                 {
@@ -152,7 +152,7 @@ namespace DotNet.WinForm
             {
                 if (this.checkBoxExtend8.Checked) TargetSql += " and e.id = " + this.comboBoxExtend2.SelectedValue.ToString();
                 if (this.checkBoxExtend7.Checked) TargetSql += " and c.id = " + this.comboBoxExtend3.SelectedValue.ToString();
-                if (this.checkBoxExtend4.Checked) TargetSql += " and a.IPaddr = " + System.Text.RegularExpressions.Regex.Replace(this.textBoxExtend1.Text, "[^0-9.]", "");
+                if (this.checkBoxExtend4.Checked) TargetSql += " and a.IPaddr = '" + System.Text.RegularExpressions.Regex.Replace(this.textBoxExtend1.Text, "[^0-9.]", "") + "'";
             }
             if (ActivePage == this.TabFrmMoneyAddChargeAdmin)
             {

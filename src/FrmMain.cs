@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DotNet.Utilities;
@@ -18,7 +19,6 @@ namespace DotNet.WinForm
         public FrmMain()
         {
             this.Text = "一卡通";
-            this.IsMdiContainer = true;
             this.Size = new System.Drawing.Size(1200, 860);
             this.mnuSystem.DropDownItems.Add("重新登录", null, (sender, e) => new FrmLogOn().ShowDialog(this));
             this.mnuSystem.DropDownItems.Add("退出", null, (sender, e) => Application.Exit());
@@ -29,13 +29,14 @@ namespace DotNet.WinForm
         }
 
         /// <summary>
-        /// 初始化窗体: 按菜单模块建菜单
+        /// 初始化窗体: 按菜单模块建菜单 (没有界面的模块是一组, 下挂 ParentId 指向它的模块)
         /// </summary>
         public void InitForm()
         {
             this.Text = "一卡通 - " + this.UserInfo.RealName;
             this.mnuModules.DropDownItems.Clear();
-            string sql = "SELECT Code, FullName, NavigateUrl FROM BaseModule WHERE Enabled = 1 AND DeletionStateCode = 0 ORDER BY SortCode";
+            Dictionary<string, ToolStripMenuItem> groups = new Dictionary<string, ToolStripMenuItem>();
+            string sql = "SELECT Id, ParentId, Code, FullName, NavigateUrl FROM BaseModule WHERE Enabled = 1 AND DeletionStateCode = 0 ORDER BY SortCode";
             using (IDbHelper dbHelper = DbHelperFactory.GetHelper(BaseSystemInfo.UserCenterDbType, BaseSystemInfo.UserCenterDbConnection))
             {
                 foreach (DataRow dr in dbHelper.Fill(sql).Rows)
@@ -43,12 +44,26 @@ namespace DotNet.WinForm
                     ToolStripMenuItem item = new ToolStripMenuItem(dr["FullName"].ToString());
                     item.Tag = dr["Code"].ToString();
                     string formName = dr["NavigateUrl"].ToString();
+                    if (string.IsNullOrEmpty(formName))
+                    {
+                        groups[dr["Id"].ToString()] = item;
+                        this.mnuModules.DropDownItems.Add(item);
+                        continue;
+                    }
                     if (typeof(FrmMain).Assembly.GetType("DotNet.WinForm." + formName) == null)
                     {
                         continue;
                     }
                     item.Click += (sender, e) => this.OpenForm(formName);
-                    this.mnuModules.DropDownItems.Add(item);
+                    ToolStripMenuItem group;
+                    if (groups.TryGetValue(dr["ParentId"].ToString(), out group))
+                    {
+                        group.DropDownItems.Add(item);
+                    }
+                    else
+                    {
+                        this.mnuModules.DropDownItems.Add(item);
+                    }
                 }
             }
             this.CheckMenu();
@@ -73,9 +88,20 @@ namespace DotNet.WinForm
         /// </summary>
         public void CheckMenu()
         {
-            foreach (ToolStripItem item in this.mnuModules.DropDownItems)
+            foreach (ToolStripMenuItem item in this.mnuModules.DropDownItems)
             {
-                item.Visible = this.IsAuthorized(item.Tag.ToString());
+                if (item.DropDownItems.Count == 0)
+                {
+                    item.Visible = this.IsAuthorized(item.Tag.ToString());
+                    continue;
+                }
+                bool anyVisible = false;
+                foreach (ToolStripItem child in item.DropDownItems)
+                {
+                    child.Visible = this.IsAuthorized(child.Tag.ToString());
+                    anyVisible = anyVisible || child.Available;
+                }
+                item.Visible = anyVisible;
             }
         }
 
@@ -84,7 +110,7 @@ namespace DotNet.WinForm
         /// </summary>
         public void ReLogOn()
         {
-            foreach (Form form in this.MdiChildren)
+            foreach (Form form in this.OwnedForms)
             {
                 form.Close();
             }
@@ -103,9 +129,7 @@ namespace DotNet.WinForm
                 form.ShowDialog(this);
                 return;
             }
-            form.MdiParent = this;
-            form.WindowState = FormWindowState.Maximized;
-            form.Show();
+            form.Show(this);
         }
     }
 }

@@ -471,14 +471,14 @@ namespace DotNet.WinForm
                 // for that type at this venue. A type with no configured kinds adds nothing.
                 foreach (var m in 座位类型)
                 {
-                    string sqla = " select  *  from tPlaceSeatTypeTicket where  isnull(DeletionStateCode,0)=0 and  PlaceID='" + SqlText(所选场馆.Id) + "' and SeatTypeID = '"+SqlText(m)+"'";
+                    string sqla = " select  *  from tPlaceSeatTypeTicket where  isnull(DeletionStateCode,0)=0 and  PlaceID='" + SqlText(所选场馆.Id) + "' and SeatTypeID = '"+SqlText(m.座位类型)+"'";
                     DataTable PlaceSeatTypeTicketDB = Business.OneCard.DBServiceHelper.businessDbHelper.Fill(sqla);
                     for (int i = 0; i < PlaceSeatTypeTicketDB.Rows.Count; i++)
                     {
                         Business.OneCard.tPlaceSeatTypeTicketEntity psD = new Business.OneCard.tPlaceSeatTypeTicketEntity(PlaceSeatTypeTicketDB.Rows[i]);
                         Business.OneCard.tActivitySessionTicketInUseEntity atD = null;
 
-                        sqla = "select * from tActivitySessionTicketInUse where DeletionStateCode=0 and tActivitySessionID='" + SqlText(场次单号) + "' and SeatType='" + SqlText(m) + "'";
+                        sqla = "select * from tActivitySessionTicketInUse where DeletionStateCode=0 and tActivitySessionID='" + SqlText(场次单号) + "' and SeatType='" + SqlText(m.座位类型) + "'";
                         DataTable atdt = Business.OneCard.DBServiceHelper.businessDbHelper.Fill(sqla);
                         // An existing ticket-in-use row for this session and type is reused and
                         // overwritten. Otherwise a new entity is made.

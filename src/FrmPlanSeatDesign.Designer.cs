@@ -439,6 +439,7 @@ namespace DotNet.WinForm
             this.menuStrip1.Size = new System.Drawing.Size(1095, 35);
             this.menuStrip1.TabIndex = 105;
             this.menuStrip1.Text = "menuStrip1";
+            this.menuStrip1.AllowMerge = false;
             // 
             // 复制区域Copy
             // 

@@ -68,17 +68,17 @@ namespace DotNet.WinForm
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.buttonExtend1 = new System.Windows.Forms.ToolStripMenuItem();
             this.buttonExtend3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.EdtPayState = new DotNet.Utilities.TextBoxExtend();
+            this.EdtPayState = new DotNet.WinForm.TextBoxExtend();
             this.label9 = new DotNet.WinForm.CommonModule.Utilities.UserControl.LabelExtend();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.dataGridViewExtend2 = new DotNet.Utilities.DataGridViewExtend();
+            this.dataGridViewExtend2 = new DotNet.WinForm.DataGridViewExtend();
             this.Col游客姓名 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col游客证件 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.textBoxExtend4 = new DotNet.Utilities.TextBoxExtend();
+            this.textBoxExtend4 = new DotNet.WinForm.TextBoxExtend();
             this.labelExtend4 = new DotNet.WinForm.CommonModule.Utilities.UserControl.LabelExtend();
-            this.textBoxExtend3 = new DotNet.Utilities.TextBoxExtend();
+            this.textBoxExtend3 = new DotNet.WinForm.TextBoxExtend();
             this.labelExtend3 = new DotNet.WinForm.CommonModule.Utilities.UserControl.LabelExtend();
-            this.textBoxExtend2 = new DotNet.Utilities.TextBoxExtend();
+            this.textBoxExtend2 = new DotNet.WinForm.TextBoxExtend();
             this.labelExtend2 = new DotNet.WinForm.CommonModule.Utilities.UserControl.LabelExtend();
             this.menuStrip1.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -125,7 +125,7 @@ namespace DotNet.WinForm
             this.EdtPayState.Name = "EdtPayState";
             this.EdtPayState.Size = new System.Drawing.Size(337, 31);
             this.EdtPayState.TabIndex = 105;
-            this.EdtPayState.TextLen = ((uint)(0u));
+            this.EdtPayState.TextLen = 0;
             this.EdtPayState.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EdtPayState_KeyDown);
             this.EdtPayState.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.EdtPayState_KeyPress);
             // 
@@ -225,7 +225,7 @@ namespace DotNet.WinForm
             this.textBoxExtend4.ReadOnly = true;
             this.textBoxExtend4.Size = new System.Drawing.Size(410, 31);
             this.textBoxExtend4.TabIndex = 109;
-            this.textBoxExtend4.TextLen = ((uint)(0u));
+            this.textBoxExtend4.TextLen = 0;
             // 
             // labelExtend4
             // 
@@ -252,7 +252,7 @@ namespace DotNet.WinForm
             this.textBoxExtend3.ReadOnly = true;
             this.textBoxExtend3.Size = new System.Drawing.Size(151, 31);
             this.textBoxExtend3.TabIndex = 109;
-            this.textBoxExtend3.TextLen = ((uint)(0u));
+            this.textBoxExtend3.TextLen = 0;
             // 
             // labelExtend3
             // 
@@ -279,7 +279,7 @@ namespace DotNet.WinForm
             this.textBoxExtend2.ReadOnly = true;
             this.textBoxExtend2.Size = new System.Drawing.Size(151, 31);
             this.textBoxExtend2.TabIndex = 107;
-            this.textBoxExtend2.TextLen = ((uint)(0u));
+            this.textBoxExtend2.TextLen = 0;
             // 
             // labelExtend2
             // 

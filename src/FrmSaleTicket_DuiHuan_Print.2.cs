@@ -143,7 +143,6 @@ namespace DotNet.WinForm
                                 {
                                     if (QuanYuTong_QueryData.PeopleLst[j].IDNumber == PeopleIDNumber)
                                     {
-                                        IsShowDialog = true;
                                         IsExist = true;
                                         break;
                                     }
@@ -152,6 +151,7 @@ namespace DotNet.WinForm
                                 // dataGridViewExtend2 of the difference dialog.
                                 if (!IsExist)
                                 {
+                                    IsShowDialog = true;
                                     DataGridViewRow dr = new DataGridViewRow();
                                     foreach (DataGridViewColumn item in frmQuanYuTongDataDiff.dataGridViewExtend2.Columns)
                                     {
@@ -192,7 +192,6 @@ namespace DotNet.WinForm
                                         tQuanYuTongSheetDetailEntity.TicketNM = gvCardSelect.Rows[j].Cells[Column18.Name].Value.ToString();
                                         tQuanYuTongSheetDetailEntity.TicketCode = gvCardSelect.Rows[j].Cells[Col票类ID5.Name].Value.ToString();
                                         tQuanYuTongSheetDetailEntity.TicketPrice = ConvertUtil.ToDecimal(gvCardSelect.Rows[j].Cells[Column12.Name].Value.ToString());
-                                        IsShowDialog = true;
                                         IsExist = true;
                                         break;
                                     }
@@ -202,6 +201,7 @@ namespace DotNet.WinForm
                                 // dataGridViewExtend1 of the difference dialog.
                                 if (!IsExist)
                                 {
+                                    IsShowDialog = true;
                                     DataGridViewRow dr = new DataGridViewRow();
                                     foreach (DataGridViewColumn item in frmQuanYuTongDataDiff.dataGridViewExtend1.Columns)
                                     {
@@ -212,9 +212,7 @@ namespace DotNet.WinForm
                                     frmQuanYuTongDataDiff.dataGridViewExtend1.Rows.Add(dr);
                                 }
                             }
-                            // IsShowDialog is set whenever any ID number matches. The dialog is
-                            // skipped only when nothing matches at all, so it does not prove the
-                            // two lists are equal.
+                            // The dialog shows whenever a visitor is on only one of the two lists.
                             if (IsShowDialog)
                             {
                                 // If the operator does not confirm the differences, pickup is
@@ -994,7 +992,7 @@ namespace DotNet.WinForm
                                     if (团体票打印)
                                     {
                                         var dtChildKindMsg = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill("select   a.*  from  CardBind(nolock) a  where a.MainOrderno= " + tbticketsaleEntity.Orderno);
-                                        string equip = GetEquipPrintCode();
+                                        string equip = Equip_GetEquipCode();
                                         foreach (DataRow item in _data.Rows)
                                         {
                                             bool ExistChildCard = false;

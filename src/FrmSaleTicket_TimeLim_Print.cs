@@ -12,6 +12,7 @@ using System.Threading;
 using DotNet.WinForm.CommonModule.Utilities.UserControl;
 using DotNet.Business.OneCard;
 using System.Windows;
+using Application = System.Windows.Forms.Application;
 using System.Data;
 
 namespace DotNet.WinForm

@@ -41,6 +41,7 @@ namespace DotNet.WinForm
             // Set only after the sale is saved; the finally block uses it to decide whether to
             // reload the tree and clear the form.
             bool isSuccess = false;
+            String usestockcode = "ERROR";
             try
             {
                 // If card reading is active, try to stop it first; the sale is refused only when
@@ -286,7 +287,7 @@ namespace DotNet.WinForm
                 // "ERROR" doubles as the not-yet-reserved marker and the failure result of
                 // TimeLimUseStock; the code returned on success is later written to each session
                 // seat as StockCode.
-                String usestockcode = "ERROR";
+                usestockcode = "ERROR";
                 try
                 {
                     // Session stock is reserved before payment. Every exit from here until payment
@@ -1018,7 +1019,7 @@ namespace DotNet.WinForm
                 ListBoxAdd("保存中,请勿关闭系统", true);
                 Application.DoEvents();
                 // Saves the whole sale (payment, cards, visitors, stock, seats, usage records) in
-                // one call. On failure the reserved session stock is not released here.
+                // one call. On failure the reserved session stock is released in the finally block.
                 string str13 = DBServiceHelper.tpaidformainService.SaveNew2(UserInfo, paid,
                     ticketpaywayEntityLst, payinfo, addcardmodel, addftinposite, addtcmodel, addnatmodel, cardstockupdatelst, addseatmodel, addccmodel, addcsmodel, out str11, out str12);
                 if (str11 != StatusCode.OK.ToString())
@@ -1059,14 +1060,18 @@ namespace DotNet.WinForm
             }
             catch (Exception exception)
             {
-                // Any exception after payment lands here without releasing stock; the form is kept
-                // as is because isSuccess stays false.
+                // Any exception after payment lands here; the finally block releases the stock and
+                // the form is kept as is because isSuccess stays false.
                 ListBoxAdd_Value = exception.Message;
                 return;
             }
             finally
             {
                 HandleRecMoney = false;
+                if (!isSuccess && usestockcode != "ERROR")
+                {
+                    TimeLimUseStockCancel(usestockcode);
+                }
                 // The tree is reloaded and the entry cleared only after a successful save, so a
                 // failed sale keeps its input for retry.
                 if (isSuccess)

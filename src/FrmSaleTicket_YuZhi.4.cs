@@ -190,7 +190,7 @@ namespace DotNet.WinForm
                     for (int m = 0; m < end - start + 1; m++)
                     {
                         string _bh = (start + m).ToString().PadLeft(6, '0');
-                        string _c = pre + DotNet.Utilities.TicketCode.f_CRC(pre + _bh) + _bh;
+                        string _c = pre + TicketCode.f_CRC(pre + _bh) + _bh;
                         if (!AddCard(_c))
                         {
                             return;

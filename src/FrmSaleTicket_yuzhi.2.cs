@@ -515,13 +515,11 @@ namespace DotNet.WinForm
                     // success.
                     if (DBServiceHelper.tActivitySessionService.TimeLimUseStock(this.UserInfo, list, 1))
                     {
-                        break;
+                        return result;
                     }
-                    result = "ERROR";
                 }
                 catch (Exception ex)
                 {
-                    result = "ERROR";
                     this.ListBoxAdd_Value = string.Concat(new object[]
                     {
                         "占用时段场次库存异常",
@@ -531,7 +529,7 @@ namespace DotNet.WinForm
                     });
                 }
             }
-            return result;
+            return "ERROR";
         }
         private static string SqlText(string value)
         {

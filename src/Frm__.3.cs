@@ -107,8 +107,8 @@ namespace DotNet.WinForm
                         }
                         else
                         {
-                            if (打印消息.打印类型 == PrintType.厨打) AddMsg("门店[" + 打印消息.厨打门店 + "]建立打印小票任务失败");
-                            if (打印消息.打印类型 == PrintType.结算) AddMsg("结算单建立打印小票任务失败");
+                            if (打印消息.打印类型 == (int)PrintType.厨打) AddMsg("门店[" + 打印消息.厨打门店 + "]建立打印小票任务失败");
+                            if (打印消息.打印类型 == (int)PrintType.结算) AddMsg("结算单建立打印小票任务失败");
                             打印消息.处理结果 = 2;
                         }
                     }
@@ -166,8 +166,8 @@ namespace DotNet.WinForm
                         // counted as failed.
                         if (!成功 && 打印消息.处理结果 == 0)
                         {
-                            if (打印消息.打印类型 == PrintType.厨打) AddMsg("门店[" + 打印消息.厨打门店 + "]厨打单打印无响应");
-                            if (打印消息.打印类型 == PrintType.结算) AddMsg("结算单打印无响应");
+                            if (打印消息.打印类型 == (int)PrintType.厨打) AddMsg("门店[" + 打印消息.厨打门店 + "]厨打单打印无响应");
+                            if (打印消息.打印类型 == (int)PrintType.结算) AddMsg("结算单打印无响应");
                             打印消息.处理结果 = 2;
                             success = false;
                         }
@@ -262,8 +262,8 @@ namespace DotNet.WinForm
                         }
                         else
                         {
-                            if (打印消息.打印类型 == PrintType.厨打) AddMsg("门店[" + 打印消息.厨打门店 + "]建立打印小票任务失败");
-                            if (打印消息.打印类型 == PrintType.结算) AddMsg("结算单建立打印小票任务失败");
+                            if (打印消息.打印类型 == (int)PrintType.厨打) AddMsg("门店[" + 打印消息.厨打门店 + "]建立打印小票任务失败");
+                            if (打印消息.打印类型 == (int)PrintType.结算) AddMsg("结算单建立打印小票任务失败");
                             打印消息.处理结果 = 2;
                         }
                     }
@@ -312,8 +312,8 @@ namespace DotNet.WinForm
                     foreach (var 打印消息 in PrintMsgLst)
                     {
                         if (打印消息.处理结果 != 0) { continue; }
-                        if (打印消息.打印类型 == PrintType.厨打) AddMsg("门店[" + 打印消息.厨打门店 + "]厨打单打印无响应");
-                        if (打印消息.打印类型 == PrintType.结算) AddMsg("结算单打印无响应");
+                        if (打印消息.打印类型 == (int)PrintType.厨打) AddMsg("门店[" + 打印消息.厨打门店 + "]厨打单打印无响应");
+                        if (打印消息.打印类型 == (int)PrintType.结算) AddMsg("结算单打印无响应");
                         Btn重打.Enabled = true;
                     }
                     // Cleared before returning so that finally turns timer1 off. Finally still
@@ -375,8 +375,8 @@ namespace DotNet.WinForm
                     }
                     foreach (var 打印消息 in PrintMsgLst)
                     {
-                        if (打印消息.打印类型 == PrintType.厨打) AddMsg("门店[" + 打印消息.厨打门店 + "]厨打单正在打印...");
-                        if (打印消息.打印类型 == PrintType.结算) AddMsg("结算单正在打印...");
+                        if (打印消息.打印类型 == (int)PrintType.厨打) AddMsg("门店[" + 打印消息.厨打门店 + "]厨打单正在打印...");
+                        if (打印消息.打印类型 == (int)PrintType.结算) AddMsg("结算单正在打印...");
                     }
                     // Polling starts only after every request has been sent.
                     timer1.Enabled = true;

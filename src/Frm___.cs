@@ -205,7 +205,7 @@ namespace DotNet.WinForm
                         ticketpaywayEntity.Rec_money = -1 * rent_BackMoneyPayway.退款金额;
                         ticketpaywayEntity.JieSuanMoney = -1 * rent_BackMoneyPayway.退款金额;
                         ticketpaywayEntity.Add_date = sysDt;
-                        ticketpaywayEntity.SaleIP = DotNet.Utilities.MachineMsg.GetAddressIP();
+                        ticketpaywayEntity.SaleIP = MachineMsg.GetAddressIP();
                         ticketpaywayEntity.Userid = this.UserInfo.Id;
                         ticketpaywayEntity.DeletionStateCode = 0;
                         ticketpaywayEntity.Enabled = 1;
@@ -324,7 +324,7 @@ namespace DotNet.WinForm
                     tpaidformainEntity.Totalmoney2 = tpaidformainEntity.Totalmoney;
                     tpaidformainEntity.Addtotalmoney = 0;
                     tpaidformainEntity.Givetotalmoney = 0;
-                    tpaidformainEntity.SalePCIP = DotNet.Utilities.MachineMsg.GetAddressIP();
+                    tpaidformainEntity.SalePCIP = MachineMsg.GetAddressIP();
                     tpaidformainEntity.DeletionStateCode = 0;
                     tpaidformainEntity.Enabled = 1;
                     tpaidformainEntity.TerminalNum = this.Terminal;

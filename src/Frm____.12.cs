@@ -976,11 +976,11 @@ case when convert(varchar(10),getdate(),120)>a.BeginLenDate then convert(varchar
                         FrmShowMessage.Show("房间[" + dr.Cells[Col房号.Name].Value.ToString() + "]未登记入住人员", false);
                         return;
                     }
-                    foreach (tRoomUseInDetailEntity taa in 租金清单)
+                    foreach (tRoomUseInDetailEntity taaD in 租金清单)
                     {
-                        if (taa.PayBillID == dr.Cells[Col入住计划单号.Name].Value.ToString() && Convert.ToDecimal(taa.LowPrice) > Convert.ToDecimal(taa.Price) && ConvertUtil.ToDateTime(taa.BillDate + " 12:00:00").Date >= ConvertUtil.ToDateTime(dr.Cells[Col入住日期.Name].Value.ToString() + " 12:00:00").Date && ConvertUtil.ToDateTime(taa.BillDate + " 12:00:00").Date < ConvertUtil.ToDateTime(dr.Cells[Col退房日期.Name].Value.ToString() + " 12:00:00").Date)
+                        if (taaD.PayBillID == dr.Cells[Col入住计划单号.Name].Value.ToString() && Convert.ToDecimal(taaD.LowPrice) > Convert.ToDecimal(taaD.Price) && ConvertUtil.ToDateTime(taaD.BillDate + " 12:00:00").Date >= ConvertUtil.ToDateTime(dr.Cells[Col入住日期.Name].Value.ToString() + " 12:00:00").Date && ConvertUtil.ToDateTime(taaD.BillDate + " 12:00:00").Date < ConvertUtil.ToDateTime(dr.Cells[Col退房日期.Name].Value.ToString() + " 12:00:00").Date)
                         {
-                            FrmShowMessage.Show("房号[" + taa.RoomText + "]入住日期[" + taa.BillDate + "]中生效价格必须大于等于最低价格", false);
+                            FrmShowMessage.Show("房号[" + taaD.RoomText + "]入住日期[" + taaD.BillDate + "]中生效价格必须大于等于最低价格", false);
                             return;
                         }
                     }
@@ -1180,14 +1180,14 @@ case when convert(varchar(10),getdate(),120)>a.BeginLenDate then convert(varchar
 
                     #region 构造日历信息
                     DateTime dt0 = Convert.ToDateTime("" + dr.Cells[Col入住日期.Name].Value.ToString() + " 12:00:00");
-                    DateTime dt1 = Convert.ToDateTime(ePlanEntity.EndLenDate + " 12:00:00");
+                    DateTime dt9 = Convert.ToDateTime(ePlanEntity.EndLenDate + " 12:00:00");
 
                     // Builds an IN list of every date from check-in to check-out, both included.
                     // The leading '' only lets each date start with a comma.
                     string strsql = "(''";
                     while (true)
                     {
-                        if (dt0.Date > dt1.Date)
+                        if (dt0.Date > dt9.Date)
                         {
                             break;
                         }

@@ -31,6 +31,7 @@ namespace DotNet.WinForm
         {
             try
             {
+                if (this.当前门店 == null) this.当前门店 = this.GetMerchantInfoEntity();
                 foreach(var row in 桌子Lst)
                 {
                     DataGridViewRow TempRows1;
@@ -47,7 +48,7 @@ namespace DotNet.WinForm
                     TempRows1.Cells[5].Value = row.Cells["Col规定人数"].Value.ToString();
                     // Every table starts at one diner, so the first total shows one seat fee per
                     // table.
-                    TempRows1.Cells[6].Value = 1;
+                    TempRows1.Cells[Col就餐人数.Index].Value = 1;
                     TempRows1.Cells[7].Value = row.Cells["Col茶位费ID"].Value.ToString();
                     Grd开桌.Rows.Add(TempRows1);
                 }
@@ -136,6 +137,7 @@ namespace DotNet.WinForm
                     // order id.
                     this.DialogResult = System.Windows.Forms.DialogResult.Cancel;  return ;
                 }
+                this.茶位费Lst.Clear();
                 var main = new CateringMainEntity();
                 main.Id = StringUtil.GetNewObjId();
                 main.Code = main.Id;
@@ -240,9 +242,8 @@ namespace DotNet.WinForm
                         youhui.Orderno = 0;
                         youhui.Enabled = 1;
                         youhui.SortCode = 1;
-                        // 茶位费Lst is a field and is never cleared here. If a save fails and the
-                        // user presses 下单 again, the fee lines from the earlier attempt are still
-                        // in the list and are sent again along with the new ones.
+                        // 茶位费Lst is cleared at the start of each 下单, so a retry after a failed
+                        // save sends only this attempt's fee lines.
                         this.茶位费Lst.Add(youhui);
                     }
                    

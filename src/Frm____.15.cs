@@ -28,6 +28,7 @@ namespace DotNet.WinForm
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                if (this.当前门店 == null) this.当前门店 = this.GetMerchantInfoEntity();
                 // The form needs either a bill number or a table ID. With neither, it reports an
                 // error and returns before 餐饮主表 is loaded, so every later handler that reads 餐饮主表
                 // would throw.

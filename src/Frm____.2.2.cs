@@ -339,7 +339,7 @@ namespace DotNet.WinForm
                     tMobileBillMainEntity.PayCode = "";
                     tMobileBillMainEntity.Payid = 0;
                     tMobileBillMainEntity.Paymoney = ConvertUtil.ToDecimal(Edt金额.Text);
-                    tMobileBillMainEntity.TableID = CanYinTableEntity == null ? 0 : CanYinTableEntity.Id;
+                    tMobileBillMainEntity.TableID = (CanYinTableEntity == null ? 0 : CanYinTableEntity.Id).ToString();
                     tMobileBillMainEntity.JobType = 2;
                     tMobileBillMainEntity.Payid2 = 0;
                     tMobileBillMainEntity.Paymoney2 = 0.00M;

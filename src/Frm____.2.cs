@@ -99,7 +99,7 @@ namespace DotNet.WinForm
                 // restores the cursor on every exit, including cancel and validation returns.
                 this.Cursor = Cursors.WaitCursor;
                 this.panel1.Enabled = false;
-                if (this.FrmShowMessage.Show("确定生成调拨单吗？", ShowMessageButton.OKCancel) != DialogResult.OK) return;
+                if (FrmShowMessage.Show("确定生成调拨单吗？", ShowMessageButton.OKCancel) != DialogResult.OK) return;
 
                 if (Edt调拨仓库.SelectedValue == null || string.IsNullOrEmpty(Edt调拨仓库.SelectedValue.ToString()))
                 {

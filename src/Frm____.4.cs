@@ -39,7 +39,7 @@ namespace DotNet.WinForm
             }
             catch (Exception ex)
             {
-                base.ListBoxAdd = ex.Message;
+                base.ListBoxAdd_Value = ex.Message;
             }
   
         }
@@ -261,7 +261,7 @@ case a.State when 0 then '租赁中' when 1 then '已归还' when 2 then '已撤
             }
             catch (System.Exception ex)
             {
-                base.ListBoxAdd = ex.Message;
+                base.ListBoxAdd_Value = ex.Message;
             }
 
         }
@@ -298,7 +298,7 @@ case a.State when 0 then '租赁中' when 1 then '已归还' when 2 then '已撤
                         ListBoxAdd("该租赁单非在租状态，无法撤销", true);
                         return;
                     }
-                    if (FrmShowMessage.Show("确定对租赁单[" + entity.Id + "]进行撤销吗？撤销后将返还已扣除的金额", WinForm.CommonModule.Utilities.ShowMessageButton.OKCancel) == DialogResult.OK)
+                    if (FrmShowMessage.Show("确定对租赁单[" + entity.Id + "]进行撤销吗？撤销后将返还已扣除的金额", ShowMessageButton.OKCancel) == DialogResult.OK)
                     {
                         FrmBackTicket_Authorize frm = null;
                         try
@@ -318,7 +318,7 @@ case a.State when 0 then '租赁中' when 1 then '已归还' when 2 then '已撤
                                     frm.ParentText = this.Text;
                                     if (frm.ShowDialog() == DialogResult.OK)
                                     {
-                                        base.ListBoxAdd = frm.AuthorizeUserID + ",授权[撤销租赁]成功";
+                                        base.ListBoxAdd_Value = frm.AuthorizeUserID + ",授权[撤销租赁]成功";
                                     }
                                     else
                                     {
@@ -327,7 +327,7 @@ case a.State when 0 then '租赁中' when 1 then '已归还' when 2 then '已撤
                                 }
                                 catch (System.Exception ex)
                                 {
-                                    base.ListBoxAdd = ex.Message;
+                                    base.ListBoxAdd_Value = ex.Message;
                                     return;
                                 }
                                 finally
@@ -470,7 +470,7 @@ case a.State when 0 then '租赁中' when 1 then '已归还' when 2 then '已撤
             }
             catch (System.Exception ex)
             {
-                ListBoxAdd = ex.Message;
+                ListBoxAdd_Value = ex.Message;
             }
         }
     }

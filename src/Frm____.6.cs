@@ -106,7 +106,8 @@ namespace DotNet.WinForm
                     Edt类型.Enabled=false;
                     Edt类型_SelectedIndexChanged(null, null);
                     
-                    Edt分组.SelectedValue = ticketkindEntity.TicketGroup.HasValue ? ticketkindEntity.TicketGroup.Value.ToString() : "";
+                    // 分组列表的 Id 是整数, 按整数选中
+                    Edt分组.SelectedValue = ticketkindEntity.TicketGroup.HasValue ? (object)ticketkindEntity.TicketGroup.Value : "";
                     // When HasValue is false, the comparison with 1 is already false, so the
                     // HasValue test adds nothing. The same holds for the other "== n && HasValue"
                     // checks below.

@@ -429,7 +429,7 @@ namespace DotNet.WinForm
                     tMobileBillMain1234.PayCode = "";
                     tMobileBillMain1234.Payid = 0;
                     tMobileBillMain1234.Paymoney = DotNet.Utilities.ConvertUtil.ToDecimal(Edt金额.Text);
-                    tMobileBillMain1234.TableID = this.CanYinTableEntity == null ? 0 : CanYinTableEntity.Id;
+                    tMobileBillMain1234.TableID = (this.CanYinTableEntity == null ? 0 : CanYinTableEntity.Id).ToString();
                     tMobileBillMain1234.JobType = 2;
                     tMobileBillMain1234.Payid2 = 0;
                     tMobileBillMain1234.Paymoney2 = 0;

@@ -28,6 +28,12 @@ namespace DotNet.WinForm
             {
                 tRoomUseInBookEntity =
                     DBServiceHelper.tRoomUseInBookService.GetEntity(UserInfo, 主单单号);
+                // 入住房号: 这张单子在住的房间, 值为入住计划 (入账时按它取房间)
+                Dictionary<string, object> parameters = new Dictionary<string, object>();
+                parameters.Add("@MainID", 主单单号);
+                comboBox2.DisplayMember = "RoomText";
+                comboBox2.ValueMember = "Id";
+                comboBox2.DataSource = DBServiceHelper.businessDbHelper.Fill("select Id, RoomText from tRoomUsePlan where tRoomUseInMain = @MainID and State = 0", parameters);
 
             }
             catch (Exception ex)
@@ -158,7 +164,7 @@ namespace DotNet.WinForm
 
         private void buttonExtend2_Click(object sender, EventArgs e)
         {
-            FrmCardTypeAdmin fm = null;
+            FrmCardTypeSelect fm = null;
             try
             {
                 // Rows take their room from the combo box, so adding goods is refused until a room
@@ -168,7 +174,7 @@ namespace DotNet.WinForm
                     FrmShowMessage.Show("请先选择入住房号");
                     return;
                 }
-                fm = new FrmCardTypeAdmin();
+                fm = new FrmCardTypeSelect();
                 fm.b选择 = true;
                 fm.b单选 = false;
                 if (fm.ShowDialog() == DialogResult.OK)

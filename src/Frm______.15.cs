@@ -35,7 +35,7 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.Data;
-using ReportService = DotNet.Business.OneCard.ReportService;
+using ReportService = DotNet.Business.OneCard.ReportHelper;
 using Point = System.Drawing.Point;
 using DevExpress.XtraCharts;
 using NPOI.HSSF.UserModel;

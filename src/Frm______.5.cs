@@ -178,7 +178,7 @@ case a.State when 0 then '租赁中' when 1 then '已归还' when 2 then '已撤
                     tbackticketEntity.Makedate = dtServerNow;
                     tbackticketEntity.Makeuser = UserInfo.Id;
                     tbackticketEntity.Enabled = 1;
-                    tbackticketEntity.MerchantInfoID = DSUserInfo.MerchantID;
+                    tbackticketEntity.MerchantInfoID = DSCommon.DSUserInfo.MerchantID;
                     tbackticketEntity.Idnamelist = cardEntity1.Idnamelist;
                     tbackticketEntity.Idnolist = cardEntity1.Idnolist;
                     //移动支付退票

@@ -154,7 +154,7 @@ select  orderno,     sum(WillMoney-DiscountMoney+DiscountMoney2-FreeMoney-Discou
                         me.Enabled = 1;
                         me.AutoPrint = 0;
                         me.PrinterNM = "";
-                        me.CreateOn = DotNet.Business.CardRW.QueryServer.GetServerDateTime2(UserInfo);
+                        me.CreateOn = QueryServer.GetServerDateTime2(UserInfo);
                         me.CreateUserId = UserInfo.Id;
                         me.Updatetime = me.CreateOn;
                         //实际打印小票使用的
@@ -240,7 +240,7 @@ select  orderno,     sum(WillMoney-DiscountMoney+DiscountMoney2-FreeMoney-Discou
                         me.Enabled = 1;
                         me.AutoPrint = 0;
                         me.PrinterNM = "";
-                        me.CreateOn = DotNet.Business.CardRW.QueryServer.GetServerDateTime2(UserInfo);
+                        me.CreateOn = QueryServer.GetServerDateTime2(UserInfo);
                         me.CreateUserId = UserInfo.Id;
                         me.Updatetime = me.CreateOn;
                         //实际打印小票使用的

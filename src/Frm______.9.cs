@@ -133,7 +133,7 @@ namespace DotNet.WinForm
                 }
                 if (Edt采购类型.SelectedIndex == 0)
                 {
-                    if (GetMerchantInfoEntity().CanSaleAllPos != 1)
+                    if (DotNet.Business.OneCard.DBServiceHelper.MerchantInfoService.GetEntity(this.UserInfo, Edt入库仓库.SelectedValue.ToString()).CanSaleAllPos != 1)
                     {
                         DataTable dt1 = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill("select  *  from ticket_kind_Shop where  ISNULL(DeletionStateCode,0)=0 and  ShopID='" + Edt入库仓库.SelectedValue.ToString() + "'  and  isnull(isunsale,0)=0  ");
                         foreach (DataGridViewRow row in this.dataGridViewExtend2.Rows)

@@ -114,5 +114,26 @@ namespace DotNet.Business
             result.StatusMessage = "登录成功。";
             return result;
         }
+
+        /// <summary>
+        /// 按用户名登录 (收银台解锁等的简易登录), 成功时状态为 IsSuccess
+        /// </summary>
+        /// <param name="userInfo">当前用户(登录成功后填入登录用户的信息)</param>
+        /// <param name="userName">用户名</param>
+        /// <param name="password">密码</param>
+        /// <param name="createOpenId">是否重新生成单点登录标识</param>
+        /// <param name="statusCode">状态码</param>
+        /// <param name="statusMessage">状态信息</param>
+        /// <returns>登录的用户</returns>
+        public BaseUserInfo UserLogOn(BaseUserInfo userInfo, string userName, string password, bool createOpenId, out string statusCode, out string statusMessage)
+        {
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            parameters.Add("@UserName", userName);
+            DataTable dt = Fill("SELECT NickName FROM BaseUser WHERE UserName = @UserName AND DeletionStateCode = 0", parameters);
+            UserLogOnResult result = this.LogOnByNickName(Guid.NewGuid().ToString("N"), userInfo, dt.Rows.Count == 0 ? userName : dt.Rows[0]["NickName"].ToString(), password, string.Empty, createOpenId);
+            statusCode = result.StatusCode == Status.OK.ToString() ? StatusCode.IsSuccess.ToString() : result.StatusCode;
+            statusMessage = result.StatusMessage;
+            return result.UserInfo ?? userInfo;
+        }
     }
 }

@@ -596,9 +596,9 @@ CREATE TABLE IF NOT EXISTS RentRecord
 (
     Id varchar(50) PRIMARY KEY,
     BackDiscountMoney real,
-    BackMoney int,
+    BackMoney real,
     BeginTime varchar(200),
-    ChargeMoney int,
+    ChargeMoney real,
     EndTime varchar(200),
     RentBadMoney real,
     RentMoney real,
@@ -677,7 +677,11 @@ CREATE TABLE IF NOT EXISTS RoomType
 CREATE TABLE IF NOT EXISTS RoomTypeSpecialPrice
 (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
-    RoomTypeID varchar(200)
+    RoomTypeID varchar(200),
+    SelectDate varchar(200),
+    GroupNM varchar(200),
+    Price real,
+    LowPrice real
 );
 
 CREATE TABLE IF NOT EXISTS RoomTypeTicketKind
@@ -774,8 +778,8 @@ CREATE TABLE IF NOT EXISTS SystemInfo
     Refundanlysale int,
     SeatSize int,
     SeatTextSize int,
-    SeatUnUseColor int,
-    SeatUseColor int
+    SeatUnUseColor bigint,
+    SeatUseColor bigint
 );
 
 CREATE TABLE IF NOT EXISTS t_Account
@@ -788,7 +792,8 @@ CREATE TABLE IF NOT EXISTS t_Account
 CREATE TABLE IF NOT EXISTS t_Allcard
 (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
-    Cardno varchar(200)
+    Cardno varchar(200),
+    Orderno int
 );
 
 CREATE TABLE IF NOT EXISTS t_Card_ResCount
@@ -871,6 +876,7 @@ CREATE TABLE IF NOT EXISTS t_CardFTInPosItem
     InType int,
     KindNo int,
     Name varchar(200),
+    OperateID int,
     Orderno int,
     Rate real
 );
@@ -956,7 +962,8 @@ CREATE TABLE IF NOT EXISTS t_MoneyInChargeMain
 CREATE TABLE IF NOT EXISTS t_NeedAuditBill
 (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
-    Cardno varchar(200)
+    Cardno varchar(200),
+    Orderno int
 );
 
 CREATE TABLE IF NOT EXISTS t_PayInfo
@@ -1105,7 +1112,7 @@ CREATE TABLE IF NOT EXISTS tActivitySessionLock
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
     ActivityID varchar(200),
     Activitytype int,
-    Bodate varchar(200),
+    Bodate datetime COLLATE TSQLDATE,
     Code varchar(200),
     CreateOn datetime COLLATE TSQLDATE,
     CreateUserId varchar(200),
@@ -1162,14 +1169,40 @@ CREATE TABLE IF NOT EXISTS tActivitySessionSeat
 
 CREATE TABLE IF NOT EXISTS tActivitySessionSeatAll
 (
-    Id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Id varchar(50) PRIMARY KEY,
+    ActivityID varchar(200),
+    ActivityName varchar(200),
     ActivitySessionID varchar(200),
+    ActivitySessionPID varchar(200),
+    Activitytype int,
+    Areasort int,
+    Bodate datetime COLLATE TSQLDATE,
+    BUsed int,
+    BUsedTime datetime COLLATE TSQLDATE,
+    CardNo varchar(200),
+    Code varchar(200),
+    ColumnIndex int,
     DeletionStateCode int,
+    Description varchar(200),
+    Enabled int,
+    IsUseSeat int,
+    IVersion int,
+    Kind_no int,
+    Name varchar(200),
+    Orderno varchar(200),
+    Paidtype int,
+    PlaceArea varchar(200),
     PlaceAreaID varchar(200),
-    不能删除座位信息 varchar(200),
-    请输入数量 varchar(200),
-    请重新填写 varchar(200),
-    Activitytype int
+    PlaceID varchar(200),
+    Pricearea varchar(200),
+    Priceareaid varchar(200),
+    RowIndex int,
+    SeatColor int,
+    SeatCount real,
+    SeatType varchar(200),
+    SortCode int,
+    SText varchar(200),
+    StockCode varchar(200)
 );
 
 CREATE TABLE IF NOT EXISTS tActivitySessionTicket
@@ -1223,7 +1256,8 @@ CREATE TABLE IF NOT EXISTS tb_ticketsale
     Totalnum int,
     idno varchar(200),
     personID varchar(200),
-    查询失败 varchar(200)
+    查询失败 varchar(200),
+    saleno varchar(200)
 );
 
 CREATE TABLE IF NOT EXISTS tb_ticketsale_detail
@@ -1235,7 +1269,8 @@ CREATE TABLE IF NOT EXISTS tb_ticketsale_detail
     Operateid varchar(200),
     Salenum int,
     Tb_ticketsale_id varchar(200),
-    goodsName varchar(200)
+    goodsName varchar(200),
+    ActivitySessionName varchar(200)
 );
 
 CREATE TABLE IF NOT EXISTS tb_ticketsale_List
@@ -1259,7 +1294,8 @@ CREATE TABLE IF NOT EXISTS tb_ticketsale_List
     bdate datetime COLLATE TSQLDATE,
     idno varchar(200),
     edate datetime COLLATE TSQLDATE,
-    idname varchar(200)
+    idname varchar(200),
+    ptype int
 );
 
 CREATE TABLE IF NOT EXISTS tbackticket
@@ -1361,7 +1397,8 @@ CREATE TABLE IF NOT EXISTS tequip_ini
     Name varchar(200),
     nettype varchar(200),
     LockerType varchar(200),
-    MerchantInfoID int
+    MerchantInfoID int,
+    IPaddr varchar(200)
 );
 
 CREATE TABLE IF NOT EXISTS tFaceFingerInfo
@@ -1378,7 +1415,10 @@ CREATE TABLE IF NOT EXISTS tFaceFingerInfoDownLoad
     Description varchar(200),
     Enabled int,
     Taxcode varchar(200),
-    UpdateTime datetime COLLATE TSQLDATE
+    UpdateTime datetime COLLATE TSQLDATE,
+    EquipID int,
+    Name varchar(200),
+    IDNumber varchar(200)
 );
 
 CREATE TABLE IF NOT EXISTS tGoodsCatalogue
@@ -1470,8 +1510,8 @@ CREATE TABLE IF NOT EXISTS ticket_kind
     TicketGroup int,
     TicketPrice real,
     Unit varchar(200),
-    UsualLowPrice int,
-    UsualPrice varchar(200),
+    UsualLowPrice real,
+    UsualPrice real,
     ValidDateBegin datetime COLLATE TSQLDATE,
     ValidDateEnd datetime COLLATE TSQLDATE,
     ValidDateType int,
@@ -1850,7 +1890,7 @@ CREATE TABLE IF NOT EXISTS tpaidfor_main
     DeletionStateCode int,
     Dt datetime COLLATE TSQLDATE,
     Enabled int,
-    GetTicketTime varchar(200),
+    GetTicketTime datetime COLLATE TSQLDATE,
     Givetotalmoney real,
     JobType int,
     MerchantInfoID int,
@@ -1956,8 +1996,7 @@ CREATE TABLE IF NOT EXISTS tPlaceSeatTypeTicket
 (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
     Kind_no varchar(200),
-    已使用的座位不允许更改座位类型 varchar(200),
-    请重新填写 varchar(200),
+    SeatTypeID varchar(200),
     DeletionStateCode int,
     PlaceID varchar(200)
 );
@@ -2058,7 +2097,10 @@ CREATE TABLE IF NOT EXISTS tReportPrinter
 (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
     CompterNM varchar(200),
-    PrinterNM varchar(200)
+    PrinterNM varchar(200),
+    tReportInfo varchar(200),
+    Enabled int,
+    DeletionStateCode int
 );
 
 CREATE TABLE IF NOT EXISTS tRoom
@@ -2161,7 +2203,7 @@ CREATE TABLE IF NOT EXISTS tRoomUseInBookLst
 CREATE TABLE IF NOT EXISTS tRoomUseInDate
 (
     Id varchar(50) PRIMARY KEY,
-    BeginLenDate varchar(200),
+    BeginLenDate datetime COLLATE TSQLDATE,
     BillOrderno varchar(200),
     BLeave int,
     BOverdue int,
@@ -2220,6 +2262,7 @@ CREATE TABLE IF NOT EXISTS tRoomUseInDetail
 CREATE TABLE IF NOT EXISTS tRoomUseInMain
 (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Code varchar(200),
     CreateBy varchar(200),
     Description varchar(200),
     Enabled int,
@@ -2398,3 +2441,25 @@ INSERT INTO t_PayWay (Id, Code, Name, DYSK, DYTT, DYDH, YZDH, Enabled, SortCode,
 (4, '04', '银行卡', 1, 1, 1, 1, 1, 4, 0),
 (5, '05', '消费卡抵扣', 1, 0, 0, 0, 1, 5, 0),
 (6, '06', '租赁押金支付', 0, 0, 0, 0, 1, 6, 0);
+
+-- 租赁押金与租赁充值以票类出票 (押金票类 Code 为 -105); 酒店入住以票类 -104 收款
+INSERT INTO ticket_kind (Code, Name, TicketPrice, Stock, DeletionStateCode, Enabled) VALUES
+(-105, '租赁押金', 0, 0, 0, 1),
+(NULL, '租赁充值', 0, 0, 0, 1),
+(-104, '酒店入住', 0, 0, 0, 1);
+
+-- 座位设计的默认大小与颜色 (系统配置里可改)
+UPDATE SystemInfo SET SeatSize = 40, SeatTextSize = 9, SeatUseColor = 4294244348, SeatUnUseColor = 4288696877 WHERE Id = 1;
+
+-- 产品目录的大类: 每种产品类型一个 (Code 为产品类型, 系统自带不可删除)
+INSERT INTO tGoodsCatalogue (Id, Code, Name, SType, ParentID, SortCode, Description, Enabled, DeletionStateCode) VALUES
+(1, '0', '普通门票', '门票', 0, 1, '系统自带', 1, 0),
+(2, '1', '会员卡', '会员卡', 0, 2, '系统自带', 1, 0),
+(3, '2', '零售商品', 'POS商品', 0, 3, '系统自带', 1, 0),
+(4, '3', '租赁产品', '租赁物品', 0, 4, '系统自带', 1, 0),
+(5, '4', '餐饮菜品', '餐饮菜品', 0, 5, '系统自带', 1, 0),
+(6, '5', '保险', '保险', 0, 6, '系统自带', 1, 0),
+(7, '6', '兑换券', '兑换券', 0, 7, '系统自带', 1, 0),
+(8, '7', '酒店房间', '酒店房间', 0, 8, '系统自带', 1, 0),
+(9, '8', '收款码', '收款码', 0, 9, '系统自带', 1, 0),
+(10, '9', '储值消费卡', '储值消费卡', 0, 10, '系统自带', 1, 0);

@@ -2,7 +2,7 @@
 // the program's ReportCenter calls. The library ran the report SQL itself on the connection string it got; here
 // the SQL goes through the program's own data access (the Fill delegate that ReportCenter sets, so the T-SQL is
 // translated like every other query), and the rows print as a plain table through Windows Forms printing
-// (PrintDocument into a PrintPreviewDialog, or straight to the named printer). There is no template designer:
+// (the pages drawn into a preview window, or a PrintDocument straight to the named printer). There is no template designer:
 // "design" shows the preview of the data the template would get.
 using System;
 using System.Collections.Generic;
@@ -99,10 +99,32 @@ namespace ZWPrint
                 document.PrintPage += pages.PrintPage;
                 if (preview)
                 {
-                    using (PrintPreviewDialog dialog = new PrintPreviewDialog())
+                    // 预览自己把各页画成图片 (Windows Forms 的预览要有打印机才能排页)
+                    using (Form dialog = new Form())
                     {
-                        dialog.Document = document;
+                        FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false };
+                        Rectangle pageBounds = new Rectangle(0, 0, 827, 1169);
+                        Rectangle marginBounds = new Rectangle(50, 50, 727, 1069);
+                        pages.Reset();
+                        bool more = true;
+                        while (more)
+                        {
+                            Bitmap image = new Bitmap(pageBounds.Width, pageBounds.Height);
+                            using (Graphics graphics = Graphics.FromImage(image))
+                            {
+                                graphics.Clear(Color.White);
+                                PrintPageEventArgs e = new PrintPageEventArgs(graphics, marginBounds, pageBounds, null);
+                                pages.PrintPage(document, e);
+                                more = e.HasMorePages;
+                            }
+                            panel.Controls.Add(new PictureBox { Image = image, Size = image.Size });
+                        }
+                        ToolStrip toolStrip = new ToolStrip();
+                        toolStrip.Items.Add("打印", null, (s, e) => document.Print());
+                        dialog.Controls.Add(panel);
+                        dialog.Controls.Add(toolStrip);
                         dialog.Text = title;
+                        dialog.Size = new Size(900, 700);
                         dialog.ShowDialog();
                     }
                 }

@@ -206,9 +206,11 @@ namespace SqlServer
                     this.SelectAssign(statement);
                     return 0;
                 }
+                string rounding = null;
                 if (first.Is("create") && statement.Count > 2 && statement[1].Is("table"))
                 {
                     // decimal/numeric/money 列用 real: SQLite 的 numeric 把整数值存成整数, 相除时会取整
+                    rounding = statement[2].Kind == TokenKind.Temp ? RoundingTriggers(statement) : null;
                     statement = RealColumns(statement);
                 }
                 if (first.Is("create") && statement.Count > 2 && statement[1].Is("table") && statement[2].Kind == TokenKind.Temp)
@@ -216,6 +218,12 @@ namespace SqlServer
                     this.NonQuery("drop table if exists temp.\"" + statement[2].Text + "\"", null);
                     statement = new List<Token>(statement);
                     statement.Insert(1, new Token(TokenKind.Word, "temp"));
+                    int created = this.NonQuery(TSqlTranslator.Translate(statement), statement);
+                    if (rounding != null)
+                    {
+                        this.NonQuery(rounding, null);
+                    }
+                    return created;
                 }
                 if (first.Is("drop") && statement.Count > 2 && statement[1].Is("table") && statement[2].Kind == TokenKind.Temp)
                 {
@@ -249,6 +257,37 @@ namespace SqlServer
                     return this.Query(TSqlTranslator.Translate(statement), statement);
                 }
                 return this.NonQuery(TSqlTranslator.Translate(statement), statement);
+            }
+
+            /// <summary>
+            /// 临时表的 decimal(p,s)/money 列: SQL Server 存入时按小数位四舍五入, real 列不会; 用触发器在插入/更新后舍入
+            /// </summary>
+            private static string RoundingTriggers(List<Token> statement)
+            {
+                List<string> sets = new List<string>();
+                for (int i = 4; i < statement.Count; i++)
+                {
+                    Token token = statement[i];
+                    if (!token.Is("decimal") && !token.Is("numeric") && !token.Is("money"))
+                    {
+                        continue;
+                    }
+                    string scale = token.Is("money") ? "4" : "0";
+                    if (i + 5 < statement.Count && statement[i + 1].IsSymbol("(") && statement[i + 3].IsSymbol(","))
+                    {
+                        scale = statement[i + 4].Text;
+                    }
+                    string column = statement[i - 1].Kind == TokenKind.Quoted ? statement[i - 1].Text : "\"" + statement[i - 1].Text + "\"";
+                    sets.Add(column + " = tsql_convert('decimal(38," + scale + ")', " + column + ")");
+                }
+                if (sets.Count == 0)
+                {
+                    return null;
+                }
+                string table = "\"" + statement[2].Text + "\"";
+                string body = " begin update " + table + " set " + string.Join(", ", sets) + " where rowid = new.rowid; end";
+                return "create temp trigger \"" + statement[2].Text + "_round_i\" after insert on " + table + body
+                    + "; create temp trigger \"" + statement[2].Text + "_round_u\" after update on " + table + body;
             }
 
             private static List<Token> RealColumns(List<Token> statement)

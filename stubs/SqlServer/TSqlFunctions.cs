@@ -19,6 +19,7 @@ namespace SqlServer
             SqliteFunction.RegisterFunction(typeof(GetDate));
             SqliteFunction.RegisterFunction(typeof(Len));
             SqliteFunction.RegisterFunction(typeof(IsDate));
+            SqliteFunction.RegisterFunction(typeof(IsNumeric));
             SqliteFunction.RegisterFunction(typeof(CharIndex));
             SqliteFunction.RegisterFunction(typeof(NewId));
             SqliteFunction.RegisterFunction(typeof(Left));
@@ -140,6 +141,24 @@ namespace SqlServer
                 DateTime value;
                 string text = args[0] as string;
                 return text != null && text.Trim().Length > 0 && TryDate(text, out value) ? 1L : 0L;
+            }
+        }
+
+        /// <summary>
+        /// isnumeric(x): 数或可读成数的文本为 1, 否则为 0
+        /// </summary>
+        [SqliteFunction(Name = "isnumeric", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public sealed class IsNumeric : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                decimal value;
+                if (args[0] is long || args[0] is double)
+                {
+                    return 1L;
+                }
+                string text = args[0] as string;
+                return text != null && decimal.TryParse(text.Trim(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out value) ? 1L : 0L;
             }
         }
 
@@ -288,7 +307,7 @@ namespace SqlServer
                     case "real":
                         double real = Convert.ToDouble(Number(value));
                         int scale = baseType == "money" ? 4 : (size.Length > 1 ? int.Parse(size[1]) : (baseType == "float" || baseType == "real" ? -1 : 0));
-                        return scale < 0 ? real : Math.Round(real, scale, MidpointRounding.AwayFromZero);
+                        return scale < 0 ? real : (double)Math.Round((decimal)real, scale, MidpointRounding.AwayFromZero);
                     default:
                         // varchar / nvarchar / char: 日期按样式写, 其余写成文本; 长度截断
                         string text;

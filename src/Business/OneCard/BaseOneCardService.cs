@@ -287,6 +287,12 @@ namespace DotNet.Business.OneCard
             {
                 object id = this.DbHelper.ExecuteScalar("select max(" + this.PrimaryKey + ") from " + this.TableName, new Dictionary<string, object>());
                 key.SetValue(entity, BaseOneCardEntity.ConvertValue(id, key.PropertyType), null);
+                // 没给排序码的新行以主键为排序码 (上移下移交换排序码)
+                if (columns.Any(p => p.Name == "SortCode") && entity.GetValue("SortCode") == null)
+                {
+                    this.DbHelper.ExecuteNonQuery("update " + this.TableName + " set SortCode = " + this.PrimaryKey + " where " + this.PrimaryKey + " = @Id", new Dictionary<string, object> { { "@Id", id } });
+                    entity.SetValue("SortCode", id);
+                }
             }
             return key == null ? string.Empty : Convert.ToString(key.GetValue(entity, null));
         }

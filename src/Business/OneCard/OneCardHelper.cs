@@ -42,7 +42,7 @@ namespace DotNet.Business.OneCard
         }
 
         /// <summary>
-        /// 存收款记录: 盖上单号, 没有使用日期的记为当时
+        /// 存收款记录 (扫码收款时已存的按主键更新): 盖上单号, 没有使用日期的记为当时
         /// </summary>
         public static void SavePayways(BaseUserInfo userInfo, List<ticketpaywayEntity> payways, string orderNo, DateTime now)
         {
@@ -57,7 +57,7 @@ namespace DotNet.Business.OneCard
                 {
                     payway.UseDate = now;
                 }
-                DBServiceHelper.ticketpaywayService.Insert(userInfo, payway);
+                Save(userInfo, DBServiceHelper.ticketpaywayService, payway);
             }
         }
 

@@ -2,6 +2,8 @@
 //   HTTP 9002 (SystemInfo.CZCOM and HttpPort2, ServerIP/ServerIP2 = 127.0.0.1):
 //     /api/Ticket/POSAction     ticket server: MD5-signed head + Base64 JSON body
 //                               (doOrderBuy, doApplyRoom2, doLockRoom, refunds, queries ...)
+//                               doOrderBuy of tickets/goods, with --db: saved as a sale (tpaidfor_main,
+//                               ticketpayway, card, t_Card_ResCount, t_card_saled), answered with TicketList
 //     /api/Ticket/BackTicket    online original-route refund requests
 //     /api/Ticket/GetIDCodeQr   electronic ID-card QR lookups
 //     /api/Ticket/QuanYuTongQuery  全域通 itinerary lookups
@@ -9,6 +11,7 @@
 //     /api/Ticket/user*, Facedetect, FactMatch2, /person/*, /face/* ...  face terminal
 //                               (the terminal's IP/port in its device row: 127.0.0.1:9002)
 //     /zto/<method>             ZhongTian gateway (setting ZtoGatewayUrl)
+//     .../xmsopen-web/rest      hotel PMS: login (secret under /admin/xmsapp/<appkey>), logout, settle
 //     /admin/<collection>/<key> PUT/POST a record the servers answer from (orders, socialbalance,
 //                               wxvip, idqr, itinerary, ztmessage, ztbalance); GET reads it back
 //   TCP 9001 (SystemInfo.ServerPort and TcpPort2): order/pay socket server, one JSON line per call.
@@ -36,7 +39,7 @@ namespace LocalServer
     /// <summary>
     /// 本机服务端替身
     /// </summary>
-    public static class Program
+    public static partial class Program
     {
         private static readonly object Sync = new object();
         private static JObject data = new JObject();
@@ -172,6 +175,10 @@ namespace LocalServer
             {
                 return Locker(parts[2], JObject.Parse(body));
             }
+            if (path.EndsWith("/xmsopen-web/rest"))
+            {
+                return Xms(JObject.Parse(body));
+            }
             if (path == "/api/Ticket/POSAction")
             {
                 return PosAction(JObject.Parse(body));
@@ -245,12 +252,30 @@ namespace LocalServer
             }
             if (target == "doApplyRoom2" || target == "doLockRoom")
             {
+                string refused = target == "doApplyRoom2" ? ApplyRoom(record) : LockRoom(record);
+                if (refused != null)
+                {
+                    return PosReply(1001, refused, null);
+                }
                 record["targetname"] = target;
                 record["deviceno"] = (string)head["deviceno"];
                 Keep("rooms", key ?? NextNumber("rooms"), record);
                 return PosReply(1000, "成功", record);
             }
-            string orderno = NextNumber("orders");
+            string orderno;
+            int jobType = (int?)record["JobType"] ?? 0;
+            if (target == "doOrderBuy" && dbFile != null && (jobType == 0 || jobType == 2) && record["saleticketlist"] is JArray lines && lines.Count > 0)
+            {
+                string refused = SaveOrderBuy(record, (string)head["deviceno"], out orderno);
+                if (refused != null)
+                {
+                    return PosReply(1001, refused, null);
+                }
+            }
+            else
+            {
+                orderno = NextNumber("orders");
+            }
             record["orderno"] = orderno;
             record["targetname"] = target;
             record["deviceno"] = (string)head["deviceno"];
@@ -261,6 +286,115 @@ namespace LocalServer
                 Keep("orders", key, record);
             }
             return PosReply(1000, "成功", record);
+        }
+
+        /// <summary>
+        /// The ticket server's sale (doOrderBuy of tickets and goods) on the business database, as
+        /// the program's own sale does (tpaidformainService.SaveNew2): the sale (tpaidfor_main),
+        /// its payments (ticketpayway), one ticket per item or one for the line when oneout is 1
+        /// (card, number = kind prefix + yyMMdd + 6-digit serial), its entitlements per scenic
+        /// spot (t_Card_ResCount) and sale records (t_card_saled), all in one transaction. The
+        /// order number and the tickets go back in the reply (orderno, TicketList).
+        /// Returns null, or why the order is refused.
+        /// </summary>
+        private static string SaveOrderBuy(JObject buy, string deviceno, out string orderno)
+        {
+            orderno = null;
+            string[] token = ((string)buy["token"] ?? "").Split('#');
+            string userId = token[0];
+            string userName = token.Length > 1 ? token[1] : "";
+            DateTime now = DateTime.Now;
+            DateTime end = now.Date.AddDays(1).AddSeconds(-1);
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + dbFile))
+            {
+                connection.Open();
+                using (SqliteTransaction transaction = connection.BeginTransaction())
+                {
+                    Func<string, object[], object> run = (sql, values) =>
+                    {
+                        using (SqliteCommand command = new SqliteCommand(sql, connection, transaction))
+                        {
+                            for (int i = 0; i < values.Length; i += 2)
+                            {
+                                command.Parameters.AddWithValue((string)values[i], values[i + 1] is DateTime d ? d.ToString("yyyy-MM-dd HH:mm:ss") : values[i + 1] ?? DBNull.Value);
+                            }
+                            return command.ExecuteScalar();
+                        }
+                    };
+                    decimal paymoney = (decimal?)buy["paymoney"] ?? 0;
+                    decimal paymoney2 = (decimal?)buy["paymoney2"] ?? 0;
+                    run("insert into tpaidfor_main (Code, Name, Userid, Dt, Totalmoney, Totalmoney2, Addtotalmoney, Givetotalmoney, Paidtype, BillType, JobType, Socialno, People, Phone, SaleCount, TerminalNum, Windowsno, PayDetail, CreateOn, CreateBy, CreateUserId, Enabled, DeletionStateCode) values (@code, @name, @user, @now, @total, @total, 0, 0, @paidtype, 0, @job, @social, @buyer, @phone, @count, @device, '0', '', @now, @userName, @user, 1, 0)",
+                        new object[] { "@code", (string)buy["operateid"], "@name", string.IsNullOrEmpty((string)buy["remark"]) ? "服务端售票" : (string)buy["remark"], "@user", userId, "@now", now, "@total", paymoney + paymoney2, "@paidtype", (int?)buy["paidtype"] ?? 0, "@job", (int?)buy["JobType"] ?? 0, "@social", (string)buy["SocialNO"], "@buyer", (string)buy["Buyer"], "@phone", (string)buy["BuyerPhone"], "@count", (int?)buy["totalnum"] ?? 0, "@device", deviceno, "@userName", userName });
+                    orderno = run("select last_insert_rowid()", new object[0]).ToString();
+                    foreach (string[] pay in new[] { new[] { (string)buy["payid"], paymoney.ToString() }, new[] { (string)buy["payid2"], paymoney2.ToString() } })
+                    {
+                        if (pay[0] != null && pay[0] != "0" && decimal.Parse(pay[1]) != 0)
+                        {
+                            run("insert into ticketpayway (Orderno, TPayWayid, Rec_money, JieSuanMoney, Paidtype, BillType, PayType, OperateOrder, SaleDate, UseDate, Userid, TerminalNum, Windowsno, Enabled, DeletionStateCode) values (@order, @pay, @money, @money, @paidtype, 0, 0, 1, @now, @now, @user, @device, '0', 1, 0)",
+                                new object[] { "@order", orderno, "@pay", pay[0], "@money", decimal.Parse(pay[1]), "@paidtype", (int?)buy["paidtype"] ?? 0, "@now", now, "@user", userId, "@device", deviceno });
+                        }
+                    }
+                    JArray tickets = new JArray();
+                    foreach (JObject line in (JArray)buy["saleticketlist"])
+                    {
+                        string kindId = (string)line["ticketno"];
+                        int salenum = (int?)line["salenum"] ?? 0;
+                        string kindName, prefix;
+                        int vipMode;
+                        using (SqliteCommand command = new SqliteCommand("select Name, ifnull(Charstart, ''), ifnull(VIPMode, 0) from ticket_kind where Id = @kind and ifnull(DeletionStateCode, 0) = 0", connection, transaction))
+                        {
+                            command.Parameters.AddWithValue("@kind", kindId);
+                            using (SqliteDataReader reader = command.ExecuteReader())
+                            {
+                                if (string.IsNullOrEmpty(kindId) || salenum <= 0 || !reader.Read())
+                                {
+                                    transaction.Rollback();
+                                    return "票类[" + kindId + "]不存在或数量为0";
+                                }
+                                kindName = reader.GetValue(0).ToString();
+                                prefix = reader.GetValue(1).ToString() + now.ToString("yyMMdd");
+                                vipMode = Convert.ToInt32(reader.GetValue(2));
+                            }
+                        }
+                        decimal price = (decimal?)line["price"] ?? 0;
+                        int oneout = (int?)line["oneout"] ?? 0;
+                        JArray ids = line["idlist"] as JArray ?? new JArray();
+                        for (int n = 0; n < (oneout == 1 ? 1 : salenum); n++)
+                        {
+                            int times = oneout == 1 ? salenum : 1;
+                            object max = run("select max(Cardno) from card where Cardno like @prefix and length(Cardno) = @length", new object[] { "@prefix", prefix + "%", "@length", prefix.Length + 6 });
+                            long serial = max == null || max == DBNull.Value ? 0 : long.Parse(max.ToString().Substring(prefix.Length));
+                            string cardno = prefix + (serial + 1).ToString("000000");
+                            JObject id = oneout == 1 || n >= ids.Count ? null : (JObject)ids[n];
+                            string idno = oneout == 1 ? string.Join(",", ids.Select(i => (string)i["idno"])) : (string)id?["idno"];
+                            string idname = oneout == 1 ? string.Join(",", ids.Select(i => (string)i["idname"])) : (string)id?["idname"];
+                            run("insert into card (Cardno, Labno, Logiccardno, Kind_no, KindName, Orderno, Name, Subject, Price, Price2, Orgprice, Saletimes, Rec_money, Will_money, YouHuiMoney, Yajin, Backmoney, Makedate, BuildDate, Premakedate, Usedate, Bodate, Starttime, Endtime, Makeuser, CardStatus, Condition, Paidtype, BillType, Socialno, Idnolist, Idnamelist, IDCount, VIPMode, MediumType, Enabled, DeletionStateCode, CreateOn, CreateUserId) values (@card, @card, '', @kind, @kindName, @order, '售票', @subject, @price, @price, @price, @times, @money, @money, 0, @yajin, 0, @now, @now, @now, @now, @today, @now, @end, @user, 0, 0, @paidtype, 0, @social, @idno, @idname, @idcount, @vip, 1, 1, 0, @now, @user)",
+                                new object[] { "@card", cardno, "@kind", kindId, "@kindName", kindName, "@order", orderno, "@subject", (string)line["Subject"], "@price", price, "@times", times, "@money", price * times, "@yajin", (decimal?)line["yajin"] ?? 0, "@now", now, "@today", now.Date, "@end", end, "@user", userId, "@paidtype", (int?)buy["paidtype"] ?? 0, "@social", (string)buy["SocialNO"], "@idno", idno, "@idname", idname, "@idcount", oneout == 1 ? ids.Count : (id == null ? 0 : 1), "@vip", vipMode });
+                            string cardId = run("select last_insert_rowid()", new object[0]).ToString();
+                            run("insert into t_Card_ResCount (Cardno, KindNo, CardPosItemID, AllowTimes1, AllowTimes2, AllowTimesNinOne, AllowMoney1, AllowMoney2, DayConsumeTimes, T_AccountID, Voucher, ValidDateTimeBegin, ValidDateTimeEnd, CardStatus, Orderno) select @card, @kind, PosItem, ifnull(Allowtimes, 0) * @times, ifnull(Allowtimes, 0) * @times, NInOne, 0, 0, 0, 0, '', @now, @end, 0, @order from sightarea_detail where kind_no = @kind and ifnull(DeletionStateCode, 0) = 0",
+                                new object[] { "@card", cardno, "@kind", kindId, "@times", times, "@now", now, "@end", end, "@order", orderno });
+                            run("insert into t_card_saled (Name, Cardno, Logiccardno, Starttime, Endtime, Kind_no, Makeuser, Price, Orderno, SaleDate, Rectype, Enabled, DeletionStateCode) values ('售票', @card, @card, @now, @end, @kind, @user, @price, @order, @now, 0, 1, 0)",
+                                new object[] { "@card", cardno, "@now", now, "@end", end, "@kind", kindId, "@user", userId, "@price", price, "@order", orderno });
+                            tickets.Add(new JObject
+                            {
+                                ["票ID"] = cardId, ["cardno"] = cardno, ["ticketno"] = kindId, ["VIPMode"] = vipMode, ["price"] = price, ["salenum"] = times,
+                                ["yajinprice"] = (decimal?)line["yajin"] ?? 0, ["bodate"] = now.Date, ["bdate"] = now.ToString("yyyy-MM-dd HH:mm:ss"), ["edate"] = end.ToString("yyyy-MM-dd HH:mm:ss"),
+                                ["saledate"] = now.ToString("yyyy-MM-dd HH:mm:ss"), ["idno"] = idno, ["idnm"] = idname, ["销售单位"] = (string)buy["SocialNO"]
+                            });
+                        }
+                    }
+                    // 餐桌结账 (JobType 2, OtherData = 餐桌批次): 该桌待结算的下单单据记下结算单号, 空出餐桌
+                    string batch = (string)buy["OtherData"];
+                    if (((int?)buy["JobType"] ?? 0) == 2 && !string.IsNullOrEmpty(batch))
+                    {
+                        run("update tMobileBillMain set Orderno = @order where BatchBZ = @batch and ifnull(Orderno, 0) = 0 and ifnull(DeletionStateCode, 0) = 0", new object[] { "@order", orderno, "@batch", batch });
+                        run("update CanYinTable set State = 0, BatchBZ = '' where BatchBZ = @batch", new object[] { "@batch", batch });
+                    }
+                    transaction.Commit();
+                    buy["TicketList"] = tickets;
+                }
+            }
+            return null;
         }
 
         private static string Key(JObject record)
@@ -305,6 +439,52 @@ namespace LocalServer
 
         #endregion
 
+        #region 酒店 PMS
+
+        /// <summary>
+        /// Hotel PMS REST (method xmsopen.public.login / logout, xmsopen.accounts.xopxmssettleaccount):
+        /// login checks sign = md5(appkey hotelid loc ts secret) against the secret kept under
+        /// /admin/xmsapp/<appkey> and opens a session; logout closes it; settle needs an open
+        /// session and keeps the posted params.
+        /// </summary>
+        private static string Xms(JObject request)
+        {
+            string method = (string)request["method"];
+            string appkey = (string)request["appkey"];
+            if (method == "xmsopen.public.login")
+            {
+                JObject app = Find("xmsapp", appkey);
+                string expected = app == null ? null : Md5(appkey + (string)request["hotelid"] + (string)request["loc"] + (string)request["ts"] + (string)app["secret"]);
+                if (expected == null || !string.Equals(expected, (string)request["sign"], StringComparison.OrdinalIgnoreCase))
+                {
+                    return JsonConvert.SerializeObject(new { success = false, errorCode = "1002", errorMsg = "签名错误" });
+                }
+                string session = Guid.NewGuid().ToString("N");
+                Keep("xmssession", session, new JObject { ["appkey"] = appkey, ["hotelid"] = (string)request["hotelid"] });
+                return JsonConvert.SerializeObject(new { success = true, errorCode = "0", results = new[] { new { session } } });
+            }
+            string sessionId = (string)request["session"];
+            if (Find("xmssession", sessionId) == null)
+            {
+                return JsonConvert.SerializeObject(new { success = false, errorCode = "1003", errorMsg = "会话无效" });
+            }
+            if (method == "xmsopen.public.logout")
+            {
+                Collection("xmssession").Remove(sessionId);
+                Keep("xmslogout", sessionId, new JObject { ["appkey"] = appkey });
+                return JsonConvert.SerializeObject(new { success = true, errorCode = "0" });
+            }
+            if (method == "xmsopen.accounts.xopxmssettleaccount")
+            {
+                string bill = NextNumber("xmsaccount");
+                Keep("xmsaccount", bill, request["params"] ?? new JArray());
+                return JsonConvert.SerializeObject(new { success = true, errorCode = "0", results = new[] { new { billno = bill } } });
+            }
+            return JsonConvert.SerializeObject(new { success = false, errorCode = "1001", errorMsg = "不支持的方法" + method });
+        }
+
+        #endregion
+
         #region 储物柜 / 云打印
 
         private static string Locker(string target, JObject request)
@@ -332,8 +512,67 @@ namespace LocalServer
                 return JsonConvert.SerializeObject(new { code = 1003, describe = "任务已执行" });
             }
             request["time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            if (dbFile != null && !RunLockerTask(target, bill))
+            {
+                return JsonConvert.SerializeObject(new { code = 1002, describe = "任务单不存在" });
+            }
             Keep("lockerTasks", bill, request);
             return JsonConvert.SerializeObject(new { code = 1000, describe = "成功" });
+        }
+
+        /// <summary>
+        /// The locker controller's side of a task (tPosDownTask): the door opens and the open is
+        /// recorded in t_LockerOpenRecord (Enabled 1 取柜, 2 退柜); a return also frees the door and
+        /// closes its rental (LockersRight Status 2); the task is marked done.
+        /// </summary>
+        private static bool RunLockerTask(string target, string bill)
+        {
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + dbFile))
+            {
+                connection.Open();
+                string lockerId, doorId, doorCode, cardNo;
+                using (SqliteCommand command = new SqliteCommand("select t.Equipid, t.TequipdetailID, d.Code, t.Cardno from tPosDownTask t left join tequip_detail d on d.Id = t.TequipdetailID where t.Id = @bill", connection))
+                {
+                    command.Parameters.AddWithValue("@bill", bill);
+                    using (SqliteDataReader reader = command.ExecuteReader())
+                    {
+                        if (!reader.Read())
+                        {
+                            return false;
+                        }
+                        lockerId = reader.IsDBNull(0) ? "" : reader.GetValue(0).ToString();
+                        doorId = reader.IsDBNull(1) ? "" : reader.GetValue(1).ToString();
+                        doorCode = reader.IsDBNull(2) ? "" : reader.GetValue(2).ToString();
+                        cardNo = reader.IsDBNull(3) ? "" : reader.GetValue(3).ToString();
+                    }
+                }
+                string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                List<string> statements = new List<string>
+                {
+                    "insert into t_LockerOpenRecord (LockerID, DoorID, OpenUserID, OpenTime, Enabled) values (@locker, @code, @card, @now, @kind)",
+                    "update tPosDownTask set IsDown = 1 where Id = @bill"
+                };
+                if (target == "ReturnDoor")
+                {
+                    statements.Add("update tequip_detail set Status = 0, Cardno = '' where Id = @door");
+                    statements.Add("update LockersRight set Status = 2, endtime = @now where Tequip_detail_Id = @door and Status = 1");
+                }
+                foreach (string sql in statements)
+                {
+                    using (SqliteCommand command = new SqliteCommand(sql, connection))
+                    {
+                        command.Parameters.AddWithValue("@locker", lockerId);
+                        command.Parameters.AddWithValue("@code", doorCode);
+                        command.Parameters.AddWithValue("@card", cardNo);
+                        command.Parameters.AddWithValue("@now", now);
+                        command.Parameters.AddWithValue("@kind", target == "ReturnDoor" ? 2 : 1);
+                        command.Parameters.AddWithValue("@bill", bill);
+                        command.Parameters.AddWithValue("@door", doorId);
+                        command.ExecuteNonQuery();
+                    }
+                }
+            }
+            return true;
         }
 
         #endregion
@@ -356,7 +595,7 @@ namespace LocalServer
                 }
             }
             string id = null;
-            foreach (string name in new[] { "personId", "PersonId", "IDNumber", "IdNumber", "id", "Id", "faceId" })
+            foreach (string name in new[] { "personId", "PersonId", "IDNumber", "IdNumber", "idCard", "id", "Id", "faceId" })
             {
                 if (!string.IsNullOrEmpty((string)request[name]))
                 {
@@ -520,7 +759,7 @@ namespace LocalServer
                     {
                         JObject order = Find("orders", (string)args["voucher"]) ?? Find("orders", (string)args["tbid"]) ?? Find("orders", (string)args["orderno"])
                             ?? Collection("orders").Properties().Select(p => (JObject)p.Value).FirstOrDefault(o => !string.IsNullOrEmpty((string)args["personid"]) && (string)o["personid"] == (string)args["personid"]);
-                        return order == null ? Ret("FAIL", "订单不存在") : Ret("SUCCESS", order.ToString(Formatting.None));
+                        return order == null ? Ret("FAIL", "订单不存在") : Ret("SUCCESS", SyncOrder(order));
                     }
                 case "DoOrderCheckDS":
                     {

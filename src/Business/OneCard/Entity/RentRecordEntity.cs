@@ -30,9 +30,9 @@ namespace DotNet.Business.OneCard
 
         public string Id { get; set; }
         public decimal? BackDiscountMoney { get; set; }
-        public int? BackMoney { get; set; }
+        public decimal? BackMoney { get; set; }
         public string BeginTime { get; set; }
-        public int? ChargeMoney { get; set; }
+        public decimal? ChargeMoney { get; set; }
         public string EndTime { get; set; }
         public decimal? RentBadMoney { get; set; }
         public decimal? RentMoney { get; set; }

@@ -31,7 +31,7 @@ namespace DotNet.Business.OneCard
         public int? Id { get; set; }
         public string ActivityID { get; set; }
         public int? Activitytype { get; set; }
-        public string Bodate { get; set; }
+        public DateTime? Bodate { get; set; }
         public string Code { get; set; }
         public DateTime? CreateOn { get; set; }
         public string CreateUserId { get; set; }

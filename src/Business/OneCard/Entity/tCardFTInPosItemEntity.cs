@@ -36,6 +36,7 @@ namespace DotNet.Business.OneCard
         public int? InType { get; set; }
         public int? KindNo { get; set; }
         public string Name { get; set; }
+        public int? OperateID { get; set; }
         public int? Orderno { get; set; }
         public decimal? Rate { get; set; }
     }

@@ -32,6 +32,7 @@ namespace DotNet.Business.OneCard
         public DateTime? BeginDate { get; set; }
         public int? BSFZ { get; set; }
         public string Cardno { get; set; }
+        public DateTime? CreateOn { get; set; }
         public int? DeletionStateCode { get; set; }
         public decimal? DisCount { get; set; }
         public int? Enabled { get; set; }
@@ -39,6 +40,7 @@ namespace DotNet.Business.OneCard
         public string IDNumber { get; set; }
         public int? Kind_No { get; set; }
         public string Name { get; set; }
+        public int? Orderno { get; set; }
         public int? Paidtype { get; set; }
         public int? PeopleID { get; set; }
         public decimal? Rec_Money { get; set; }

@@ -29,7 +29,7 @@ namespace DotNet.Business.OneCard
         }
 
         public string Id { get; set; }
-        public string BeginLenDate { get; set; }
+        public DateTime? BeginLenDate { get; set; }
         public string BillOrderno { get; set; }
         public int? BLeave { get; set; }
         public int? BOverdue { get; set; }

@@ -29,5 +29,20 @@ namespace DotNet.Business.OneCard
         }
 
         public int? Id { get; set; }
+
+        /// <summary>
+        /// 单号
+        /// </summary>
+        public string Code { get; set; }
+
+        /// <summary>
+        /// 入住状态 (0 入住中, 1 部分退, 2 全退)
+        /// </summary>
+        public int? State { get; set; }
+
+        /// <summary>
+        /// 登记日期
+        /// </summary>
+        public DateTime? LoginDate { get; set; }
     }
 }

@@ -102,8 +102,8 @@ namespace DotNet.Business.OneCard
         public int? TicketGroup { get; set; }
         public decimal? TicketPrice { get; set; }
         public string Unit { get; set; }
-        public int? UsualLowPrice { get; set; }
-        public string UsualPrice { get; set; }
+        public decimal? UsualLowPrice { get; set; }
+        public decimal? UsualPrice { get; set; }
         public DateTime? ValidDateBegin { get; set; }
         public DateTime? ValidDateEnd { get; set; }
         public int? ValidDateType { get; set; }

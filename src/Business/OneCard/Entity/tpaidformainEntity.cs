@@ -39,7 +39,7 @@ namespace DotNet.Business.OneCard
         public int? DeletionStateCode { get; set; }
         public DateTime? Dt { get; set; }
         public int? Enabled { get; set; }
-        public string GetTicketTime { get; set; }
+        public DateTime? GetTicketTime { get; set; }
         public decimal? Givetotalmoney { get; set; }
         public int? JobType { get; set; }
         public int? MerchantInfoID { get; set; }

@@ -136,7 +136,7 @@ namespace DotNet.Business.OneCard
         }
 
         /// <summary>
-        /// 零售商品导入: 新商品 (无主键的) 插入后把新号给门店商品与库存, 再插入门店商品与库存; 成功时状态为 OK
+        /// 零售商品导入: 新商品 (无主键的, 须有名称) 插入后把新号给门店商品与库存, 再插入门店商品与库存; 成功时状态为 OK
         /// </summary>
         public void Add(BaseUserInfo userInfo, List<零售商品导入> goods, out string statusCode, out string statusMessage)
         {
@@ -148,6 +148,10 @@ namespace DotNet.Business.OneCard
                     int? kindId = item.ticketkindEntity == null ? null : item.ticketkindEntity.Id;
                     if (item.ticketkindEntity != null && (kindId == null || kindId == 0))
                     {
+                        if (string.IsNullOrEmpty(item.ticketkindEntity.Name))
+                        {
+                            throw new BusinessException("商品名称不能为空");
+                        }
                         kindId = int.Parse(this.Insert(userInfo, item.ticketkindEntity));
                     }
                     if (item.ticketkindShopEntity != null)

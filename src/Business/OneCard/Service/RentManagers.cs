@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DotNet.Utilities;
+using Newtonsoft.Json;
 
 namespace DotNet.Business.OneCard
 {
@@ -220,6 +221,135 @@ namespace DotNet.Business.OneCard
         }
 
         /// <summary>
+        /// 收款下单后办租赁业务 (JobType 4, 在调用方的事务里): 记收款单 (单号即返回值) 与收款记录, 再按 RoomOperType 存 OtherData:
+        /// 1 整单退租 (Rent_Back), 2 租赁充值与 4 缴押金 (List&lt;Rent_YaJinBill&gt;: 新出押金/充值票并绑定到票上, 记入票的余额/押金),
+        /// 3 门票退租补款 (Rent_Back2: 物品已还, 押金用尽)
+        /// </summary>
+        public string RentOrderPaid(BaseUserInfo userInfo, csOrderBuy buy, List<ticketpaywayEntity> payways, tPayInfoEntity payInfo)
+        {
+            DateTime now = DateTime.Now;
+            tpaidformainEntity paid = new tpaidformainEntity();
+            paid.Code = Guid.NewGuid().ToString("N");
+            paid.Name = buy.remark;
+            paid.Dt = now;
+            paid.Userid = userInfo.Id;
+            paid.CreateOn = now;
+            paid.CreateBy = userInfo.RealName;
+            paid.CreateUserId = userInfo.Id;
+            paid.People = buy.Buyer;
+            paid.Phone = buy.BuyerPhone;
+            paid.Socialno = buy.SocialNO;
+            paid.Paidtype = buy.paidtype;
+            paid.BillType = 0;
+            paid.JobType = buy.JobType;
+            paid.SaleCount = buy.totalnum;
+            paid.Totalmoney = buy.paymoney;
+            paid.Totalmoney2 = buy.paymoney;
+            paid.MerchantInfoID = userInfo.MerchantID;
+            paid.DeletionStateCode = 0;
+            paid.Enabled = 1;
+            string orderNo = DBServiceHelper.tpaidformainService.Insert(userInfo, paid);
+            if (payways != null)
+            {
+                foreach (ticketpaywayEntity payway in payways)
+                {
+                    payway.SetValue("Orderno", orderNo);
+                    if (payway.UseDate == null)
+                    {
+                        payway.UseDate = now;
+                    }
+                    string paywayId = OneCardHelper.Save(userInfo, DBServiceHelper.ticketpaywayService, payway);
+                    if (payInfo != null && payInfo.Id != null && payway == payways[0])
+                    {
+                        payInfo.SetValue("Orderno", orderNo);
+                        payInfo.SetValue("Payid", paywayId);
+                        DBServiceHelper.tPayInfoService.UpdateEntity(userInfo, payInfo);
+                    }
+                }
+            }
+            switch (buy.RoomOperType)
+            {
+                case 1:
+                    Rent_Back rentBack = JsonConvert.DeserializeObject<Rent_Back>(buy.OtherData);
+                    this.SaveRent(userInfo, rentBack.RentRecordEntity, rentBack.RentRecordDetailEntityLst, rentBack.RentRecordListEntityLstUpdate);
+                    this.SaveBackMoney(userInfo, rentBack.退款方式, null);
+                    break;
+                case 2:
+                case 4:
+                    foreach (Rent_YaJinBill bill in JsonConvert.DeserializeObject<List<Rent_YaJinBill>>(buy.OtherData))
+                    {
+                        this.SaveYaJinBill(userInfo, bill, buy.RoomOperType == 4, orderNo, now);
+                    }
+                    break;
+                case 3:
+                    Rent_Back2 rentBack2 = JsonConvert.DeserializeObject<Rent_Back2>(buy.OtherData);
+                    foreach (RentRecordListEntity unit in rentBack2.RentRecordListEntityLstUpdate)
+                    {
+                        DBServiceHelper.RentRecordListService.UpdateEntity(userInfo, unit);
+                    }
+                    OneCardHelper.Execute("update card set Yajin = 0 where Id = @Id", "@Id", rentBack2.cardEntity.Id);
+                    break;
+            }
+            return orderNo;
+        }
+
+        /// <summary>
+        /// 缴押金 (或租赁充值): 新出一张押金票 (种类为绑定的 Kindno, 金额为押金, 单号为收款单), 绑定到票上, 票的押金 (或余额) 加上金额并记流水
+        /// </summary>
+        private void SaveYaJinBill(BaseUserInfo userInfo, Rent_YaJinBill bill, bool yaJin, string orderNo, DateTime now)
+        {
+            cardEntity main = DBServiceHelper.cardService.GetEntity(userInfo, Convert.ToString(bill.票号.Id));
+            if (main == null)
+            {
+                throw new BusinessException("票号不存在");
+            }
+            cardEntity card = new cardEntity();
+            card.Cardno = (yaJin ? "YJ" : "CZ") + orderNo + "-" + main.Id;
+            card.Kind_no = bill.CardBindEntity.Kindno;
+            card.KindName = yaJin ? "租赁押金" : "租赁充值";
+            card.Rec_money = bill.押金金额;
+            card.Price = bill.押金金额;
+            card.Saletimes = 1;
+            card.CardStatus = 0;
+            card.SetValue("Orderno", orderNo);
+            card.CreateOn = now;
+            card.CreateUserId = userInfo.Id;
+            card.DeletionStateCode = 0;
+            card.Enabled = 1;
+            DBServiceHelper.cardService.Insert(userInfo, card);
+            bill.CardBindEntity.CardNo = card.Cardno;
+            bill.CardBindEntity.SetValue("Orderno", orderNo);
+            bill.CardBindEntity.CreateOn = now;
+            bill.CardBindEntity.CreateUserId = userInfo.Id;
+            bill.CardBindEntity.DeletionStateCode = 0;
+            if (string.IsNullOrEmpty(bill.CardBindEntity.Id))
+            {
+                bill.CardBindEntity.Id = StringUtil.GetNewObjId();
+            }
+            DBServiceHelper.CardBindService.Insert(userInfo, bill.CardBindEntity);
+            decimal before = yaJin ? main.Yajin.GetValueOrDefault() : main.Lastmoney.GetValueOrDefault();
+            OneCardHelper.Execute(yaJin ? "update card set Yajin = isnull(Yajin, 0) + @Money where Id = @Id" : "update card set Lastmoney = isnull(Lastmoney, 0) + @Money where Id = @Id", "@Money", bill.押金金额, "@Id", main.Id);
+            ticketmoneyListEntity money = new ticketmoneyListEntity();
+            money.Orderno = main.Orderno;
+            money.Cardno = main.Cardno;
+            money.Name = yaJin ? "租赁押金" : "租赁充值";
+            money.Kind_no = main.Kind_no;
+            money.Rectype = 0;
+            money.InOut = 1;
+            money.SetValue("OperateID", orderNo);
+            money.BeforeMoney = before;
+            money.Rec_money = bill.押金金额;
+            money.Paymoney = bill.押金金额;
+            money.LastMoney = before + bill.押金金额;
+            money.Passdt = now;
+            money.CreateOn = now;
+            money.CreateUserId = userInfo.Id;
+            money.MerchantInfoID = userInfo.MerchantID;
+            money.DeletionStateCode = 0;
+            new BaseOneCardService<ticketmoneyListEntity>(ticketmoneyListEntity.TableName).Insert(userInfo, money);
+        }
+
+        /// <summary>
         /// 存租赁主单、明细与租赁物品
         /// </summary>
         private void SaveRent(BaseUserInfo userInfo, RentRecordEntity main, List<RentRecordDetailEntity> details, List<RentRecordListEntity> units)
@@ -432,13 +562,17 @@ namespace DotNet.Business.OneCard
     public partial class PurchaseInStockMainManager
     {
         /// <summary>
-        /// 入库/退货/调拨: 插入单据与明细, 门店库存主键为空的插入、其余更新 (数量已由调用方算好); 成功时状态为 OK, 返回单号
+        /// 入库/退货/调拨: 插入单据与明细 (没有明细的单据不收), 门店库存主键为空的插入、其余更新 (数量已由调用方算好); 成功时状态为 OK, 返回单号
         /// </summary>
         public string Add(BaseUserInfo userInfo, PurchaseInStockMainEntity main, List<PurchaseInStockEntity> details, List<ticketkindShopStockEntity> stocks, out string statusCode, out string statusMessage)
         {
             string id = string.Empty;
             bool ok = DBServiceHelper.Run(() =>
             {
+                if (details == null || details.Count == 0)
+                {
+                    throw new BusinessException("单据没有商品");
+                }
                 id = this.Insert(userInfo, main);
                 foreach (PurchaseInStockEntity detail in details)
                 {
@@ -551,6 +685,11 @@ namespace DotNet.Business.OneCard
             string areaId = string.Empty;
             bool ok = DBServiceHelper.Run(() =>
             {
+                // 座位以区域编号 (PlaceAreaID) 指向区域, 读时按区域主键找, 新区域的主键取其编号
+                if (string.IsNullOrEmpty(area.Id))
+                {
+                    area.Id = area.Code;
+                }
                 areaId = OneCardHelper.Save(userInfo, new BaseOneCardService<tActivitySessionAreaEntity>(tActivitySessionAreaEntity.TableName), area);
                 this.SaveSeats(userInfo, seats);
             }, out statusMessage);

@@ -224,7 +224,13 @@ namespace DotNet.Business.OneCard
                         OneCardHelper.Save(userInfo, DBServiceHelper.tActivitySessionSeatService, seat);
                     }
                 }
-                OneCardHelper.InsertAll(userInfo, DBServiceHelper.cardService, cards, null);
+                if (cards != null)
+                {
+                    foreach (cardEntity card in cards)
+                    {
+                        OneCardHelper.Save(userInfo, DBServiceHelper.cardService, card);
+                    }
+                }
                 OneCardHelper.InsertAll(userInfo, new BaseOneCardService<tCardResCountEntity>(tCardResCountEntity.TableName), resCounts, null);
                 if (sessions != null)
                 {

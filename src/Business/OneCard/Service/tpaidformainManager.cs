@@ -46,6 +46,14 @@ namespace DotNet.Business.OneCard
                     OneCardHelper.Save(userInfo, DBServiceHelper.tPayInfoService, payInfo);
                 }
                 OneCardHelper.InsertAll(userInfo, DBServiceHelper.cardService, cards, orderNo);
+                if (posItems != null)
+                {
+                    // 分账记录的操作单号: 售票时为售票单号, 退票时为退票单号
+                    foreach (tCardFTInPosItemEntity posItem in posItems)
+                    {
+                        posItem.SetValue("OperateID", orderNo);
+                    }
+                }
                 OneCardHelper.InsertAll(userInfo, new BaseOneCardService<tCardFTInPosItemEntity>(tCardFTInPosItemEntity.TableName), posItems, orderNo);
                 OneCardHelper.InsertAll(userInfo, new BaseOneCardService<ticketmoneyListEntity>(ticketmoneyListEntity.TableName), moneyList, orderNo);
                 OneCardHelper.InsertAll(userInfo, new BaseOneCardService<tCardNoAndPeopleEntity>(tCardNoAndPeopleEntity.TableName), peoples, orderNo);
@@ -178,6 +186,14 @@ namespace DotNet.Business.OneCard
                 }
             }
             OneCardHelper.InsertAll(userInfo, new BaseOneCardService<tbackticketEntity>(tbackticketEntity.TableName), backTickets, null);
+            if (posItems != null)
+            {
+                // 分账记录的操作单号: 售票时为售票单号, 退票时为退票单号
+                foreach (tCardFTInPosItemEntity posItem in posItems)
+                {
+                    posItem.SetValue("OperateID", backId);
+                }
+            }
             OneCardHelper.InsertAll(userInfo, new BaseOneCardService<tCardFTInPosItemEntity>(tCardFTInPosItemEntity.TableName), posItems, null);
             if (resCounts != null)
             {

@@ -1,0 +1,387 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using DotNet.Business.OneCard;
+using DotNet.Utilities;
+using Xunit;
+
+namespace DotNet.WinForm.Tests
+{
+    /// <summary>
+    /// Hotel: book rooms (hold, price the nights, release), hold room-days for a check-in,
+    /// register a room's guests, refund one night's rent, post goods charges to a stay.
+    /// </summary>
+    public class HotelTests
+    {
+        /// <summary>
+        /// Closes each modal window (message, dialog) that opens during an action with OK, or
+        /// lets the hook handle it; the texts of the windows seen are listed.
+        /// </summary>
+        private sealed class Answerer : IDisposable
+        {
+            public readonly List<string> Seen = new List<string>();
+            private readonly HashSet<Form> handled = new HashSet<Form>();
+            private readonly Timer timer = new Timer { Interval = 50 };
+
+            public Answerer(Func<Form, bool> hook = null)
+            {
+                this.timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
+                        {
+                            continue;
+                        }
+                        this.Seen.Add(form.GetType().Name + ":" + Texts(form));
+                        if (hook == null || !hook(form))
+                        {
+                            form.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                this.timer.Start();
+            }
+
+            private static string Texts(Control control)
+            {
+                return control.Text + " " + string.Join(" ", control.Controls.Cast<Control>().Select(Texts));
+            }
+
+            public void Dispose()
+            {
+                this.timer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// The ticket server stand-in on a free port, working on the test database.
+        /// </summary>
+        private sealed class Server : IDisposable
+        {
+            private readonly Process process;
+            private readonly string data = Path.Combine(Path.GetTempPath(), "hotel-server-" + Guid.NewGuid().ToString("N") + ".json");
+
+            public Server(TestDatabase db)
+            {
+                int http = FreePort();
+                int tcp = FreePort();
+                string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LocalServer.exe");
+                this.process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --http " + http + " --tcp " + tcp + " --data \"" + this.data + "\" --db \"" + db.File + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+                this.process.StandardOutput.ReadLine();
+                Exec("update SystemInfo set ServerIP='127.0.0.1', CZCOM='" + http + "', HotelBuildType=0, HotelBuildTime='12:00:00'");
+            }
+
+            private static int FreePort()
+            {
+                TcpListener listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
+                listener.Start();
+                int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+                return port;
+            }
+
+            public void Dispose()
+            {
+                this.process.Kill();
+                this.process.WaitForExit();
+                File.Delete(this.data);
+            }
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Call(object form, string name, params object[] args)
+        {
+            form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        private static void Exec(string sql)
+        {
+            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
+        }
+
+        private static DataTable Query(string sql)
+        {
+            return DBServiceHelper.businessDbHelper.Fill(sql);
+        }
+
+        private static string Merchant
+        {
+            get { return "" + BaseSystemInfo.UserInfo.MerchantID; }
+        }
+
+        /// <summary>
+        /// Room type 大床房 (usual 300, Monday 280, special 350 on 2030-01-09), this workstation as
+        /// terminal T01, rooms R101 and R102 with free calendar days 2030-01-07..2030-01-10.
+        /// </summary>
+        private static string Setup()
+        {
+            Exec("insert into ticket_kind (Code, Name, VIPMode, VipPicCount, UsualPrice, UsualLowPrice, MoneyDayPrice, MoneyDayLowPrice, Yajin, DeletionStateCode, Enabled) values ('KF01', '大床房', 7, '" + Merchant + "', 300, 250, 280, 0, 100, 0, 1)");
+            string type = Query("select Id from ticket_kind where Code='KF01'").Rows[0][0].ToString();
+            Exec("insert into RoomType (Id, Name) values (" + type + ", '大床房')");
+            Exec("insert into RoomTypeSpecialPrice (RoomTypeID, SelectDate, GroupNM, Price, LowPrice) values ('" + type + "', '2030-01-09', '节日价格', 350, 320)");
+            Exec("insert into tequip_ini (Code, CompterNM, DeletionStateCode) values ('T01', '" + MachineInfo.GetComputerName() + "', 0)");
+            foreach (string room in new[] { "R101", "R102" })
+            {
+                Exec("insert into tRoom (Id, SText, RoomTypeID, RoomArea, DeletionStateCode) values ('" + room + "', '" + room + "', '" + type + "', '', 0)");
+                for (int day = 7; day <= 10; day++)
+                {
+                    Exec("insert into tRoomUseInDate (Id, MerchantID, RoomID, RoomText, RoomTypeID, UseDate, State, LockTerminal) values ('" + room + "-" + day + "', '" + Merchant + "', '" + room + "', '" + room + "', '" + type + "', '2030-01-" + day.ToString("00") + "', 0, '')");
+                }
+            }
+            return type;
+        }
+
+        /// <summary>
+        /// Frm预订房间 with a room count and stay; presses 申请 and returns the form.
+        /// </summary>
+        private static Frm预订房间 Hold(Frm预订房间 form, string type, string rooms, string checkIn, string checkOut)
+        {
+            Field<ComboBox>(form, "Edt房间类型").SelectedValue = Convert.ToInt32(type);
+            Field<DateTimePicker>(form, "dateTimePicker1").Value = Convert.ToDateTime(checkIn);
+            Field<DateTimePicker>(form, "dateTimePicker2").Value = Convert.ToDateTime(checkOut);
+            Field<ComboBox>(form, "comboBox1").Text = rooms;
+            using (new Answerer())
+            {
+                Call(form, "buttonExtend3_Click", null, EventArgs.Empty);
+            }
+            return form;
+        }
+
+        [Fact]
+        public void BookTwoRoomsForThreeNightsPricesEachNightAndReleasesTheHold()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new Server(db))
+            {
+                string type = Setup();
+                Frm预订房间 form = new Frm预订房间();
+                form.Show();
+                Hold(form, type, "2", "2030-01-07", "2030-01-10");
+
+                DataGridView rooms = Field<DataGridView>(form, "grdOrganize");
+                Assert.Equal(1, rooms.Rows.Count);
+                Assert.Equal("3", rooms.Rows[0].Cells["Col入住天数"].Value.ToString());
+                Assert.Equal("1,860.00", Field<Control>(form, "Edt应交款").Text);
+                DataGridView nights = Field<DataGridView>(form, "dataGridViewExtend4");
+                Assert.Equal(new[] { "周一价格:280", "平常价格:300", "节日价格:350" }, nights.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value + ":" + r.Cells[6].Value));
+                Assert.Equal("250", nights.Rows[1].Cells[5].Value.ToString());
+                string operate = rooms.Rows[0].Cells["Col申请单号"].Value.ToString();
+                Assert.Equal("0", Query("select Enabled from tRoomUseApplyRecord where OperateID='" + operate + "'").Rows[0][0].ToString());
+                Assert.Equal(new[] { "2030-01-07:2", "2030-01-08:2", "2030-01-09:2" }, Query("select UseDate, UseCount, UseCount2 from tRoomTypeUseInDate order by UseDate").Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r[0]).ToString("yyyy-MM-dd") + ":" + r[1] + (r[2].ToString() == r[1].ToString() ? "" : "?")));
+
+                // Paying only the first night of the two rooms now leaves the rest owed.
+                Field<ComboBox>(form, "comboBoxExtend1").Text = "1";
+                Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                Assert.Equal("560.00", Field<Control>(form, "Edt实交款").Text);
+
+                using (new Answerer())
+                {
+                    Call(form, "grdOrganize_CellClick", rooms, new DataGridViewCellEventArgs(rooms.Columns["Col移除"].Index, 0));
+                }
+                Assert.Equal(0, rooms.Rows.Count);
+                Assert.Equal("1", Query("select Enabled from tRoomUseApplyRecord where OperateID='" + operate + "'").Rows[0][0].ToString());
+                Assert.Equal(3, Query("select * from tRoomTypeUseInDate where UseCount=0 and UseCount2=0").Rows.Count);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void BookingRefusesACheckoutNotAfterCheckInATextRoomCountAndMoreRoomsThanAreFree()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new Server(db))
+            {
+                string type = Setup();
+                Frm预订房间 form = new Frm预订房间();
+                form.Show();
+                Hold(form, type, "1", "2030-01-08", "2030-01-08");
+                Assert.Contains("退房日期必须大于入住日期", form.ListBoxAdd_Value);
+                Hold(form, type, "两", "2030-01-07", "2030-01-09");
+                Assert.StartsWith("异常:", form.ListBoxAdd_Value);
+                Hold(form, type, "2", "2030-01-07", "2030-01-09");
+                Hold(form, type, "1", "2030-01-08", "2030-01-10");
+                Assert.Equal(1, Field<DataGridView>(form, "grdOrganize").Rows.Count);
+                Assert.Single(Query("select * from tRoomUseApplyRecord").Rows);
+                Assert.Equal("2", Query("select UseCount from tRoomTypeUseInDate where UseDate='2030-01-08'").Rows[0][0].ToString());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void HoldThreeRoomDaysForACheckInAndRefuseTakenDaysOrAnEmptyStay()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new Server(db))
+            using (new Answerer())
+            {
+                Setup();
+                Exec("update tRoomUseInDate set State=2 where Id='R102-8'");
+                Frm房间入住申请 form = new Frm房间入住申请 { 申请模式 = 0, tRoomEntity = DBServiceHelper.tRoomService.GetEntity(BaseSystemInfo.UserInfo, "R101") };
+                form.Show();
+                DateTimePicker checkIn = Field<DateTimePicker>(form, "dateTimePicker1");
+                DateTimePicker checkOut = Field<DateTimePicker>(form, "dateTimePicker2");
+                Label message = Field<Label>(form, "labelExtend2");
+                checkIn.Value = new DateTime(2030, 1, 7, 12, 0, 0);
+                checkOut.Value = new DateTime(2030, 1, 7);
+                Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                Assert.Contains("退房日期必须大于入住日期", message.Text);
+
+                checkOut.Value = new DateTime(2030, 1, 10);
+                Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(3, form.已申请房间日期.Count);
+                Assert.Equal("2030-01-07/2030-01-10", form.入住日期 + "/" + form.退房日期);
+                Assert.Equal(new[] { "R101-10:0:", "R101-7:1:T01", "R101-8:1:T01", "R101-9:1:T01" }, Query("select Id, State, LockTerminal from tRoomUseInDate where RoomID='R101' order by Id").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]));
+
+                Frm房间入住申请 taken = new Frm房间入住申请 { 申请模式 = 0, tRoomEntity = DBServiceHelper.tRoomService.GetEntity(BaseSystemInfo.UserInfo, "R102") };
+                taken.Show();
+                Field<DateTimePicker>(taken, "dateTimePicker1").Value = new DateTime(2030, 1, 7, 12, 0, 0);
+                Field<DateTimePicker>(taken, "dateTimePicker2").Value = new DateTime(2030, 1, 10);
+                Call(taken, "buttonExtend2_Click", null, EventArgs.Empty);
+                Assert.Contains("[2030-01-08]已预订", Field<Label>(taken, "labelExtend2").Text);
+                Assert.Empty(Query("select * from tRoomUseInDate where RoomID='R102' and LockTerminal='T01'").Rows);
+                form.Close();
+                taken.Close();
+            }
+        }
+
+        [Fact]
+        public void RegisterTwoGuestsOfARoomAndRefuseARepeatedOrInvalidIdNumber()
+        {
+            using (new TestDatabase())
+            {
+                Exec("insert into IDType (Id, Name, DeletionStateCode) values (1, '身份证', 0)");
+                Exec("insert into IDType (Id, Name, DeletionStateCode) values (2, '护照', 0)");
+                Room room = new Room { OperateID = "9", tRoomEntity = new tRoomEntity { Id = "R101", SText = "R101" } };
+                List<RoomPeople> people = new List<RoomPeople>();
+                Frm酒店人员登记 form = new Frm酒店人员登记 { room = room, 证件列表 = people };
+                form.Show();
+                ComboBox type = Field<ComboBox>(form, "Edt证件类型");
+                void Add(string name, string id, string kind)
+                {
+                    type.Text = kind;
+                    type.SelectedIndex = type.FindStringExact(kind);
+                    Field<Control>(form, "Edt证件姓名").Text = name;
+                    Field<Control>(form, "Edt证件号码").Text = id;
+                    Field<Control>(form, "Edt手机号码").Text = "13800000000";
+                    using (new Answerer())
+                    {
+                        Call(form, "buttonExtend5_Click", null, EventArgs.Empty);
+                    }
+                }
+                Add("张三", "11010519491231002X", "身份证");
+                Add("JOHN", "E1234567", "护照");
+                Add("李四", "11010519491231002X", "身份证");
+                Add("王五", "123", "身份证");
+                Assert.Equal(2, Field<DataGridView>(form, "dataGridViewExtend2").Rows.Count);
+                Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("张三；JOHN", room.登记人员);
+                Assert.Equal(new[] { "张三:身份证", "JOHN:护照" }, people.Select(p => p.证件姓名 + ":" + p.证件类型));
+                Assert.Equal(new[] { "张三:1", "JOHN:2" }, Query("select Name, IDTypeID from BaseStaffNew order by Id").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]));
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// A stay (main 1, contact 1 with balance 100) in R101 with plan 5 and two paid nights of
+        /// 200 on order 1 (whose room card is on the same order).
+        /// </summary>
+        private static void Stay()
+        {
+            Exec("insert into tRoom (Id, SText, RoomTypeID, RoomArea, DeletionStateCode) values ('R101', 'R101', '1', '', 0)");
+            Exec("insert into BaseStaffNew (Id, Name, Phone, HotelYuer, DeletionStateCode) values (1, '张三', '13800000000', 100, 0)");
+            Exec("insert into tRoomUseInMain (Id, Code, UserNM, State, LoginDate) values (1, '1', '1', 0, '2030-01-07 12:00:00')");
+            Exec("insert into tRoomUsePlan (Id, Code, tRoomUseInMain, RoomID, RoomText, RoomTypeID, MerchantID, State, BeginLenDate, EndLenDate) values (5, '5', '1', 'R101', 'R101', '1', '" + Merchant + "', 0, '2030-01-07', '2030-01-09')");
+            Exec("insert into tpaidfor_main (Id, Code, Totalmoney, Paidtype, CreateOn) values (1, 'P1', 400, 0, '2030-01-07 12:00:00')");
+            Exec("insert into card (Id, Cardno, Orderno, Backmoney, CardStatus, Price) values (1, 'C1', 1, 400, 0, 400)");
+            foreach (string day in new[] { "07", "08" })
+            {
+                Exec("insert into tRoomUseInDetail (Id, Code, TRoomUseInMain, RoomID, RoomText, RoomTypeID, BillType, Enabled, Price, AllMoney, BillDate, BillDateTime, Orderno, PayBillID, OldBillID) values ('D" + day + "', 'D" + day + "', '1', 'R101', 'R101', '1', 0, 1, 200, 200, '2030-01-" + day + "', '2030-01-" + day + " 12:00:00', '1', '5', '')");
+            }
+        }
+
+        [Fact]
+        public void RefundOneNightsRentToTheGuestBalanceOnlyOnce()
+        {
+            using (new TestDatabase())
+            {
+                Stay();
+                Frm退租金 form = new Frm退租金 { 房间ID = "R101", 租金ID = "D08" };
+                using (new Answerer())
+                {
+                    form.Show();
+                    Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(300m, Convert.ToDecimal(Query("select HotelYuer from BaseStaffNew where Id=1").Rows[0][0]));
+                DataRow reverse = Query("select * from tRoomUseInDetail where BillType=3").Rows.Cast<DataRow>().Single();
+                Assert.Equal(-200m, Convert.ToDecimal(reverse["AllMoney"]));
+                Assert.Equal(reverse["Id"].ToString(), Query("select OldBillID from tRoomUseInDetail where Id='D08'").Rows[0][0].ToString());
+                Assert.Equal("", Query("select OldBillID from tRoomUseInDetail where Id='D07'").Rows[0][0].ToString());
+                Assert.Equal(-200m, Convert.ToDecimal(Query("select AllMoney from tRoomUseInPayBill where BillType=5").Rows[0][0]));
+                Assert.Equal(-200m, Convert.ToDecimal(Query("select Totalmoney from tpaidfor_main where BillType=1").Rows[0][0]));
+                Assert.Equal("2", Query("select CardStatus from card where Id=1").Rows[0][0].ToString());
+
+                Frm退租金 again = new Frm退租金 { 房间ID = "R101", 租金ID = "D08" };
+                using (Answerer answerer = new Answerer())
+                {
+                    again.Show();
+                    Application.DoEvents();
+                    Assert.Contains(answerer.Seen, s => s.Contains("已经退租，不可重复退租"));
+                }
+                Assert.Single(Query("select * from tRoomUseInDetail where BillType=3").Rows);
+            }
+        }
+
+        [Fact]
+        public void PostTwoGoodsChargesToAStay()
+        {
+            using (new TestDatabase())
+            {
+                Stay();
+                Exec("insert into tRoomUseInBook (Id, Code, UserNM, State) values ('1', '1', '张三', 1)");
+                Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, DeletionStateCode, Enabled) values (50, 'G50', '矿泉水', 3, 0, 1)");
+                Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, DeletionStateCode, Enabled) values (51, 'G51', '毛巾报损', 20, 0, 1)");
+                Frm房间消费报损 form = new Frm房间消费报损 { 主单单号 = "1" };
+                form.Show();
+                ComboBox room = Field<ComboBox>(form, "comboBox2");
+                Assert.Equal("R101", room.Text);
+                using (new Answerer(f =>
+                {
+                    if (f is FrmCardTypeSelect picker)
+                    {
+                        picker.SelList.AddRange(new[] { "50", "51", "50" });
+                        f.DialogResult = DialogResult.OK;
+                        return true;
+                    }
+                    return false;
+                }))
+                {
+                    Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                }
+                DataGridView grid = Field<DataGridView>(form, "dataGridViewExtend1");
+                Assert.Equal(2, grid.Rows.Count);
+                grid.Rows[0].Cells["Col消费金额"].Value = "6";
+                using (new Answerer())
+                {
+                    Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(new[] { "50:2:3:6", "51:1:20:20" }, Query("select Kindno, ICount, Price, AllMoney from tRoomUseInDetail where BillType=2 and OrderID='1' and RoomID='R101' order by Kindno").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0") + ":" + Convert.ToDecimal(r[3]).ToString("0")));
+                form.Close();
+            }
+        }
+    }
+}

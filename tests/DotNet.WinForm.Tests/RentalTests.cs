@@ -1,0 +1,326 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DotNet.Business.OneCard;
+using DotNet.Utilities;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace DotNet.WinForm.Tests
+{
+    /// <summary>
+    /// Rentals: rent and cancel items on a wristband, return the items of a rental order (part),
+    /// the time-based rent rule, refund a ticket's deposit, and the deposit / top-up the payment
+    /// backend books for a paid order.
+    /// </summary>
+    public class RentalTests
+    {
+        /// <summary>
+        /// Closes each modal window (message, dialog) that opens during an action with OK, and
+        /// lists their texts.
+        /// </summary>
+        private sealed class Answerer : IDisposable
+        {
+            public readonly List<string> Seen = new List<string>();
+            private readonly HashSet<Form> handled = new HashSet<Form>();
+            private readonly Timer timer = new Timer { Interval = 50 };
+
+            public Answerer()
+            {
+                this.timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (form.Modal && form.Visible && this.handled.Add(form))
+                        {
+                            this.Seen.Add(form.GetType().Name + ":" + form.Text + ":" + string.Join("|", form.Controls.Cast<Control>().Select(c => c.Text)));
+                            form.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                this.timer.Start();
+            }
+
+            public void Dispose()
+            {
+                this.timer.Dispose();
+            }
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static object Call(object form, string name, params object[] args)
+        {
+            return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        private static void Exec(string sql)
+        {
+            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
+        }
+
+        private static DataTable Query(string sql)
+        {
+            return DBServiceHelper.businessDbHelper.Fill(sql);
+        }
+
+        /// <summary>
+        /// Item 雪板 (id 10, stock 5) charged 10 per rent under plan 1; wristband W001 (id 1) with
+        /// balance 100.
+        /// </summary>
+        private static void SetupCounter(decimal balance)
+        {
+            Exec("insert into TimeCountPay (Id, CountType, DCMoney, FreeTimeMinute, FirstMinute, FirstMoney, SecondMinute, SecondeMoney, SecondHourLimit, UpLimite) values (1, 0, 10, 0, 0, 0, 0, 0, 0, 0)");
+            Exec("insert into ticket_kind (Id, Name, Stock, PostArea_no, ZjInputType, DeletionStateCode) values (10, '雪板', 5, '1', 0, 0)");
+            Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Lastmoney, Yajin, Orderno, Saletimes) values (1, 'W001', 10, 0, " + balance + ", 0, 7, 5)");
+        }
+
+        private static Frm门票租赁新增 Rent(string wristband, int count)
+        {
+            Frm门票租赁新增 form = new Frm门票租赁新增 { 物品ID = "10" };
+            form.Show();
+            Field<RadioButton>(form, "radioButton1").Checked = true;
+            Field<ComboBox>(form, "comboBox1").Text = count.ToString();
+            Field<TextBox>(form, "Edt金额").Text = wristband;
+            using (new Answerer())
+            {
+                Call(form, "收款");
+            }
+            return form;
+        }
+
+        [Fact]
+        public void RentTwoItemsOnAWristbandThenCancelOne()
+        {
+            using (new TestDatabase())
+            {
+                SetupCounter(100);
+                Rent("W001", 2).Close();
+
+                DataTable units = Query("select * from RentRecordList where CardNo='W001' and State=0");
+                Assert.Equal(2, units.Rows.Count);
+                Assert.Equal(80m, Convert.ToDecimal(Query("select Lastmoney from card where Id=1").Rows[0][0]));
+                Assert.Equal(3m, Convert.ToDecimal(Query("select Stock from ticket_kind where Id=10").Rows[0][0]));
+                Assert.Equal(-20m, Convert.ToDecimal(Query("select Rec_money from ticketmoneyList where Rectype=3").Rows[0][0]));
+
+                // the counter cancels one rental: price back on the balance, one unit back in stock
+                Frm门票租赁 counter = new Frm门票租赁();
+                counter.Show();
+                DataGridView grid = Field<DataGridView>(counter, "Grd可消费项目列表");
+                Assert.Equal(2, grid.Rows.Count);
+                DataGridViewColumn cancel = Field<DataGridViewColumn>(counter, "Col撤销租赁");
+                using (new Answerer())
+                {
+                    Call(counter, "Grd可消费项目列表_CellClick", grid, new DataGridViewCellEventArgs(cancel.Index, 0));
+                }
+                counter.Close();
+                Assert.Equal(1, Query("select * from RentRecordList where State=2").Rows.Count);
+                Assert.Equal(90m, Convert.ToDecimal(Query("select Lastmoney from card where Id=1").Rows[0][0]));
+                Assert.Equal(4m, Convert.ToDecimal(Query("select Stock from ticket_kind where Id=10").Rows[0][0]));
+            }
+        }
+
+        [Fact]
+        public void RentIsRefusedForAnUnknownWristbandOrATooLowBalance()
+        {
+            using (new TestDatabase())
+            {
+                SetupCounter(15);
+                Rent("NOPE", 1).Close();
+                Rent("W001", 2).Close();
+
+                Assert.Equal(0, Query("select * from RentRecordList").Rows.Count);
+                Assert.Equal(15m, Convert.ToDecimal(Query("select Lastmoney from card where Id=1").Rows[0][0]));
+                Assert.Equal(5m, Convert.ToDecimal(Query("select Stock from ticket_kind where Id=10").Rows[0][0]));
+            }
+        }
+
+        [Fact]
+        public void RentInTicketFailsWhenTheGuardedDeductionChangesNothing()
+        {
+            using (new TestDatabase())
+            {
+                SetupCounter(5);
+                RentRecordListEntity unit = new RentRecordListEntity { Id = "U1", CardNo = "W001", Kindno = 10, State = 0 };
+                string status = string.Empty;
+                string message = string.Empty;
+                DBServiceHelper.tRoomUsePlanService.RentInTicket(BaseSystemInfo.UserInfo, new List<RentRecordListEntity> { unit },
+                    new List<string> { "update ticket_kind set Stock = Stock-1 where id=10", "update card set Lastmoney = Lastmoney-10 where cardno='W001' and Lastmoney >=10" },
+                    null, ref status, ref message);
+
+                Assert.NotEqual(StatusCode.OK.ToString(), status);
+                Assert.Equal(0, Query("select * from RentRecordList").Rows.Count);
+                Assert.Equal(5m, Convert.ToDecimal(Query("select Stock from ticket_kind where Id=10").Rows[0][0]));
+            }
+        }
+
+        /// <summary>
+        /// Order R1 of two skis (detail D1, units L1, L2, deposit 100 each) begun two hours ago,
+        /// charged by plan 2 (first 60 min 10.00, then 5.00 per 30 min).
+        /// </summary>
+        private static void SetupOrder()
+        {
+            string begin = DateTime.Now.AddMinutes(-120).ToString("yyyy-MM-dd HH:mm:ss");
+            Exec("insert into TimeCountPay (Id, CountType, FreeTimeMinute, FirstMinute, FirstMoney, SecondMinute, SecondeMoney, SecondHourLimit, UpLimite) values (2, 0, 0, 60, 10, 30, 5, 5, 0)");
+            Exec("insert into ticket_kind (Id, Name, Stock, PostArea_no, DeletionStateCode) values (11, '雪杖', 5, '2', 0)");
+            Exec("insert into RentRecord (Id, BeginTime, State, YJMoney, RentMoney, RentBadMoney, BackDiscountMoney, UserNM, UserPhone) values ('R1', '" + begin + "', 0, 200, 0, 0, 0, '张三', '13800000000')");
+            Exec("insert into RentRecordDetail (Id, MainID, Kindno, iCount, BackCount, YJMoney, RentMoney, RentBadMoney, BackMoney) values ('D1', 'R1', 11, 2, 0, 200, 0, 0, 0)");
+            foreach (string id in new[] { "L1", "L2" })
+            {
+                Exec("insert into RentRecordList (Id, MainID, DetailID, Kindno, Name, State, YJMoney, RentMoney, RentBadMoney, BeginTime) values ('" + id + "', 'R1', 'D1', 11, '雪杖', 0, 100, 0, 0, '" + begin + "')");
+            }
+        }
+
+        [Fact]
+        public void ReturnOneOfTwoItemsOfARentalOrder()
+        {
+            using (new TestDatabase())
+            {
+                SetupOrder();
+                Frm退租 form = new Frm退租();
+                form.Show();
+                Call(form, "QueryBill", "R1");
+                DataGridView grid = Field<DataGridView>(form, "dataGridViewExtend1");
+                Assert.Equal("20.00", grid.Rows[0].Cells["Col单件租金"].Value.ToString());
+                grid.Rows[0].Cells["Col此次退租"].Value = "1";
+                Call(form, "Count退合计");
+                using (new Answerer())
+                {
+                    Call(form, "btnPay_Click", null, EventArgs.Empty);
+                }
+                form.Close();
+
+                DataRow detail = Query("select * from RentRecordDetail where Id='D1'").Rows[0];
+                Assert.Equal(1, Convert.ToInt32(detail["BackCount"]));
+                Assert.Equal(20m, Convert.ToDecimal(detail["RentMoney"]));
+                Assert.Equal(1, Query("select * from RentRecordList where State=1").Rows.Count);
+                DataRow main = Query("select * from RentRecord where Id='R1'").Rows[0];
+                Assert.Equal(0, Convert.ToInt32(main["State"]));
+                Assert.Equal(20m, Convert.ToDecimal(main["RentMoney"]));
+            }
+        }
+
+        [Fact]
+        public void ReturnWithNothingSelectedOrMoreThanRentedIsRefused()
+        {
+            using (new TestDatabase())
+            {
+                SetupOrder();
+                Frm退租 form = new Frm退租();
+                form.Show();
+                Call(form, "QueryBill", "R1");
+                DataGridView grid = Field<DataGridView>(form, "dataGridViewExtend1");
+                foreach (string count in new[] { "0", "3" })
+                {
+                    grid.Rows[0].Cells["Col此次退租"].Value = count;
+                    Call(form, "Count退合计");
+                    using (Answerer answerer = new Answerer())
+                    {
+                        Call(form, "btnPay_Click", null, EventArgs.Empty);
+                        Assert.Contains(count == "0" ? "未选择退租数量" : "不能大于剩余未退数量", form.ListBoxAdd_Value);
+                    }
+                }
+                form.Close();
+                Assert.Equal(0, Query("select * from RentRecordList where State<>0").Rows.Count);
+                Assert.Equal(0, Convert.ToInt32(Query("select BackCount from RentRecordDetail").Rows[0][0]));
+            }
+        }
+
+        [Fact]
+        public void RentRuleUsesFreeTimeStartBlockUnitsOvertimeAndCap()
+        {
+            using (new TestDatabase())
+            {
+                Exec("insert into TimeCountPay (Id, CountType, FreeTimeMinute, FirstMinute, FirstMoney, SecondMinute, SecondeMoney, SecondHourLimit, UpLimite) values (3, 0, 30, 60, 10, 30, 5, 5, 25)");
+                Exec("insert into TimeCountPay (Id, CountType, FreeTimeMinute, FirstMinute, FirstMoney, SecondMinute, SecondeMoney, SecondHourLimit, UpLimite) values (4, 0, 30, 60, 10, 30, 5, 5, 0)");
+                Exec("insert into TimeCountPay (Id, CountType, FreeTimeMinute, FirstMinute, FirstMoney, SecondMinute, SecondeMoney, SecondHourLimit, UpLimite) values (5, 1, 0, 0, 0, 0, 0, 0, 0)");
+                Frm退租 form = new Frm退租();
+                string msg = null;
+                Func<int, string, decimal> rent = (minutes, plan) => (decimal)form.计算租金(minutes, plan, out msg);
+
+                Assert.Equal(0m, rent(25, "4"));
+                Assert.Equal(10m, rent(80, "4"));
+                Assert.Equal(25m, rent(185, "4"));
+                Assert.Equal(30m, rent(186, "4"));
+                Assert.Equal(25m, rent(186, "3"));
+                Assert.Equal(0m, rent(500, "5"));
+                form.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Ticket T1 (id 1) holds a deposit of 50 paid by the bound deposit ticket YJ1 (id 2, order 20, cash).
+        /// </summary>
+        private static void SetupDeposit()
+        {
+            Exec("insert into ticket_kind (Id, Name, DeletionStateCode) values (12, '滑雪票', 0)");
+            Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Yajin, Lastmoney, Orderno) values (1, 'T1', 12, 0, 50, 0, 10)");
+            Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Rec_money, Orderno) values (2, 'YJ1', 12, 0, 50, 20)");
+            Exec("insert into CardBind (Id, CardNo, MainCardNo, OperType, Orderno) values ('B1', 'YJ1', 'T1', 0, 20)");
+            Exec("insert into ticketpayway (Orderno, TPayWayid, Rec_money, UseDate) values (20, 1, 50, getdate())");
+        }
+
+        [Fact]
+        public void RefundATicketsDepositAndRefuseAnUnknownTicket()
+        {
+            using (new TestDatabase())
+            {
+                SetupDeposit();
+                Frm退押金 form = new Frm退押金();
+                form.Show();
+                using (Answerer answerer = new Answerer())
+                {
+                    form.票号 = "NONE";
+                    form.QueryBill();
+                    Assert.Contains("不存在", form.ListBoxAdd_Value);
+                    Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                    Assert.Contains("请先录入票号", form.ListBoxAdd_Value);
+                }
+                Assert.Equal(0, Query("select * from tbackticket").Rows.Count);
+
+                using (new Answerer())
+                {
+                    form.票号 = "T1";
+                    form.QueryBill();
+                    Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                }
+                form.Close();
+                Assert.Equal(0m, Convert.ToDecimal(Query("select Yajin from card where Id=1").Rows[0][0]));
+                Assert.Equal(2, Convert.ToInt32(Query("select CardStatus from card where Id=2").Rows[0][0]));
+                Assert.Equal(50m, Convert.ToDecimal(Query("select Backmoney from tbackticket").Rows[0][0]));
+                Assert.Equal(-50m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketpayway where Rec_money < 0").Rows[0][0]));
+                Assert.Equal("20", Query("select PreOrderNo from tpaidfor_main where BillType=1").Rows[0][0].ToString());
+            }
+        }
+
+        [Fact]
+        public void PaidDepositAndTopUpAreBookedOnTheTicket()
+        {
+            using (new TestDatabase())
+            {
+                SetupDeposit();
+                cardEntity ticket = DBServiceHelper.cardService.GetEntity(BaseSystemInfo.UserInfo, "1");
+                foreach (int operType in new[] { 4, 2 })
+                {
+                    Rent_YaJinBill bill = new Rent_YaJinBill { 票号 = ticket, 押金金额 = 30, CardBindEntity = new CardBindEntity { MainCardNo = "T1", Kindno = 12, OperType = operType == 4 ? 0 : 2 } };
+                    csOrderBuy buy = new csOrderBuy { JobType = 4, RoomOperType = operType, paymoney = 30, OtherData = JsonConvert.SerializeObject(new List<Rent_YaJinBill> { bill }) };
+                    ticketpaywayEntity cash = new ticketpaywayEntity { TPayWayid = 1, Rec_money = 30 };
+                    DBServiceHelper.Transaction(() => DBServiceHelper.tRoomUsePlanService.RentOrderPaid(BaseSystemInfo.UserInfo, buy, new List<ticketpaywayEntity> { cash }, null));
+                }
+
+                DataRow card = Query("select * from card where Id=1").Rows[0];
+                Assert.Equal(80m, Convert.ToDecimal(card["Yajin"]));
+                Assert.Equal(30m, Convert.ToDecimal(card["Lastmoney"]));
+                Assert.Equal(2, Query("select * from CardBind where MainCardNo='T1' and CardNo like 'YJ%'").Rows.Count);
+                Assert.Equal(1, Query("select * from CardBind a join ticketmoneyList d on d.OperateID = a.Orderno where a.OperType=2 and d.Rectype=0 and d.LastMoney=30").Rows.Count);
+                Assert.Equal(60m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketpayway where Orderno in (select Orderno from CardBind where MainCardNo='T1' and CreateOn is not null)").Rows[0][0]));
+            }
+        }
+    }
+}

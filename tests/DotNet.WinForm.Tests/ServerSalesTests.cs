@@ -1,0 +1,475 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DotNet.Business.CardRW;
+using DotNet.Business.OneCard;
+using DotNet.Utilities;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace DotNet.WinForm.Tests
+{
+    /// <summary>
+    /// Sales through a server order (timed sessions, seat areas, retail by barcode, stored-value
+    /// cards), binding IC cards and people to sold tickets, entering visitor IDs. The sale tests
+    /// start the local server stand-in from the test output on free ports for their duration and
+    /// check the order it received and the collection bill the payment dialog kept.
+    /// </summary>
+    public class ServerSalesTests
+    {
+        /// <summary>
+        /// Answers each modal window that opens during an action: the hook may handle it,
+        /// otherwise it is closed with OK. The windows seen are listed.
+        /// </summary>
+        private sealed class Answerer : IDisposable
+        {
+            public readonly List<string> Seen = new List<string>();
+            private readonly HashSet<Form> handled = new HashSet<Form>();
+            private readonly Timer timer = new Timer { Interval = 50 };
+
+            public Answerer(Func<Form, bool> hook = null)
+            {
+                this.timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
+                        {
+                            continue;
+                        }
+                        this.Seen.Add(form.GetType().Name + ":" + form.Text);
+                        if (hook == null || !hook(form))
+                        {
+                            form.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                this.timer.Start();
+            }
+
+            public void Dispose()
+            {
+                this.timer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// The local server stand-in (ticket server POSAction), started from the test output on
+        /// free ports and written into SystemInfo; stopped on dispose.
+        /// </summary>
+        private sealed class LocalServer : IDisposable
+        {
+            private readonly Process process;
+            private readonly string dataFile = Path.Combine(Path.GetTempPath(), "localserver-" + Guid.NewGuid().ToString("N") + ".json");
+            public readonly int Port = FreePort();
+
+            public LocalServer(TestDatabase db)
+            {
+                int tcp = FreePort();
+                string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LocalServer.exe");
+                this.process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --http " + this.Port + " --tcp " + tcp + " --data \"" + this.dataFile + "\" --db \"" + db.File + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+                for (int i = 0; i < 100; i++)
+                {
+                    try
+                    {
+                        using (new TcpClient("127.0.0.1", this.Port))
+                        {
+                            break;
+                        }
+                    }
+                    catch (SocketException)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                    }
+                }
+                Exec("update SystemInfo set ServerIP='127.0.0.1', CZCOM='" + this.Port + "', ServerIP2='127.0.0.1', HttpPort2='" + this.Port + "', ServerPort='" + tcp + "', TcpPort2='" + tcp + "'");
+            }
+
+            /// <summary>
+            /// The order the server keeps under this number
+            /// </summary>
+            public JObject Order(string orderno)
+            {
+                using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+                {
+                    return JObject.Parse(client.DownloadString("http://127.0.0.1:" + this.Port + "/admin/orders/" + orderno));
+                }
+            }
+
+            private static int FreePort()
+            {
+                TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+                return port;
+            }
+
+            public void Dispose()
+            {
+                if (!this.process.HasExited)
+                {
+                    this.process.Kill();
+                }
+                this.process.WaitForExit(5000);
+                File.Delete(this.dataFile);
+            }
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (field != null)
+                {
+                    return (T)field.GetValue(form);
+                }
+            }
+            throw new MissingFieldException(name);
+        }
+
+        private static object Call(object form, string name, params object[] args)
+        {
+            for (Type type = form.GetType(); ; type = type.BaseType)
+            {
+                MethodInfo method = type.GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
+                if (method != null)
+                {
+                    return method.Invoke(form, args);
+                }
+            }
+        }
+
+        private static void Exec(string sql)
+        {
+            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
+        }
+
+        private static int Count(TestDatabase db, string sql)
+        {
+            return Convert.ToInt32(db.Query(sql).Rows[0][0]);
+        }
+
+        /// <summary>
+        /// The logged-on user's shop may sell every kind; kinds are (id, name, price, VIPMode, barcode).
+        /// </summary>
+        private static void Kinds(params object[][] kinds)
+        {
+            Exec("insert into MerchantInfo (Id, Name, CanSaleAllTicket) values (" + BaseSystemInfo.UserInfo.MerchantID + ", '本店', 1)");
+            foreach (object[] k in kinds)
+            {
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, Charstart, TicketGroup, SankeValibleCard, Isprint, ZjNum, NoPrint, BindICCard, DeletionStateCode, SortCode) values (" + k[0] + ", '" + k[1] + "', " + k[2] + ", 0, " + k[3] + ", '" + k[4] + "', 0, 1, 0, 0, 0, 0, 0, " + k[0] + ")");
+            }
+        }
+
+        /// <summary>
+        /// Pays the charge dialog in cash.
+        /// </summary>
+        private static bool PayCash(Form dialog)
+        {
+            FrmChargeMoney charge = dialog as FrmChargeMoney;
+            if (charge == null)
+            {
+                return false;
+            }
+            UC_PayWayMoney cash = Field<List<UC_PayWayMoney>>(charge, "UC_PayWayMoneyLst").First(u => u.PayWayID == "1");
+            cash.bSelected = true;
+            Call(charge, "PayWaySelect", cash, EventArgs.Empty);
+            // Clicked on the dialog's own loop, so the answerer can close the messages it shows.
+            charge.BeginInvoke((Action)(() => Field<Button>(charge, "btnOK").PerformClick()));
+            return true;
+        }
+
+        /// <summary>
+        /// Presses the pay button under a cash-paying answerer; returns the number of the sale
+        /// the server saved, after checking its total and that the screen reported it.
+        /// </summary>
+        private static string Pay(TestDatabase db, BaseForm form, decimal expected)
+        {
+            using (Answerer answerer = new Answerer(PayCash))
+            {
+                Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                Assert.Contains(answerer.Seen, s => s.StartsWith("FrmChargeMoneybySevice"));
+            }
+            DataTable paid = db.Query("select Id, Totalmoney from tpaidfor_main");
+            Assert.Equal(1, paid.Rows.Count);
+            Assert.Equal(expected, Convert.ToDecimal(paid.Rows[0]["Totalmoney"]));
+            string orderno = paid.Rows[0]["Id"].ToString();
+            Assert.Equal("销售成功,销售单号为[" + orderno + "]", form.ListBoxAdd_Value);
+            return orderno;
+        }
+
+        /// <summary>
+        /// Tickets of the sale per kind name
+        /// </summary>
+        private static Dictionary<string, int> Tickets(TestDatabase db, string orderno)
+        {
+            return db.Query("select b.Name, count(*) n from card a join ticket_kind b on a.Kind_no = b.Id where a.Orderno = " + orderno + " group by b.Name").Rows.Cast<DataRow>().ToDictionary(r => r["Name"].ToString(), r => Convert.ToInt32(r["n"]));
+        }
+
+        private static T Open<T>() where T : BaseForm, new()
+        {
+            T form = new T();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        [Fact]
+        public void TimedSessionSaleOfTwoKindsIsOrderedThroughTheServer()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db))
+            {
+                Kinds(new object[] { 101, "成人票", 50, 0, "" }, new object[] { 102, "儿童票", 30, 0, "" });
+                FrmSaleTicket_TimeLim_Print form = Open<FrmSaleTicket_TimeLim_Print>();
+                TreeView tree = Field<TreeView>(form, "tvOrganize");
+                tree.SelectedNode = tree.Nodes[0];
+                Call(form, "LoadData");
+                DataGridView grid = Field<DataGridView>(form, "GridTicket");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Call(form, "GridTicketADD", 0, 1);
+                Call(form, "GridTicketADD", 0, 1);
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                Call(form, "GridTicketADD", 1, 1);
+                Assert.Equal("130.00", Field<TextBox>(form, "EdtNeedPay").Text);
+
+                string orderno = Pay(db, form, 130m);
+                Assert.Equal(new Dictionary<string, int> { { "成人票", 2 }, { "儿童票", 1 } }, Tickets(db, orderno));
+                Assert.Equal(0, Field<DataGridView>(form, "Grid售票汇总").Rows.Count);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void SeatAreaSaleSendsTheAreaAndStopsAtTheAreaStock()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db))
+            {
+                Kinds(new object[] { 101, "看台票", 80, 0, "" }, new object[] { 102, "包厢票", 200, 0, "" });
+                FrmSaleTicket_AutoSeat_Print form = Open<FrmSaleTicket_AutoSeat_Print>();
+                DataGridView grid = Field<DataGridView>(form, "GridTicket");
+                grid.DataSource = db.Query("select a.id, a.Name, a.ticketPrice, 0 as 实名购票, '晚场' timelim, case a.id when 101 then '5' else '1' end stock, '9' ActivitySessionID, '无座' IsUseSeat, 'A' || a.id priceareaid, a.Name || '区' pricearea, a.yajin from ticket_kind a where a.Id > 100 order by a.SortCode");
+                Application.DoEvents();
+                int add = Field<DataGridViewColumn>(form, "Col增加").Index;
+                Call(form, "gvCardTicket_CellContentClick", grid, new DataGridViewCellEventArgs(add, 0));
+                Call(form, "gvCardTicket_CellContentClick", grid, new DataGridViewCellEventArgs(add, 0));
+                Call(form, "gvCardTicket_CellContentClick", grid, new DataGridViewCellEventArgs(add, 1));
+                using (new Answerer())
+                {
+                    // The box area has one place left: a second box ticket is refused.
+                    Call(form, "gvCardTicket_CellContentClick", grid, new DataGridViewCellEventArgs(add, 1));
+                }
+                Assert.Contains("无法增加数量", form.ListBoxAdd_Value);
+
+                string orderno = Pay(db, form, 360m);
+                Assert.Equal(new Dictionary<string, int> { { "看台票", 2 }, { "包厢票", 1 } }, Tickets(db, orderno));
+                Assert.Equal("A102", (string)server.Order(orderno)["saleticketlist"][1]["idlist"][0]["PriceID"]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void RetailGoodsAreScannedByBarcodeAndOrderedThroughTheServer()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db))
+            {
+                Kinds(new object[] { 111, "矿泉水", 3, 2, "6901001" }, new object[] { 112, "面包", 8, 4, "6901002" });
+                FrmSaleTicket_Pos_Print form = Open<FrmSaleTicket_Pos_Print>();
+                TextBox scan = Field<TextBox>(form, "EdtCardno");
+                foreach (string code in new[] { "6901001", "6901001", "6901002", "6909999" })
+                {
+                    scan.Text = code;
+                    Call(form, "EdtCardno_KeyPress", scan, new KeyPressEventArgs('\r'));
+                }
+                // The unknown barcode added nothing: two waters and one bread.
+                Assert.Equal(2, Field<DataGridView>(form, "Grid售票汇总").Rows.Count);
+                Assert.Equal("14.00", Field<TextBox>(form, "EdtNeedPay").Text);
+
+                string orderno = Pay(db, form, 14m);
+                Assert.Equal(new Dictionary<string, int> { { "矿泉水", 2 }, { "面包", 1 } }, Tickets(db, orderno));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void StoredValueCardsAreSoldThroughTheServerAndNoBuyerIsRefused()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db))
+            {
+                Kinds(new object[] { 121, "100元储值卡", 100, 9, "" }, new object[] { 122, "200元储值卡", 200, 9, "" });
+                FrmSaleTicket_SVCard_Print form = Open<FrmSaleTicket_SVCard_Print>();
+                ComboBox buyer = Field<ComboBox>(form, "cbsocial");
+                using (Answerer answerer = new Answerer())
+                {
+                    buyer.SelectedIndex = -1;
+                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                    Assert.DoesNotContain(answerer.Seen, s => s.StartsWith("FrmChargeMoneybySevice"));
+                    Assert.Equal("请选择购票单位", form.ListBoxAdd_Value);
+                    buyer.SelectedIndex = 0;
+                }
+
+                DataGridView grid = Field<DataGridView>(form, "GridTicket");
+                int add = Field<DataGridViewColumn>(form, "Col增加").Index;
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Call(form, "GridTicket_CellClick", grid, new DataGridViewCellEventArgs(add, 0));
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                Call(form, "GridTicket_CellClick", grid, new DataGridViewCellEventArgs(add, 1));
+                Call(form, "GridTicket_CellClick", grid, new DataGridViewCellEventArgs(add, 1));
+
+                string orderno = Pay(db, form, 500m);
+                Assert.Equal(new Dictionary<string, int> { { "100元储值卡", 1 }, { "200元储值卡", 2 } }, Tickets(db, orderno));
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// Order 100 holds two wristband tickets (kind 106) that take an IC card of kind 105; the
+        /// seller holds IC cards IC001, IC002 in stock.
+        /// </summary>
+        private static void WristbandOrder()
+        {
+            Exec("insert into ticket_kind (Id, Name, TicketPrice, BindICCard, DeletionStateCode) values (105, 'IC手环', 0, 1, 0)");
+            Exec("insert into ticket_kind (Id, Name, TicketPrice, BindICCard, BindIDNumber, VIPValidays, DeletionStateCode) values (106, '手环门票', 60, 1, 2, 105, 0)");
+            Exec("insert into card (Cardno, Kind_no, Orderno, Price, Logiccardno, Makedate, Starttime, Endtime, DeletionStateCode) values ('T0001', 106, 100, 60, '', getdate(), '2030-01-01', '2030-01-02', 0)");
+            Exec("insert into card (Cardno, Kind_no, Orderno, Price, Logiccardno, Makedate, Starttime, Endtime, DeletionStateCode) values ('T0002', 106, 100, 60, '', getdate(), '2030-01-01', '2030-01-02', 0)");
+            foreach (string ic in new[] { "IC001", "IC002" })
+            {
+                Exec("insert into CardStock (Cardno, Kind_no, Status, LevelUserID) values ('" + ic + "', 105, 0, " + BaseSystemInfo.UserInfo.Id + ")");
+            }
+        }
+
+        [Fact]
+        public void IcCardsAreBoundToTheTicketsOfAnOrderAndAnUnstockedCardIsRefused()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                WristbandOrder();
+                FrmBindOtherMsg_ICCard form = new FrmBindOtherMsg_ICCard { 售票单 = 100 };
+                form.Show();
+                Application.DoEvents();
+                Field<Timer>(form, "t_ReadCard").Enabled = false;
+                try
+                {
+                    using (new Answerer())
+                    {
+                        DeviceDesk.PresentICCard("IC999");
+                        Call(form, "t_ReadCard_Tick", null, EventArgs.Empty);
+                        Assert.Contains("未入库", form.ListBoxAdd_Value);
+                        DeviceDesk.PresentICCard("IC001");
+                        Call(form, "t_ReadCard_Tick", null, EventArgs.Empty);
+                        DeviceDesk.PresentICCard("IC002");
+                        Call(form, "t_ReadCard_Tick", null, EventArgs.Empty);
+                    }
+                }
+                finally
+                {
+                    DeviceDesk.RemoveICCard();
+                }
+                DataTable cards = db.Query("select Cardno, Logiccardno from card order by Cardno");
+                Assert.Equal("IC001", cards.Rows[0]["Logiccardno"]);
+                Assert.Equal("IC002", cards.Rows[1]["Logiccardno"]);
+                Assert.Equal(2, Count(db, "select count(*) from CardStock where Status = 1 and Code in ('T0001', 'T0002')"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void PeopleAreBoundToATicketUpToItsLimit()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                WristbandOrder();
+                FrmBindOtherMsg list = new FrmBindOtherMsg { Orderno = "100" };
+                list.Show();
+                Application.DoEvents();
+                DataGridView tickets = Field<DataGridView>(list, "GridSFZ");
+                Assert.Equal(2, tickets.Rows.Count);
+                using (Answerer answerer = new Answerer())
+                {
+                    Call(list, "GridSFZ_CellClick", tickets, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(list, "Col绑定人员").Index, 0));
+                    Assert.Contains(answerer.Seen, s => s.StartsWith("FrmBindOtherMsg_People"));
+                }
+                list.Close();
+
+                FrmBindOtherMsg_People form = new FrmBindOtherMsg_People { 限制数量 = 2, cardEntity = DBServiceHelper.cardService.GetEntityBy("Cardno", "T0001") };
+                form.Show();
+                Application.DoEvents();
+                using (new Answerer())
+                {
+                    foreach (string[] p in new[] { new[] { "张三", "110101199001011237" }, new[] { "李四", "110101199202022346" }, new[] { "王五", "110101199303033458" } })
+                    {
+                        Field<TextBox>(form, "Edt证件姓名").Text = p[0];
+                        Field<TextBox>(form, "Edt证件号码").Text = p[1];
+                        Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                    }
+                    // The kind binds at most two people: the third is refused.
+                    Assert.Contains("最多绑定2人", form.ListBoxAdd_Value);
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                }
+                DataTable people = db.Query("select a.Name, a.Orderno, b.IDNumber from t_CardNoAndPeople a join BaseStaffNew b on a.PeopleID = b.Id where a.Cardno = 'T0001' and a.DeletionStateCode = 0 order by a.Id");
+                Assert.Equal(new[] { "张三", "李四" }, people.Rows.Cast<DataRow>().Select(r => r["Name"].ToString()));
+                Assert.Equal("100", people.Rows[0]["Orderno"].ToString());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void VisitorIdsAreEnteredCheckedAgainstTheKindsRuleAndHandedBack()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                Exec("insert into IDType (Id, name, DeletionStateCode) values (0, '身份证', 0)");
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, ZjNum, Isprint, DeletionStateCode) values (103, '实名票', 50, 1, 1, 0)");
+                Exec("insert into TicketSaleDiscount (Id, name, MinAge, MaxAge, DeletionStateCode) values (1, '成人', '18', '60', 0)");
+                Exec("insert into CardTypeDiscount (Kindno, TicketSaleDiscountID, DeletionStateCode) values (103, 1, 0)");
+                int added = 0;
+                FrmCardTypeSaleSelect form = new FrmCardTypeSaleSelect
+                {
+                    ticketkindEntity = DBServiceHelper.ticketkindService.GetEntity(BaseSystemInfo.UserInfo, "103"),
+                    购票数量 = 1,
+                    TimeLim = "上午场",
+                    TimeLimId = "7",
+                };
+                form.setTicketCountHandler = (k, row, value) => added += value;
+                form.Show();
+                Application.DoEvents();
+                Field<Timer>(form, "timer1").Enabled = false;
+                using (new Answerer())
+                {
+                    foreach (string[] p in new[] { new[] { "张三", "110101199001011237" }, new[] { "小孩", "110101201501011233" }, new[] { "李四", "110101199202022346" }, new[] { "张三", "110101199001011237" } })
+                    {
+                        Field<TextBox>(form, "Edt证件姓名").Text = p[0];
+                        Field<TextBox>(form, "Edt证件号码").Text = p[1];
+                        Call(form, "buttonExtend4_Click", null, EventArgs.Empty);
+                        if (p[0] == "小孩")
+                        {
+                            Assert.Equal("证件年龄不符合条件", form.ListBoxAdd_Value);
+                        }
+                    }
+                    Assert.Contains("不可重复", form.ListBoxAdd_Value);
+                    Call(form, "buttonExtend6_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                form.Close();
+                Assert.Equal(new[] { "张三", "李四" }, form.idlist.Select(i => i.idname));
+                Assert.All(form.idlist, i => Assert.Equal("7", i.TimeLimID));
+                Assert.Equal(2, Count(db, "select count(*) from BaseStaffNew"));
+                // Two IDs at one ID per ticket need a second ticket on the sale screen.
+                Assert.Equal(1, added);
+            }
+        }
+    }
+}
