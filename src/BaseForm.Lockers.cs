@@ -9,7 +9,8 @@ namespace DotNet.WinForm
     public partial class BaseForm
     {
         /// <summary>
-        /// 按父子列把数据装进树: 根节点为 rootText (Tag "0"), 父列为 0 的行挂在根下, 其余挂在父行下; 节点 Tag 为主键
+        /// 按父子列把数据装进树: 根节点为 rootText (Tag "0"), 父列为 0 的行挂在根下, 其余挂在父行下; 节点 Tag 为主键;
+        /// 选中根节点 (如 Windows 的树在显示时选中第一个节点)
         /// </summary>
         /// <param name="treeView">树</param>
         /// <param name="dataTable">数据</param>
@@ -26,6 +27,7 @@ namespace DotNet.WinForm
             treeView.Nodes.Add(root);
             this.AddChildNodes(root, dataTable, parentField, idField, textField);
             root.Expand();
+            treeView.SelectedNode = root;
             treeView.EndUpdate();
         }
 

@@ -285,6 +285,11 @@ namespace DotNet.WinForm
         }
 
         /// <summary>
+        /// 本窗体取出过的最大流水号 (按票号前缀)
+        /// </summary>
+        private readonly Dictionary<string, long> issuedCardnoSerials = new Dictionary<string, long>();
+
+        /// <summary>
         /// 给商品取 count 个新票号 (票号前缀 + 日期 + 6 位流水), 加到 cardnoList
         /// </summary>
         public bool Ticket_GetNextCardno(string kindId, List<string> cardnoList, int count, out string message)
@@ -306,6 +311,12 @@ namespace DotNet.WinForm
             {
                 long.TryParse(max.ToString().Substring(prefix.Length), out serial);
             }
+            // 本窗体已取出但还没存的号 (一单里多次取号) 不再发
+            long issued;
+            if (this.issuedCardnoSerials.TryGetValue(prefix, out issued) && issued > serial)
+            {
+                serial = issued;
+            }
             for (int i = 0; i < count; i++)
             {
                 serial++;
@@ -317,6 +328,7 @@ namespace DotNet.WinForm
                 }
                 cardnoList.Add(cardno);
             }
+            this.issuedCardnoSerials[prefix] = serial;
             return true;
         }
     }

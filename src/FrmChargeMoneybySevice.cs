@@ -150,7 +150,7 @@ namespace DotNet.WinForm
         {
             BaseOneCardService<tMobileBillMainEntity> service = new BaseOneCardService<tMobileBillMainEntity>(tMobileBillMainEntity.TableName);
             tMobileBillMainEntity bill = service.GetEntityBy("OperateID", buy.operateid);
-            if (bill != null)
+            if (bill.Id != null)
             {
                 return bill;
             }
@@ -187,6 +187,15 @@ namespace DotNet.WinForm
                 if (buy.JobType == 4)
                 {
                     DBServiceHelper.tRoomUsePlanService.RentOrderPaid(this.UserInfo, buy, this.ticketpaywayEntityLst, this.tPayInfoEntity);
+                }
+                // 酒店 (JobType 3) 与餐饮结账 (JobType 5): OtherData 里的预订/入住、餐饮单随收款单存下
+                if (buy.JobType == 3)
+                {
+                    DBServiceHelper.tRoomUsePlanService.HotelOrderPaid(this.UserInfo, buy, Convert.ToString(bill.Orderno));
+                }
+                if (buy.JobType == 5)
+                {
+                    DBServiceHelper.CateringMainService.CateringOrderPaid(this.UserInfo, buy, bill.Orderno, this.PayDetail);
                 }
             }, out message))
             {

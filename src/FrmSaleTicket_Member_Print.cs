@@ -1432,9 +1432,6 @@ namespace DotNet.WinForm
                         this.dataGridViewExtend1.Rows.Add(tem);
                         Application.DoEvents();
                     }
-                    // Totals are recalculated once after all rows are added, including when the
-                    // loop ends early through a return.
-                    this.CountAll();
                 }
             }
             catch (Exception ex)
@@ -1443,6 +1440,9 @@ namespace DotNet.WinForm
             }
             finally
             {
+                // Totals are recalculated once after all rows are added, including when the
+                // loop ends early through a return.
+                this.CountAll();
                 this.Cursor = Cursors.Default;
             }
         }

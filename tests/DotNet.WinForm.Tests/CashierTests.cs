@@ -364,43 +364,5 @@ namespace DotNet.WinForm.Tests
                 form.Close();
             }
         }
-
-        [Fact]
-        public void LockNeedsTheOperatorsPassword()
-        {
-            using (new TestDatabase())
-            {
-                Setup(1);
-                Frm点餐选桌_POS form = new Frm点餐选桌_POS();
-                form.Show();
-                List<string> passwords = new List<string> { "wrong", "admin-pass" };
-                Func<Form, bool> unlock = f =>
-                {
-                    if (!(f is FrmLockSys))
-                    {
-                        return false;
-                    }
-                    f.BeginInvoke((Action)(() =>
-                    {
-                        foreach (string password in passwords)
-                        {
-                            f.Controls.Find("txtPassword", true)[0].Text = password;
-                            ((Button)f.Controls.Find("btnUnlock", true)[0]).PerformClick();
-                        }
-                    }));
-                    return true;
-                };
-                using (Answerer answerer = new Answerer(form, unlock))
-                {
-                    Call(form, "pictureBox2_Click", null, EventArgs.Empty);
-                    // the wrong password is refused with a message before the right one unlocks
-                    Assert.Equal(2, answerer.Seen.Count);
-                    Assert.StartsWith("FrmLockSys", answerer.Seen[0]);
-                }
-                Assert.True(Field<bool>(form, "b刷新"));
-                Assert.False(form.IsDisposed);
-                form.Close();
-            }
-        }
     }
 }

@@ -2,7 +2,7 @@
 //   HTTP 9002 (SystemInfo.CZCOM and HttpPort2, ServerIP/ServerIP2 = 127.0.0.1):
 //     /api/Ticket/POSAction     ticket server: MD5-signed head + Base64 JSON body
 //                               (doOrderBuy, doApplyRoom2, doLockRoom, refunds, queries ...)
-//                               doOrderBuy of tickets/goods, with --db: saved as a sale (tpaidfor_main,
+//                               doOrderBuy of tickets/goods/rooms/meals, with --db: saved as a sale (tpaidfor_main,
 //                               ticketpayway, card, t_Card_ResCount, t_card_saled), answered with TicketList
 //     /api/Ticket/BackTicket    online original-route refund requests
 //     /api/Ticket/GetIDCodeQr   electronic ID-card QR lookups
@@ -264,7 +264,7 @@ namespace LocalServer
             }
             string orderno;
             int jobType = (int?)record["JobType"] ?? 0;
-            if (target == "doOrderBuy" && dbFile != null && (jobType == 0 || jobType == 2) && record["saleticketlist"] is JArray lines && lines.Count > 0)
+            if (target == "doOrderBuy" && dbFile != null && (jobType == 0 || jobType == 2 || jobType == 3 || jobType == 5) && record["saleticketlist"] is JArray lines && lines.Count > 0)
             {
                 string refused = SaveOrderBuy(record, (string)head["deviceno"], out orderno);
                 if (refused != null)

@@ -39,5 +39,6 @@ namespace DotNet.Business.OneCard
         public int? MediumType { get; set; }
         public string Name { get; set; }
         public int? SuperID { get; set; }
+        public DateTime? CreateOn { get; set; }
     }
 }

@@ -294,6 +294,42 @@ namespace DotNet.Business.OneCard
         }
 
         /// <summary>
+        /// 收款下单后办酒店业务 (JobType 3, 在调用方的事务里), 按 RoomOperType 存 OtherData, 缴费记录记上收款单号, 最后执行随带的语句:
+        /// 1 预订 (HotelBook): 预订主单、租金清单、各房型预订行; 0 入住 (HotelLogin): 预存金额记入开房账户的余额,
+        /// 入住主表 (State 0)、登记人员、房卡、入住计划、清单明细 (已有的更新)、房间日历
+        /// </summary>
+        public void HotelOrderPaid(BaseUserInfo userInfo, csOrderBuy buy, string orderNo)
+        {
+            BaseOneCardService<tRoomUseInPayBillEntity> payBillService = new BaseOneCardService<tRoomUseInPayBillEntity>(tRoomUseInPayBillEntity.TableName);
+            List<string> sqlList;
+            if (buy.RoomOperType == 1)
+            {
+                HotelBook book = JsonConvert.DeserializeObject<HotelBook>(buy.OtherData);
+                book.tRoomUseInBookEntity.SetValue("Orderno", orderNo);
+                DBServiceHelper.tRoomUseInBookService.Insert(userInfo, book.tRoomUseInBookEntity);
+                OneCardHelper.InsertAll(userInfo, payBillService, book.缴费记录, orderNo);
+                OneCardHelper.InsertAll(userInfo, DBServiceHelper.tRoomUseInDetailService, book.tRoomUseInDetailEntityLst, null);
+                OneCardHelper.InsertAll(userInfo, new BaseOneCardService<tRoomUseInBookLstEntity>(tRoomUseInBookLstEntity.TableName), book.tRoomUseInBookLstEntityLst, null);
+                sqlList = book.批量更新;
+            }
+            else
+            {
+                HotelLogin login = JsonConvert.DeserializeObject<HotelLogin>(buy.OtherData);
+                OneCardHelper.Execute("update BaseStaffNew set HotelYuer = isnull(HotelYuer, 0) + @Money where Id = @Id", "@Money", login.预存金额, "@Id", login.开房账户.Id);
+                DBServiceHelper.tRoomUseInMainService.UpdateEntity(userInfo, login.入住主表);
+                OneCardHelper.InsertAll(userInfo, payBillService, login.缴费记录, orderNo);
+                OneCardHelper.InsertAll(userInfo, new BaseOneCardService<tRoomLoginPeopleEntity>(tRoomLoginPeopleEntity.TableName), login.入住登记人员, null);
+                OneCardHelper.InsertAll(userInfo, new BaseOneCardService<tRoomLoginCardEntity>(tRoomLoginCardEntity.TableName), login.房卡发行, null);
+                login.入住计划.ForEach(plan => this.UpdateEntity(userInfo, plan));
+                login.清单明细.ForEach(detail => OneCardHelper.Save(userInfo, DBServiceHelper.tRoomUseInDetailService, detail));
+                BaseOneCardService<tRoomUseInDateEntity> dateService = new BaseOneCardService<tRoomUseInDateEntity>(tRoomUseInDateEntity.TableName);
+                login.房间日历.ForEach(day => dateService.UpdateEntity(userInfo, day));
+                sqlList = login.批量更新;
+            }
+            OneCardHelper.ExecuteSqlList(userInfo, sqlList, false);
+        }
+
+        /// <summary>
         /// 缴押金 (或租赁充值): 新出一张押金票 (种类为绑定的 Kindno, 金额为押金, 单号为收款单), 绑定到票上, 票的押金 (或余额) 加上金额并记流水
         /// </summary>
         private void SaveYaJinBill(BaseUserInfo userInfo, Rent_YaJinBill bill, bool yaJin, string orderNo, DateTime now)
@@ -500,6 +536,23 @@ namespace DotNet.Business.OneCard
             }, out message);
             statusCode = ok ? StatusCode.OK.ToString() : StatusCode.ERROR.ToString();
             statusMessage = message;
+        }
+
+        /// <summary>
+        /// 收款下单后结餐饮账 (JobType 5, 在调用方的事务里): 餐饮单 (堂食餐饮) 置已结账 (State 2) 并记上付款信息,
+        /// 本次结账的明细 (实收、优惠) 记上收款单号 (外带新点的插入)
+        /// </summary>
+        public void CateringOrderPaid(BaseUserInfo userInfo, csOrderBuy buy, int? orderNo, string payMessage)
+        {
+            堂食餐饮 data = JsonConvert.DeserializeObject<堂食餐饮>(buy.OtherData);
+            data.CateringMainEntity.State = 2;
+            data.CateringMainEntity.BrokeMsg = payMessage;
+            this.UpdateEntity(userInfo, data.CateringMainEntity);
+            foreach (CateringDetailEntity detail in data.CateringDetailEntityLst)
+            {
+                detail.Orderno = orderNo;
+                OneCardHelper.Save(userInfo, DBServiceHelper.CateringDetailService, detail);
+            }
         }
     }
 

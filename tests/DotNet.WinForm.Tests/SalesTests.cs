@@ -1,0 +1,186 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DotNet.Business.OneCard;
+using DotNet.Utilities;
+using Xunit;
+
+namespace DotNet.WinForm.Tests
+{
+    /// <summary>
+    /// Ticket sales at the counter: walk-in tickets with timed-session stock, member cards, stock
+    /// handed to a seller.
+    /// </summary>
+    public class SalesTests
+    {
+        /// <summary>
+        /// Answers each modal window that opens during an action: the hook may handle it,
+        /// otherwise it is closed with OK. The windows seen are listed.
+        /// </summary>
+        private sealed class Answerer : IDisposable
+        {
+            public readonly List<string> Seen = new List<string>();
+            private readonly HashSet<Form> handled = new HashSet<Form>();
+            private readonly Timer timer = new Timer { Interval = 50 };
+
+            public Answerer(Func<Form, bool> hook = null)
+            {
+                this.timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
+                        {
+                            continue;
+                        }
+                        this.Seen.Add(form.GetType().Name + ":" + form.Text + ":" + form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form));
+                        if (hook == null || !hook(form))
+                        {
+                            form.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                this.timer.Start();
+            }
+
+            public void Dispose()
+            {
+                this.timer.Dispose();
+            }
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static object Call(object form, string name, params object[] args)
+        {
+            return form.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(form, args);
+        }
+
+        private static void Exec(string sql)
+        {
+            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
+        }
+
+        private static int Count(TestDatabase db, string sql)
+        {
+            return Convert.ToInt32(db.Query(sql).Rows[0][0]);
+        }
+
+        /// <summary>
+        /// Two walk-in kinds (1: 50.00, 2: 30.00) each valid in one
+        /// scenic spot, and a session (7) of activity 3 with 5 places that sells both kinds.
+        /// </summary>
+        private static void Setup()
+        {
+            Exec("update SystemInfo set CheckTicketEndTime = '17:00:00'");
+            Exec("insert into ticket_kind (Id, Name, TicketPrice, SankeValibleCard, Isprint, ZjMaxNum, ValidDateType, TicketDays, DeletionStateCode, SortCode, Charstart) values (11, '成人票', 50, 1, 0, 0, 0, 1, 0, 1, 'A')");
+            Exec("insert into ticket_kind (Id, Name, TicketPrice, SankeValibleCard, Isprint, ZjMaxNum, ValidDateType, TicketDays, DeletionStateCode, SortCode, Charstart) values (12, '儿童票', 30, 1, 0, 0, 0, 1, 0, 2, 'B')");
+            Exec("insert into sightarea_detail (kind_no, PosItem, Allowtimes, DeletionStateCode) values (11, 1, 1, 0)");
+            Exec("insert into sightarea_detail (kind_no, PosItem, Allowtimes, DeletionStateCode) values (12, 1, 1, 0)");
+            Exec("insert into tActivitySession (Id, ActivityID, Name, Noseatnum, NoseatofflinesaleCount, NoseatsaleCount) values (7, '3', '上午场', 5, 0, 0)");
+        }
+
+        /// <summary>
+        /// Opens the walk-in screen with the kinds of session 7 in its picker (as the session node
+        /// lists them) and puts 2 adult and 1 child ticket in the basket.
+        /// </summary>
+        private static FrmSaleTicket_YuZhi OpenWithBasket()
+        {
+            FrmSaleTicket_YuZhi form = new FrmSaleTicket_YuZhi();
+            form.Show();
+            Application.DoEvents();
+            DataGridView picker = Field<DataGridView>(form, "GridTicket");
+            picker.BindingContext = form.BindingContext;
+            picker.DataSource = DBServiceHelper.businessDbHelper.Fill("select a.id, a.Name, a.ticketPrice, 0 as 实名购票, '上午场' timelim, '5' stock, '7' ActivitySessionID from ticket_kind a where a.Id in (11, 12) order by a.SortCode");
+            Application.DoEvents();
+            int add = Field<DataGridViewColumn>(form, "Col增加").Index;
+            Call(form, "gvCardSelect_CellContentClick", picker, new DataGridViewCellEventArgs(add, 0));
+            Call(form, "gvCardSelect_CellContentClick", picker, new DataGridViewCellEventArgs(add, 0));
+            Call(form, "gvCardSelect_CellContentClick", picker, new DataGridViewCellEventArgs(add, 1));
+            Assert.Equal(2, Field<DataGridView>(form, "Grid售票汇总").Rows.Count);
+            return form;
+        }
+
+        /// <summary>
+        /// Pays the charge dialog in cash.
+        /// </summary>
+        private static bool PayCash(Form dialog)
+        {
+            FrmChargeMoney charge = dialog as FrmChargeMoney;
+            if (charge == null)
+            {
+                return false;
+            }
+            UC_PayWayMoney cash = Field<List<UC_PayWayMoney>>(charge, "UC_PayWayMoneyLst").First(u => u.PayWayID == "1");
+            cash.bSelected = true;
+            Call(charge, "PayWaySelect", cash, EventArgs.Empty);
+            charge.BeginInvoke(new Action(() => Field<Button>(charge, "btnOK").PerformClick()));
+            return true;
+        }
+
+        [Fact]
+        public void WalkInSaleOfTwoKindsIsPaidSavedAndTakesSessionStock()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                Setup();
+                List<string> seen;
+                using (Answerer answerer = new Answerer(PayCash))
+                {
+                    FrmSaleTicket_YuZhi form = OpenWithBasket();
+                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                    seen = answerer.Seen;
+                    form.Close();
+                }
+                DataTable paid = db.Query("select Id, Totalmoney from tpaidfor_main");
+                Assert.True(paid.Rows.Count == 1, string.Join(" / ", seen));
+                Assert.Equal(130m, Convert.ToDecimal(paid.Rows[0]["Totalmoney"]));
+                string orderno = paid.Rows[0]["Id"].ToString();
+                Assert.Equal(2, Count(db, "select count(*) from card where Kind_no = 11 and Orderno = " + orderno));
+                Assert.Equal(1, Count(db, "select count(*) from card where Kind_no = 12 and Orderno = " + orderno));
+                Assert.Equal(130m, Convert.ToDecimal(db.Query("select sum(Rec_money) from ticketpayway where Orderno = " + orderno).Rows[0][0]));
+                Assert.Equal(3, Count(db, "select NoseatofflinesaleCount from tActivitySession where Id = 7"));
+                Assert.Equal(0, Count(db, "select count(*) from tActivitySessionLock where Enabled = 0"));
+            }
+        }
+
+        [Fact]
+        public void SessionStockIsReleasedWhenThePaymentIsCancelledOrTheSaveFails()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                Setup();
+                bool cancel = true;
+                using (Answerer answerer = new Answerer(f => cancel ? f is FrmChargeMoney && (f.DialogResult = DialogResult.Cancel) == DialogResult.Cancel : PayCash(f)))
+                {
+                    FrmSaleTicket_YuZhi form = OpenWithBasket();
+                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                    Assert.Equal(0, Count(db, "select NoseatofflinesaleCount from tActivitySession where Id = 7"));
+
+                    // The save fails after payment: the ticket table is gone.
+                    cancel = false;
+                    Exec("alter table card rename to card_gone");
+                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                    Exec("alter table card_gone rename to card");
+                    Assert.Equal(0, Count(db, "select count(*) from tpaidfor_main"));
+                    Assert.Equal(0, Count(db, "select NoseatofflinesaleCount from tActivitySession where Id = 7"));
+                    Assert.Equal(0, Count(db, "select count(*) from tActivitySessionLock where Enabled = 0"));
+
+                    // More tickets than the session has left: refused before payment.
+                    Exec("update tActivitySession set Noseatnum = 2 where Id = 7");
+                    int charges = answerer.Seen.Count(s => s.StartsWith("FrmChargeMoney"));
+                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                    Assert.Equal(charges, answerer.Seen.Count(s => s.StartsWith("FrmChargeMoney")));
+                    Assert.Equal(2, Count(db, "select count(*) from tActivitySessionLock"));
+                    form.Close();
+                }
+            }
+        }
+    }
+}
