@@ -781,10 +781,6 @@ namespace DotNet.WinForm
         private System.Windows.Forms.CheckBox checkBox7;
         private System.Windows.Forms.CheckBox checkBox8;
         private System.Windows.Forms.CheckBox checkBox9;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
-        private System.Drawing.Font Font;
-        private System.Windows.Forms.Padding Margin;
 
         #endregion
     }

@@ -199,7 +199,7 @@ namespace DotNet.WinForm
                 // type; if either bound is null, .Value throws.
                 if (entity.ValidDateType == 0)
                 {
-                    date = DotNet.Utilities.ConvertUtil.ToDateTime((serverDateTime2.ToString("yyyy-MM-dd") + SystemInfoEntity.CheckTicketEndTime));
+                    date = DotNet.Utilities.ConvertUtil.ToDateTime((serverDateTime2.ToString("yyyy-MM-dd ") + SystemInfoEntity.CheckTicketEndTime));
                     endDate = date.AddDays(DotNet.Utilities.ConvertUtil.ToDouble(entity.TicketDays - 1));
                 }
                 else
@@ -1016,7 +1016,7 @@ namespace DotNet.WinForm
                                     printentity.售票时间 = currTime.ToString("yyyy-MM-dd HH:mm:ss");
                                     printentity.打印时间 = currTime.ToString("yyyy-MM-dd HH:mm:ss");
                                     printentity.证件号码 = tVIPMemberCardEntity.Idno;
-                                    printentity.证件号码 = tVIPMemberCardEntity.Idname;
+                                    printentity.证件姓名 = tVIPMemberCardEntity.Idname;
                                     printentity.售票员 = this.UserInfo.RealName;
                                     printentity.售票员id = this.UserInfo.Id;
                                     tmpPrintCardNoMsg.Add(printentity);

@@ -2,13 +2,16 @@
 // the program's ReportCenter calls. The library ran the report SQL itself on the connection string it got; here
 // the SQL goes through the program's own data access (the Fill delegate that ReportCenter sets, so the T-SQL is
 // translated like every other query), and the rows print as a plain table through Windows Forms printing
-// (the pages drawn into a preview window, or a PrintDocument straight to the named printer). There is no template designer:
+// (the pages drawn into a preview window, or a PrintDocument straight to the named printer; with no printer installed
+// the pages are saved as PNG files in the Print folder beside the program). There is no template designer:
 // "design" shows the preview of the data the template would get.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
+using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
@@ -103,20 +106,8 @@ namespace ZWPrint
                     using (Form dialog = new Form())
                     {
                         FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false };
-                        Rectangle pageBounds = new Rectangle(0, 0, 827, 1169);
-                        Rectangle marginBounds = new Rectangle(50, 50, 727, 1069);
-                        pages.Reset();
-                        bool more = true;
-                        while (more)
+                        foreach (Bitmap image in Pages(document, pages))
                         {
-                            Bitmap image = new Bitmap(pageBounds.Width, pageBounds.Height);
-                            using (Graphics graphics = Graphics.FromImage(image))
-                            {
-                                graphics.Clear(Color.White);
-                                PrintPageEventArgs e = new PrintPageEventArgs(graphics, marginBounds, pageBounds, null);
-                                pages.PrintPage(document, e);
-                                more = e.HasMorePages;
-                            }
                             panel.Controls.Add(new PictureBox { Image = image, Size = image.Size });
                         }
                         ToolStrip toolStrip = new ToolStrip();
@@ -126,6 +117,18 @@ namespace ZWPrint
                         dialog.Text = title;
                         dialog.Size = new Size(900, 700);
                         dialog.ShowDialog();
+                    }
+                }
+                else if (PrinterSettings.InstalledPrinters.Count == 0)
+                {
+                    // 没有打印机: 各页存成图片, 放在程序目录的 Print 文件夹里
+                    string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Print");
+                    Directory.CreateDirectory(folder);
+                    int n = 0;
+                    foreach (Bitmap image in Pages(document, pages))
+                    {
+                        image.Save(Path.Combine(folder, DateTime.Now.ToString("yyyyMMddHHmmssfff") + "-" + (++n) + ".png"), ImageFormat.Png);
+                        image.Dispose();
                     }
                 }
                 else
@@ -138,6 +141,29 @@ namespace ZWPrint
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// 把各页画成 A4 大小的图片
+        /// </summary>
+        private static IEnumerable<Bitmap> Pages(PrintDocument document, TablePages pages)
+        {
+            Rectangle pageBounds = new Rectangle(0, 0, 827, 1169);
+            Rectangle marginBounds = new Rectangle(50, 50, 727, 1069);
+            pages.Reset();
+            bool more = true;
+            while (more)
+            {
+                Bitmap image = new Bitmap(pageBounds.Width, pageBounds.Height);
+                using (Graphics graphics = Graphics.FromImage(image))
+                {
+                    graphics.Clear(Color.White);
+                    PrintPageEventArgs e = new PrintPageEventArgs(graphics, marginBounds, pageBounds, null);
+                    pages.PrintPage(document, e);
+                    more = e.HasMorePages;
+                }
+                yield return image;
+            }
         }
 
         /// <summary>
