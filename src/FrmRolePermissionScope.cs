@@ -35,13 +35,9 @@ namespace DotNet.WinForm
 
         private DataTable OrganizeList = new DataTable();
         /// <summary>
-        /// 设置选择的角色Id
+        /// 设置选择的组织机构Id
         /// </summary>
-        public string[] SetSelectOrganizeIds
-        {
-            get { return this.SetSelectRoleIds; }
-            set { this.SetSelectRoleIds = value; }
-        }
+        public string[] SetSelectOrganizeIds { get; set; }
 
         private string permissionCode = "Resource.ManagePermission";
         public string PermissionCode

@@ -322,5 +322,175 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(60m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketpayway where Orderno in (select Orderno from CardBind where MainCardNo='T1' and CreateOn is not null)").Rows[0][0]));
             }
         }
+
+        [Fact]
+        public void DefineTwoRentalItemsAndRefuseADuplicateName()
+        {
+            using (new TestDatabase())
+            {
+                Frm检票租赁项目 form = new Frm检票租赁项目();
+                form.Show();
+                foreach (string name in new[] { "头盔", "护具", "头盔" })
+                {
+                    Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                    Field<TextBox>(form, "Edt名称").Text = name;
+                    Field<TextBox>(form, "textBox1").Text = "8";
+                    Field<RadioButton>(form, "Edt计时收费").Checked = true;
+                    Field<TextBox>(form, "Edt定额收费时长").Text = "60";
+                    Field<TextBox>(form, "Edt定额收费金额").Text = "10";
+                    using (Answerer answerer = new Answerer())
+                    {
+                        Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    }
+                }
+                Assert.Contains("名称已存在", form.ListBoxAdd_Value);
+                form.Close();
+
+                DataTable items = Query("select * from CardPosItem where ItemUse=1 order by Id");
+                Assert.Equal(2, items.Rows.Count);
+                Assert.Equal(8, Convert.ToInt32(items.Rows[0]["AllStock"]));
+                Assert.Equal(0, Convert.ToInt32(items.Rows[1]["CountType"]));
+                Assert.Equal(10m, Convert.ToDecimal(items.Rows[1]["FirstMoney"]));
+            }
+        }
+
+        /// <summary>
+        /// Returns every open 雪板 of wristband W001 on the single-item return screen.
+        /// </summary>
+        private static Frm门票单物品退租 ReturnAll()
+        {
+            Frm门票单物品退租 form = new Frm门票单物品退租
+            {
+                物品 = DBServiceHelper.ticketkindService.GetEntity(BaseSystemInfo.UserInfo, "10"),
+                cardEntity = DBServiceHelper.cardService.GetEntity(BaseSystemInfo.UserInfo, "1"),
+                TimeCountPayEntity = DBServiceHelper.TimeCountPayService.GetEntity(BaseSystemInfo.UserInfo, "1"),
+            };
+            form.Show();
+            using (new Answerer())
+            {
+                Call(form, "btnCancel_Click", null, EventArgs.Empty);
+            }
+            return form;
+        }
+
+        [Fact]
+        public void ReturnOneItemKindFromAWristband()
+        {
+            using (new TestDatabase())
+            {
+                SetupCounter(100);
+                Rent("W001", 2).Close();
+
+                Frm门票单物品退租 form = ReturnAll();
+                Assert.Equal(2, Field<DataGridView>(form, "Grd可消费项目列表").Rows.Count);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                form.Close();
+
+                Assert.Equal(2, Query("select * from RentRecordList where CardNo='W001' and State=1 and EndTime is not null").Rows.Count);
+                Assert.Equal(5m, Convert.ToDecimal(Query("select Stock from ticket_kind where Id=10").Rows[0][0]));
+                Assert.Equal(80m, Convert.ToDecimal(Query("select Lastmoney from card where Id=1").Rows[0][0]));
+            }
+        }
+
+        [Fact]
+        public void RefundAWristbandsDepositAndBalanceOnceAllItemsAreBack()
+        {
+            using (new TestDatabase())
+            {
+                SetupCounter(0);
+                Exec("insert into ticket_kind (Id, Name, DeletionStateCode) values (12, '押金票', 0)");
+                cardEntity wristband = DBServiceHelper.cardService.GetEntity(BaseSystemInfo.UserInfo, "1");
+                foreach (int operType in new[] { 4, 2 })
+                {
+                    Rent_YaJinBill bill = new Rent_YaJinBill { 票号 = wristband, 押金金额 = 30, CardBindEntity = new CardBindEntity { MainCardNo = "W001", Kindno = 12, OperType = operType == 4 ? 0 : 2 } };
+                    csOrderBuy buy = new csOrderBuy { JobType = 4, RoomOperType = operType, paymoney = 30, OtherData = JsonConvert.SerializeObject(new List<Rent_YaJinBill> { bill }) };
+                    ticketpaywayEntity cash = new ticketpaywayEntity { TPayWayid = 1, Rec_money = 30 };
+                    DBServiceHelper.Transaction(() => DBServiceHelper.tRoomUsePlanService.RentOrderPaid(BaseSystemInfo.UserInfo, buy, new List<ticketpaywayEntity> { cash }, null));
+                }
+                Rent("W001", 1).Close();
+
+                Func<Frm门票租赁退款> refund = () =>
+                {
+                    Frm门票租赁退款 form = new Frm门票租赁退款 { cardEntity主 = DBServiceHelper.cardService.GetEntity(BaseSystemInfo.UserInfo, "1") };
+                    using (new Answerer())
+                    {
+                        form.Show();
+                        Call(form, "btnCancel_Click", null, EventArgs.Empty);
+                    }
+                    form.Close();
+                    return form;
+                };
+                refund();
+                Assert.Equal(0, Query("select * from tbackticket").Rows.Count);
+                Assert.Equal(20m, Convert.ToDecimal(Query("select Lastmoney from card where Id=1").Rows[0][0]));
+
+                ReturnAll().Close();
+                refund();
+                DataRow card = Query("select * from card where Id=1").Rows[0];
+                Assert.Equal(0m, Convert.ToDecimal(card["Yajin"]));
+                Assert.Equal(0m, Convert.ToDecimal(card["Lastmoney"]));
+                Assert.Equal(50m, Convert.ToDecimal(Query("select sum(Backmoney) from tbackticket").Rows[0][0]));
+                Assert.Equal(2, Query("select * from card where CardStatus=2 and Cardno in (select CardNo from CardBind where MainCardNo='W001')").Rows.Count);
+                Assert.Equal(-50m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketpayway where Rec_money < 0").Rows[0][0]));
+            }
+        }
+
+        [Fact]
+        public void ReturnSeveralItemsAndSettleFromBalance()
+        {
+            using (new TestDatabase())
+            {
+                SetupCounter(100);
+                Rent("W001", 2).Close();
+                Exec("update TimeCountPay set FirstMinute=60, FirstMoney=5, SecondMinute=30, SecondeMoney=2 where Id=1");
+                Exec("update RentRecordList set BeginTime='" + DateTime.Now.AddMinutes(-90).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+
+                Frm门票退租退款 form = new Frm门票退租退款();
+                form.Show();
+                using (new Answerer())
+                {
+                    Field<TextBox>(form, "Edt金额").Text = "NOPE";
+                    Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                }
+                Assert.Null(form.cardEntity);
+                Field<TextBox>(form, "Edt金额").Text = "W001";
+                Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                Assert.Equal(2, Field<DataGridView>(form, "Grd可消费项目列表").Rows.Count);
+                using (new Answerer())
+                {
+                    Call(form, "btnCancel_Click", null, EventArgs.Empty);
+                }
+                form.Close();
+
+                Assert.Equal(2, Query("select * from RentRecordList where State=1 and RentMoney=7").Rows.Count);
+                Assert.Equal(66m, Convert.ToDecimal(Query("select Lastmoney from card where Id=1").Rows[0][0]));
+                Assert.Equal(5m, Convert.ToDecimal(Query("select Stock from ticket_kind where Id=10").Rows[0][0]));
+                Assert.Equal(-14m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketmoneyList where Rectype=3 and Rec_money > -20").Rows[0][0]));
+            }
+        }
+
+        [Fact]
+        public void RentalRecordsListTodaysRentalsAndFilterByState()
+        {
+            using (new TestDatabase())
+            {
+                SetupCounter(100);
+                Rent("W001", 1).Close();
+                ReturnAll().Close();
+                Rent("W001", 1).Close();
+
+                Frm门票租赁记录 form = new Frm门票租赁记录();
+                form.Show();
+                DataGridView grid = Field<DataGridView>(form, "dataGridViewExtend2");
+                Assert.Equal(2, grid.Rows.Count);
+                Field<ComboBox>(form, "comboBoxExtend1").SelectedIndex = 1;
+                Call(form, "刷新数据ToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(1, grid.Rows.Count);
+                DataRowView row = (DataRowView)grid.Rows[0].DataBoundItem;
+                form.Close();
+                Assert.Equal("W001", row["租赁票号"]);
+                Assert.Equal("已归还", row["租赁状态"]);
+            }
+        }
     }
 }

@@ -1,0 +1,210 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DotNet.Utilities;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
+using Xunit;
+
+namespace DotNet.WinForm.Tests
+{
+    /// <summary>
+    /// Administration screens: importing menu modules and organisations from Excel, and a role's
+    /// data-permission scope.
+    /// </summary>
+    public class AdminTests
+    {
+        private const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        /// <summary>
+        /// Answers each modal window that opens during an action (the hook may handle it, otherwise
+        /// it is closed with OK), from a thread timer through BeginInvoke.
+        /// </summary>
+        private sealed class Answerer : IDisposable
+        {
+            public readonly List<string> Seen = new List<string>();
+            private readonly HashSet<Form> handled = new HashSet<Form>();
+            private readonly System.Threading.Timer timer;
+
+            public Answerer(Control owner, Func<Form, bool> hook = null)
+            {
+                this.timer = new System.Threading.Timer(s => owner.BeginInvoke((Action)(() =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
+                        {
+                            continue;
+                        }
+                        this.Seen.Add(form.GetType().Name + ":" + form.Text);
+                        if (hook == null || !hook(form))
+                        {
+                            form.DialogResult = DialogResult.OK;
+                        }
+                    }
+                })), null, 100, 100);
+            }
+
+            public void Dispose()
+            {
+                this.timer.Dispose();
+            }
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            Type type = target.GetType();
+            MethodInfo info = null;
+            while (info == null && type != null)
+            {
+                info = type.GetMethod(method, Any | BindingFlags.DeclaredOnly);
+                type = type.BaseType;
+            }
+            return info.Invoke(target, args);
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            Type type = target.GetType();
+            FieldInfo info = null;
+            while (info == null && type != null)
+            {
+                info = type.GetField(name, Any | BindingFlags.DeclaredOnly);
+                type = type.BaseType;
+            }
+            return (T)info.GetValue(target);
+        }
+
+        /// <summary>
+        /// Writes a sheet (first row the column names) as .xls or .xlsx.
+        /// </summary>
+        private static string WriteSheet(string extension, params string[][] rows)
+        {
+            IWorkbook workbook = extension == ".xlsx" ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
+            ISheet sheet = workbook.CreateSheet("Sheet1");
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++)
+                {
+                    row.CreateCell(c).SetCellValue(rows[r][c]);
+                }
+            }
+            string file = Path.Combine(Path.GetTempPath(), "admin-" + Guid.NewGuid().ToString("N") + extension);
+            using (FileStream stream = new FileStream(file, FileMode.Create, FileAccess.Write))
+            {
+                workbook.Write(stream);
+            }
+            return file;
+        }
+
+        /// <summary>
+        /// The file the user picked (the open-file dialog's part): read into the screen, then 导入 clicked.
+        /// </summary>
+        private static List<string> Import(BaseFormImport form, string file)
+        {
+            typeof(BaseFormImport).GetField("importTable", Any).SetValue(form, BaseFormImport.ReadSheet(file));
+            using (Answerer answerer = new Answerer(form))
+            {
+                Call(form, "btnImport_Click", form, EventArgs.Empty);
+                Application.DoEvents();
+                return answerer.Seen;
+            }
+        }
+
+        [Fact]
+        public void ImportModulesAddsRowsShownInTheMenuAndRefusesAFileMissingAColumn()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (FrmImportModule form = new FrmImportModule())
+            {
+                form.Show();
+                string[] header = { "编号", "名称", "web地址", "备注", "公开", "展开", "有效" };
+                Import(form, WriteSheet(".xlsx", header,
+                    new[] { "ImpOrganize", "导入的组织机构", "FrmImportOrganize", "从表导入", "1", "1", "1" },
+                    new[] { "ImpGroup", "导入的分组", "", "", "0", "0", "1" }));
+                DataTable rows = db.Query("SELECT Code, NavigateUrl, Description, Enabled FROM BaseModule WHERE Code LIKE 'Imp%' ORDER BY Code");
+                Assert.Equal(new[] { "ImpGroup", "ImpOrganize" }, rows.Rows.Cast<DataRow>().Select(r => r["Code"].ToString()));
+                Assert.Equal("从表导入", rows.Rows[1]["Description"].ToString());
+
+                using (FrmMain mainForm = new FrmMain())
+                {
+                    mainForm.InitForm();
+                    ToolStripMenuItem modules = (ToolStripMenuItem)mainForm.MainMenuStrip.Items[1];
+                    Assert.Contains(modules.DropDownItems.OfType<ToolStripMenuItem>(), item => item.Text == "导入的组织机构");
+                }
+
+                List<string> seen = Import(form, WriteSheet(".xls", new[] { "编号", "web地址" }, new[] { "ImpNoName", "FrmImportOrganize" }));
+                Assert.Contains(seen, s => s.Contains(AppMessage.MSG0000));
+                Assert.Contains("名称", form.ListBoxAdd_Value);
+                Assert.Empty(db.Query("SELECT Id FROM BaseModule WHERE Code = 'ImpNoName'").Rows);
+            }
+        }
+
+        [Fact]
+        public void ImportOrganizesAddsRowsAndRefusesADuplicateCode()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (FrmImportOrganize form = new FrmImportOrganize())
+            {
+                form.Show();
+                Import(form, WriteSheet(".xlsx", new[] { "编号", "名称", "有效", "备注", "内部组织" },
+                    new[] { "Org01", "一分公司", "1", "北区", "1" },
+                    new[] { "Org02", "合作单位", "0", "", "0" },
+                    new[] { "Org01", "重复的编号", "1", "", "1" }));
+                DataTable rows = db.Query("SELECT Code, FullName, Enabled, IsInnerOrganize FROM BaseOrganize WHERE Code LIKE 'Org%' ORDER BY Code");
+                Assert.Equal(2, rows.Rows.Count);
+                Assert.Equal("一分公司", rows.Rows[0]["FullName"].ToString());
+                Assert.Equal("0", rows.Rows[1]["IsInnerOrganize"].ToString());
+                DataTable shown = Field<DataTable>(form, "importTable");
+                Assert.StartsWith("失败", shown.Rows[2]["导入结果"].ToString());
+            }
+        }
+
+        [Fact]
+        public void RolePermissionScopeSetsScopeAndGrantsThenRevokesARole()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                db.Query("INSERT INTO BaseRole (Id, Code, RealName, CategoryCode, SortCode) VALUES (2, 'Cashier', '收银员', 'ApplicationRole', 2)");
+                using (FrmRolePermissionScope form = new FrmRolePermissionScope(BaseSystemInfo.UserInfo, "1"))
+                {
+                    form.Show();
+                    Field<RadioButton>(form, "rdbUserDepartment").Checked = true;
+                    Assert.Equal("Department", db.Query("SELECT TargetId FROM BasePermissionScope WHERE ResourceId = '1' AND TargetCategory = 'PermissionOrganizeScope'").Rows[0][0].ToString());
+
+                    DevExpress.XtraTab.XtraTabControl tabs = Field<DevExpress.XtraTab.XtraTabControl>(form, "tcResource");
+                    tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "tpRole");
+                    using (new Answerer(form, dialog =>
+                    {
+                        if (!(dialog is FrmRoleSelect))
+                        {
+                            return false;
+                        }
+                        DataTable roles = Field<DataTable>(dialog, "dtSelect");
+                        roles.Select("Id = 2")[0][BaseBusinessLogic.SelectedColumn] = true;
+                        dialog.BeginInvoke((Action)(() => Call(dialog, "btnConfirm_Click", dialog, EventArgs.Empty)));
+                        return true;
+                    }))
+                    {
+                        Call(form, "btnAdd_Click", form, EventArgs.Empty);
+                    }
+                    string granted = "SELECT TargetId FROM BasePermissionScope WHERE ResourceId = '1' AND TargetCategory = 'BaseRole'";
+                    Assert.Equal("2", db.Query(granted).Rows[0][0].ToString());
+
+                    Field<DataTable>(form, "RoleList").Rows[0][BaseBusinessLogic.SelectedColumn] = true;
+                    using (new Answerer(form))
+                    {
+                        Call(form, "btnRemove_Click", form, EventArgs.Empty);
+                    }
+                    Assert.Empty(db.Query(granted).Rows);
+                }
+            }
+        }
+    }
+}
