@@ -59,7 +59,7 @@ namespace DotNet.WinForm.Tests
         /// <summary>
         /// The local server stand-in on free ports, on the test database; stopped on dispose.
         /// </summary>
-        private sealed class LocalServer : IDisposable
+        internal sealed class LocalServer : IDisposable
         {
             private readonly Process process;
             private readonly string dataFile = Path.Combine(Path.GetTempPath(), "localserver-" + Guid.NewGuid().ToString("N") + ".json");
@@ -132,7 +132,7 @@ namespace DotNet.WinForm.Tests
         /// <summary>
         /// Pays the charge dialog in cash (leaves other windows to the answerer).
         /// </summary>
-        private static bool PayCash(Form dialog)
+        internal static bool PayCash(Form dialog)
         {
             FrmChargeMoney charge = dialog as FrmChargeMoney;
             if (charge == null)

@@ -28,7 +28,7 @@ namespace DotNet.WinForm.Tests
             private readonly HashSet<Form> handled = new HashSet<Form>();
             private readonly Timer timer = new Timer { Interval = 50 };
 
-            public Answerer()
+            public Answerer(Func<Form, bool> hook = null)
             {
                 this.timer.Tick += (s, e) =>
                 {
@@ -37,7 +37,10 @@ namespace DotNet.WinForm.Tests
                         if (form.Modal && form.Visible && this.handled.Add(form))
                         {
                             this.Seen.Add(form.GetType().Name + ":" + form.Text + ":" + string.Join("|", form.Controls.Cast<Control>().Select(c => c.Text)));
-                            form.DialogResult = DialogResult.OK;
+                            if (hook == null || !hook(form))
+                            {
+                                form.DialogResult = DialogResult.OK;
+                            }
                         }
                     }
                 };
@@ -436,7 +439,7 @@ namespace DotNet.WinForm.Tests
         }
 
         [Fact]
-        public void ReturnSeveralItemsAndSettleFromBalance()
+        public void ReturnSeveralItemsWithDamageAndSettleFromBalance()
         {
             using (new TestDatabase())
             {
@@ -455,7 +458,24 @@ namespace DotNet.WinForm.Tests
                 Assert.Null(form.cardEntity);
                 Field<TextBox>(form, "Edt金额").Text = "W001";
                 Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
-                Assert.Equal(2, Field<DataGridView>(form, "Grd可消费项目列表").Rows.Count);
+                DataGridView grid = Field<DataGridView>(form, "Grd可消费项目列表");
+                Assert.Equal(2, grid.Rows.Count);
+
+                // damage of 10 on the first item, through the damage dialog
+                using (new Answerer(f =>
+                {
+                    if (!(f is Frm报损))
+                    {
+                        return false;
+                    }
+                    Field<TextBox>(f, "textBoxExtend1").Text = "10";
+                    Field<TextBox>(f, "textBoxExtend5").Text = "断裂";
+                    Call(f, "租赁ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    return true;
+                }))
+                {
+                    Call(form, "Grd可消费项目列表_CellClick", grid, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(form, "Col添加报损").Index, 0));
+                }
                 using (new Answerer())
                 {
                     Call(form, "btnCancel_Click", null, EventArgs.Empty);
@@ -463,9 +483,161 @@ namespace DotNet.WinForm.Tests
                 form.Close();
 
                 Assert.Equal(2, Query("select * from RentRecordList where State=1 and RentMoney=7").Rows.Count);
-                Assert.Equal(66m, Convert.ToDecimal(Query("select Lastmoney from card where Id=1").Rows[0][0]));
+                Assert.Equal(1, Query("select * from RentRecordList where RentBadMoney=10 and BadMsg='断裂'").Rows.Count);
+                Assert.Equal(56m, Convert.ToDecimal(Query("select Lastmoney from card where Id=1").Rows[0][0]));
                 Assert.Equal(5m, Convert.ToDecimal(Query("select Stock from ticket_kind where Id=10").Rows[0][0]));
-                Assert.Equal(-14m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketmoneyList where Rectype=3 and Rec_money > -20").Rows[0][0]));
+                Assert.Equal(-24m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketmoneyList where Rectype=3 and Rec_money > -20").Rows[0][0]));
+            }
+        }
+
+        [Fact]
+        public void ReturnTicketItemsWithFreeMinutesAndDamageAndRefuseAnUnknownTicket()
+        {
+            using (new TestDatabase())
+            {
+                string begin = DateTime.Now.AddMinutes(-131).ToString("yyyy-MM-dd HH:mm:ss");
+                Exec("insert into CardPosItem (Id, Name, ItemUse, CountMoneyLog, CountType, FreeTimeHour, FirstHour, FirstMoney, SecondHour, SecondeMoney, SecondHourLimit, UpLimite, CountBack, CountBackMoneyModel, CountBackMoney) values (20, '雪板', 1, 1, 0, 10, 60, 5, 30, 3, 5, 0, 1, 1, 12.5)");
+                Exec("insert into ticket_kind (Id, Name, DeletionStateCode) values (12, '滑雪票', 0)");
+                Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Yajin, Lastmoney, Orderno) values (1, 'T1', 12, 0, 100, 0, 10)");
+                foreach (string id in new[] { "L1", "L2" })
+                {
+                    Exec("insert into RentRecordList (Id, CardNo, Orderno, PostItem, State, YJMoney, BeginTime) values ('" + id + "', 'T1', 10, 20, 0, 0, '" + begin + "')");
+                }
+
+                Frm门票退租 form = new Frm门票退租();
+                form.Show();
+                Field<TextBox>(form, "textBoxExtend1").Text = "NOPE";
+                using (new Answerer())
+                {
+                    Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
+                }
+                Assert.Null(Field<cardEntity>(form, "cardEntity"));
+                Assert.Null(Field<DataGridView>(form, "dataGridViewExtend1").DataSource);
+                Field<TextBox>(form, "textBoxExtend1").Text = "T1";
+                Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
+                DataGridView open = Field<DataGridView>(form, "dataGridViewExtend1");
+                DataGridView chosen = Field<DataGridView>(form, "dataGridViewExtend2");
+                int back = Field<DataGridViewColumn>(form, "Col归还").Index;
+                while (open.Rows.Count > 0)
+                {
+                    open.CurrentCell = open.Rows[0].Cells[back];
+                    Call(form, "dataGridViewExtend1_CellClick_1", open, new DataGridViewCellEventArgs(back, 0));
+                }
+                Assert.Equal("11.00", chosen.Rows[0].Cells["Col租金金额"].Value.ToString());
+
+                // damage on the first item at the fixed 12.50 (the quantity box is read-only)
+                int damage = Field<DataGridViewColumn>(form, "Col添加报损").Index;
+                chosen.CurrentCell = chosen.Rows[0].Cells[damage];
+                using (new Answerer(f =>
+                {
+                    if (!(f is Frm门票退租报损))
+                    {
+                        return false;
+                    }
+                    Call(f, "toolStripMenuItem1_Click", null, EventArgs.Empty);
+                    return true;
+                }))
+                {
+                    Call(form, "dataGridViewExtend1_CellClick", chosen, new DataGridViewCellEventArgs(damage, 0));
+                }
+                using (new Answerer())
+                {
+                    Call(form, "btnPay_Click", null, EventArgs.Empty);
+                }
+                form.Close();
+
+                DataTable units = Query("select * from RentRecordList where State=1 order by RentBadMoney desc");
+                Assert.Equal(2, units.Rows.Count);
+                Assert.Equal(12.5m, Convert.ToDecimal(units.Rows[0]["RentBadMoney"]));
+                Assert.Equal(23.5m, Convert.ToDecimal(units.Rows[0]["YJMoney"]));
+                Assert.Equal(11m, Convert.ToDecimal(units.Rows[1]["RentMoney"]));
+                Assert.Equal(65.5m, Convert.ToDecimal(Query("select Yajin from card where Id=1").Rows[0][0]));
+            }
+        }
+
+        [Fact]
+        public void TopUpAWristbandThroughThePaymentDialogAndRefuseNoAmount()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new PaymentTests.LocalServer(db))
+            {
+                SetupCounter(20);
+                Frm租赁充值 form = new Frm租赁充值();
+                form.Show();
+                Field<TextBox>(form, "Edt金额").Text = "";
+                using (new Answerer())
+                {
+                    Call(form, "btnCancel_Click", null, EventArgs.Empty);
+                }
+                Assert.Contains("请先填写充值金额", form.ListBoxAdd_Value);
+
+                Field<TextBox>(form, "Edt金额").Text = "50";
+                using (new Answerer(f =>
+                {
+                    if (f is Frm充值扫票)
+                    {
+                        Field<TextBox>(f, "Edt票号").Text = "W001";
+                        f.BeginInvoke((Action)(() => Call(f, "充值")));
+                        return true;
+                    }
+                    return PaymentTests.PayCash(f);
+                }))
+                {
+                    Call(form, "btnCancel_Click", null, EventArgs.Empty);
+                }
+                int shown = Field<DataGridView>(form, "Grd可消费项目列表").Rows.Count;
+                form.Close();
+
+                Assert.Equal(1, shown);
+                Assert.Equal(70m, Convert.ToDecimal(Query("select Lastmoney from card where Id=1").Rows[0][0]));
+                Assert.Equal(1, Query("select * from CardBind a join ticketmoneyList d on d.OperateID = a.Orderno where a.MainCardNo='W001' and a.OperType=2 and d.Rectype=0 and d.Rec_money=50 and d.LastMoney=70").Rows.Count);
+                Assert.Equal(50m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketpayway").Rows[0][0]));
+            }
+        }
+
+        [Fact]
+        public void PayThePreOrderDepositsOfTwoTicketsAndRefuseAnUnpaidOrder()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new PaymentTests.LocalServer(db))
+            {
+                Exec("insert into ticket_kind (Id, Code, Name, Yajin, DeletionStateCode) values (30, 30, '滑雪票', 100, 0)");
+                Exec("insert into tpaidfor_main (Id, Name, People, Phone) values (50, '线上订单', '张三', '13800000000')");
+                Exec("insert into tReportInfo (Code, Name) values ('3003', '滑雪场腕带')");
+                foreach (string order in new[] { "YD9", "YD8" })
+                {
+                    Exec("insert into tb_ticketsale (Tb_ticketsale_id, Ifpay, State, Orderno, Totalnum, Pdate, Bodate, Bdate, Edate) values ('" + order + "', " + (order == "YD9" ? "1, 2" : "0, 1") + ", 50, 2, datetime('now','localtime'), date('now','localtime'), date('now','localtime'), datetime('now','localtime','+1 day'))");
+                }
+                for (int i = 1; i <= 2; i++)
+                {
+                    Exec("insert into tb_ticketsale_List (Tb_ticketsale_id, Code, Ticketno, Orderno, ptype, Enabled, Rstate, Salenum, Ticketprice) values ('YD9', 'T" + i + "', 30, 50, 0, 0, 0, 1, 100)");
+                    Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Yajin, Lastmoney, Orderno) values (" + i + ", 'T" + i + "', 30, 0, 0, 0, 50)");
+                }
+
+                Frm预订单缴押金 form = new Frm预订单缴押金();
+                form.Show();
+                Field<RadioButton>(form, "radioButtonExtend1").Checked = true;
+                Field<TextBox>(form, "EdtCheckCode").Text = "YD8";
+                using (new Answerer())
+                {
+                    Call(form, "Load订单", false);
+                }
+                Assert.Null(Field<DataGridView>(form, "gvCardSelect").DataSource);
+
+                Field<TextBox>(form, "EdtCheckCode").Text = "YD9";
+                Call(form, "Load订单", false);
+                Assert.Equal("200.00", Field<TextBox>(form, "Edt收款合计").Text);
+                using (Answerer answerer = new Answerer(PaymentTests.PayCash))
+                {
+                    Call(form, "收款", true);
+                    // a wristband printed for each ticket
+                    Assert.Equal(2, answerer.Seen.Count(s => s.StartsWith("Form:")));
+                }
+                form.Close();
+
+                Assert.Equal(200m, Convert.ToDecimal(Query("select sum(Yajin) from card where Cardno in ('T1', 'T2')").Rows[0][0]));
+                Assert.Equal(2, Query("select * from CardBind where MainCardNo in ('T1', 'T2') and OperType=0").Rows.Count);
+                Assert.Equal(200m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketpayway").Rows[0][0]));
             }
         }
 
