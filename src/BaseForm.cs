@@ -340,12 +340,17 @@ namespace DotNet.WinForm
         }
 
         /// <summary>
-        /// 添加一条消息: 都记日志, showMessage 为 true 时提示给操作员
+        /// 添加一条消息: 都记日志, showMessage 为 true 时提示给操作员 (设备线程的消息转到界面线程)
         /// </summary>
         /// <param name="message">消息</param>
         /// <param name="showMessage">是否提示</param>
         public void ListBoxAdd(string message, bool showMessage)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action<string, bool>(this.ListBoxAdd), message, showMessage);
+                return;
+            }
             this.listBoxValue = message;
             Log.Info(this.Name, message);
             if (showMessage && !string.IsNullOrEmpty(message))

@@ -21,6 +21,10 @@ namespace DotNet.WinForm
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             UserConfigHelper.GetConfig();
+            if (BaseSystemInfo.HandReaderPort > 0)
+            {
+                BaseSystemInfo.meLuxHandReader = new DotNet.Business.CardRW.MeLuxHandReader(BaseSystemInfo.HandReaderPort);
+            }
             CreateDatabase();
             FrmMain mainForm = new FrmMain();
             FrmLogOn frmLogOn = new FrmLogOn();

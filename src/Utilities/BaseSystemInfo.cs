@@ -191,6 +191,11 @@ namespace DotNet.Utilities
         public static DotNet.Business.CardRW.MeLuxHandReader meLuxHandReader = null;
 
         /// <summary>
+        /// 掌脉读头服务在本机的端口(0 不启动)
+        /// </summary>
+        public static int HandReaderPort = 9003;
+
+        /// <summary>
         /// 订单打印模板
         /// </summary>
         public static string OrderPrint = string.Empty;

@@ -70,6 +70,7 @@ namespace DotNet.Utilities
             if (values.TryGetValue("SKName", out value)) BaseSystemInfo.SKName = value;
             if (values.TryGetValue("PartnerCode", out value)) BaseSystemInfo.partnerCode = value;
             if (values.TryGetValue("ICCardReaderId", out value)) BaseSystemInfo.ICCardReaderId = ConvertUtil.ToInt(value);
+            if (values.TryGetValue("HandReaderPort", out value)) BaseSystemInfo.HandReaderPort = ConvertUtil.ToInt(value);
             if (values.TryGetValue("OrderPrint", out value)) BaseSystemInfo.OrderPrint = value;
             if (values.TryGetValue("OrderBackPrint", out value)) BaseSystemInfo.OrderBackPrint = value;
             if (values.TryGetValue("SSLCERT_PATH", out value)) BaseSystemInfo.SSLCERT_PATH = value;
@@ -155,6 +156,7 @@ namespace DotNet.Utilities
             values["SKName"] = BaseSystemInfo.SKName;
             values["PartnerCode"] = BaseSystemInfo.partnerCode;
             values["ICCardReaderId"] = BaseSystemInfo.ICCardReaderId.ToString();
+            values["HandReaderPort"] = BaseSystemInfo.HandReaderPort.ToString();
             values["OrderPrint"] = BaseSystemInfo.OrderPrint;
             values["OrderBackPrint"] = BaseSystemInfo.OrderBackPrint;
             values["SSLCERT_PATH"] = BaseSystemInfo.SSLCERT_PATH;

@@ -124,7 +124,7 @@ namespace DotNet.WinForm.Tests
             }
         }
 
-        private static T Field<T>(object form, string name)
+        internal static T Field<T>(object form, string name)
         {
             for (Type type = form.GetType(); type != null; type = type.BaseType)
             {
@@ -137,7 +137,7 @@ namespace DotNet.WinForm.Tests
             throw new MissingFieldException(name);
         }
 
-        private static object Call(object form, string name, params object[] args)
+        internal static object Call(object form, string name, params object[] args)
         {
             for (Type type = form.GetType(); ; type = type.BaseType)
             {
@@ -149,7 +149,7 @@ namespace DotNet.WinForm.Tests
             }
         }
 
-        private static void Exec(string sql)
+        internal static void Exec(string sql)
         {
             DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
         }

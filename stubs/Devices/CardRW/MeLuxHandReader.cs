@@ -1,7 +1,7 @@
 // Stand-in for the palm-vein reader host link (FrmHand, BaseSystemInfo.meLuxHandReader): a TCP
 // server the palm devices connect to. Commands go out as frames 0xAA 0x55 | length (2 bytes,
 // big-endian, whole frame) | command (2 bytes) | payload; every frame a device sends back is
-// raised as OnReceivedMsg. A test or device simulator connects to the port and answers.
+// raised as OnReceivedMsg. One stand-in palm device (MeLuxHandDevice) connects on start.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -81,6 +81,7 @@ namespace DotNet.Business.CardRW
             Thread thread = new Thread(this.AcceptLoop);
             thread.IsBackground = true;
             thread.Start();
+            new MeLuxHandDevice(port);
         }
 
         /// <summary>
@@ -184,18 +185,26 @@ namespace DotNet.Business.CardRW
         private void ReceiveLoop(AsyncUserToken token)
         {
             byte[] buffer = new byte[4096];
+            int count = 0;
             try
             {
                 while (true)
                 {
-                    int count = token.ConnectSocket.Receive(buffer);
-                    if (count <= 0)
+                    int read = token.ConnectSocket.Receive(buffer, count, buffer.Length - count, SocketFlags.None);
+                    if (read <= 0)
                     {
                         break;
                     }
-                    byte[] data = new byte[count];
-                    Array.Copy(buffer, data, count);
-                    this.Raise(msgType.MSG, token, data);
+                    count += read;
+                    int length;
+                    while (count >= 4 && count >= (length = Math.Max(4, (buffer[2] << 8) | buffer[3])))
+                    {
+                        byte[] data = new byte[length];
+                        Array.Copy(buffer, data, length);
+                        Array.Copy(buffer, length, buffer, 0, count - length);
+                        count -= length;
+                        this.Raise(msgType.MSG, token, data);
+                    }
                 }
             }
             catch (SocketException)
