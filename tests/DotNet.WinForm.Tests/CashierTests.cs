@@ -24,18 +24,24 @@ namespace DotNet.WinForm.Tests
         /// <summary>
         /// Answers each modal window that opens during an action (the hook may handle it, otherwise
         /// it is closed with OK). It checks from a thread timer through BeginInvoke, so it also
-        /// answers windows opened inside a WinForms timer tick.
+        /// answers windows opened inside a WinForms timer tick. A check still queued after Dispose
+        /// does nothing (it would answer the next test's windows).
         /// </summary>
         private sealed class Answerer : IDisposable
         {
             public readonly List<string> Seen = new List<string>();
             private readonly HashSet<Form> handled = new HashSet<Form>();
             private readonly System.Threading.Timer timer;
+            private bool disposed;
 
             public Answerer(Control owner, Func<Form, bool> hook = null)
             {
                 this.timer = new System.Threading.Timer(s => owner.BeginInvoke((Action)(() =>
                 {
+                    if (this.disposed)
+                    {
+                        return;
+                    }
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
                         if (!form.Modal || !form.Visible || !this.handled.Add(form))
@@ -53,6 +59,7 @@ namespace DotNet.WinForm.Tests
 
             public void Dispose()
             {
+                this.disposed = true;
                 this.timer.Dispose();
             }
         }
@@ -362,6 +369,63 @@ namespace DotNet.WinForm.Tests
                 Assert.Empty(Field<DataGridView>(form, "dataGridView1").Rows);
                 Assert.Equal(0, Count(db, "select count(*) from CanYinTable where State = 1"));
                 form.Close();
+            }
+        }
+
+        [Fact]
+        public void LockNeedsTheOperatorsPasswordAndExitClosesTheCashier()
+        {
+            using (new TestDatabase())
+            {
+                Setup(1);
+                Frm点餐选桌_POS form = new Frm点餐选桌_POS();
+                form.Show();
+                // The lock window is answered whenever the message loop is idle (no timer): the
+                // passwords are typed in turn, an empty one means 退出; each message box is noted and closed.
+                Queue<string> passwords = new Queue<string>(new[] { "wrong", "admin-pass", "" });
+                List<string> messages = new List<string>();
+                HashSet<Form> handled = new HashSet<Form>();
+                bool typing = false;
+                EventHandler idle = (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        if (!(f is FrmLockSys))
+                        {
+                            if (handled.Add(f))
+                            {
+                                messages.Add(f.Text);
+                                f.DialogResult = DialogResult.OK;
+                            }
+                        }
+                        else if (!typing && passwords.Count > 0)
+                        {
+                            typing = true;
+                            string password = passwords.Dequeue();
+                            f.Controls.Find("txtPassword", true)[0].Text = password;
+                            ((Button)f.Controls.Find(password == "" ? "btnExit" : "btnUnlock", true)[0]).PerformClick();
+                            typing = false;
+                        }
+                    }
+                };
+                Application.Idle += idle;
+                try
+                {
+                    Call(form, "pictureBox2_Click", null, EventArgs.Empty);
+                    // the wrong password was refused with a message, the right one unlocked
+                    Assert.Single(messages);
+                    Assert.Single(passwords);
+                    Assert.True(Field<bool>(form, "b刷新"));
+                    Assert.True(form.Visible);
+
+                    Call(form, "pictureBox2_Click", null, EventArgs.Empty);
+                    Assert.True(Field<bool>(form, "bClose"));
+                    Assert.True(form.IsDisposed);
+                }
+                finally
+                {
+                    Application.Idle -= idle;
+                }
             }
         }
     }

@@ -178,7 +178,7 @@ namespace DotNet.WinForm.Tests
             dishes.Rows.Add(11, "宫保鸡丁", 30m, "GBJD", "1");
             dishes.Rows.Add(12, "米饭", 2m, "MF", "1");
             dishes.Rows.Add(13, "凉茶", 5m, "LC", "1");
-            // the print templates are left out: printing needs a printer (preview hangs under xvfb)
+            // the print templates are left out here (the takeaway test prints to them)
             store.CaterPrintID = "";
             store.CaterPrintID2 = "";
             Frm点餐点菜 form = new Frm点餐点菜 { 当前门店 = store, 单号 = bill, Dt菜品 = dishes };
@@ -212,6 +212,37 @@ namespace DotNet.WinForm.Tests
                 DataRow main = DBServiceHelper.businessDbHelper.Fill("select * from CateringMain").Rows[0];
                 Assert.Equal(50m + 2 * 37m, Convert.ToDecimal(main["WillMoney"]));
                 Assert.Equal(10m, Convert.ToDecimal(main["FreeMoney"]));
+            }
+        }
+
+        [Fact]
+        public void TakeawayIsPaidThenPrintedToTheOrderAndKitchenPrinters()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new PaymentTests.LocalServer(db))
+            {
+                MerchantInfoEntity store = Setup();
+                Exec("insert into CateringMain (Id, Code, Name, Phone, State, CaterType, CountPeople, TableCount, ActTime, OrderTime, WillMoney, FreeMoney, DiscountMoney, DiscountMoney2, Discount, RecMoney) values ('W1', 'W1', '张三', '', 1, 1, 1, 0, '2030-01-07 12:00:00', '2030-01-07 12:00:00', 0, 0, 0, 0, 0, 0)");
+                foreach (string kind in new[] { "11, '宫保鸡丁', 30", "12, '米饭', 2", "13, '凉茶', 5" })
+                {
+                    Exec("insert into ticket_kind (Id, Name, TicketPrice, VIPMode, DeletionStateCode) values (" + kind + ", 4, 0)");
+                }
+                using (Answerer answerer = new Answerer(PaymentTests.PayCash))
+                {
+                    Frm点餐点菜 form = Order(store, "W1", answerer);
+                    store.CaterPrintID = "CY01";
+                    store.CaterPrintID2 = "CY02";
+                    Call(form, "btnPay_Click", null, EventArgs.Empty);
+                    // paid in cash, then the order slip and the kitchen slip go to their templates
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.Contains(answerer.Seen, s => s.StartsWith("FrmChargeMoneybySevice"));
+                    Assert.Equal(new[] { "Form:CY01", "Form:CY02" }, answerer.Seen.Where(s => s.StartsWith("Form:")).ToArray());
+                    Assert.Equal("打印餐饮厨打成功", form.ListBoxAdd_Value);
+                    form.Close();
+                }
+                string orderno = db.Query("select Id from tpaidfor_main where JobType = 5").Rows[0][0].ToString();
+                Assert.Equal("2:32", db.Query("select State || ':' || cast(RecMoney as int) from CateringMain").Rows[0][0].ToString());
+                Assert.Equal(new[] { "宫保鸡丁:30:" + orderno, "米饭:2:" + orderno, "凉茶:0:" + orderno }, db.Query("select Name, RecMoney, Orderno from CateringDetail order by Ticketno").Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0") + ":" + r[2]).ToArray());
             }
         }
 
