@@ -10,6 +10,7 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -20,65 +21,6 @@ namespace DotNet.WinForm.Tests
     public class AdminTests
     {
         private const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
-        /// <summary>
-        /// Answers each modal window that opens during an action (the hook may handle it, otherwise
-        /// it is closed with OK), from a thread timer through BeginInvoke.
-        /// </summary>
-        private sealed class Answerer : IDisposable
-        {
-            public readonly List<string> Seen = new List<string>();
-            private readonly HashSet<Form> handled = new HashSet<Form>();
-            private readonly System.Threading.Timer timer;
-
-            public Answerer(Control owner, Func<Form, bool> hook = null)
-            {
-                this.timer = new System.Threading.Timer(s => owner.BeginInvoke((Action)(() =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
-                        {
-                            continue;
-                        }
-                        this.Seen.Add(form.GetType().Name + ":" + form.Text);
-                        if (hook == null || !hook(form))
-                        {
-                            form.DialogResult = DialogResult.OK;
-                        }
-                    }
-                })), null, 100, 100);
-            }
-
-            public void Dispose()
-            {
-                this.timer.Dispose();
-            }
-        }
-
-        private static object Call(object target, string method, params object[] args)
-        {
-            Type type = target.GetType();
-            MethodInfo info = null;
-            while (info == null && type != null)
-            {
-                info = type.GetMethod(method, Any | BindingFlags.DeclaredOnly);
-                type = type.BaseType;
-            }
-            return info.Invoke(target, args);
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            Type type = target.GetType();
-            FieldInfo info = null;
-            while (info == null && type != null)
-            {
-                info = type.GetField(name, Any | BindingFlags.DeclaredOnly);
-                type = type.BaseType;
-            }
-            return (T)info.GetValue(target);
-        }
 
         /// <summary>
         /// Writes a sheet (first row the column names) as .xls or .xlsx.
@@ -109,7 +51,7 @@ namespace DotNet.WinForm.Tests
         private static List<string> Import(BaseFormImport form, string file)
         {
             typeof(BaseFormImport).GetField("importTable", Any).SetValue(form, BaseFormImport.ReadSheet(file));
-            using (Answerer answerer = new Answerer(form))
+            using (OwnerAnswerer answerer = new OwnerAnswerer(form))
             {
                 Call(form, "btnImport_Click", form, EventArgs.Empty);
                 Application.DoEvents();
@@ -180,7 +122,7 @@ namespace DotNet.WinForm.Tests
 
                     DevExpress.XtraTab.XtraTabControl tabs = Field<DevExpress.XtraTab.XtraTabControl>(form, "tcResource");
                     tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "tpRole");
-                    using (new Answerer(form, dialog =>
+                    using (new OwnerAnswerer(form, dialog =>
                     {
                         if (!(dialog is FrmRoleSelect))
                         {
@@ -198,7 +140,7 @@ namespace DotNet.WinForm.Tests
                     Assert.Equal("2", db.Query(granted).Rows[0][0].ToString());
 
                     Field<DataTable>(form, "RoleList").Rows[0][BaseBusinessLogic.SelectedColumn] = true;
-                    using (new Answerer(form))
+                    using (new OwnerAnswerer(form))
                     {
                         Call(form, "btnRemove_Click", form, EventArgs.Empty);
                     }

@@ -12,6 +12,7 @@ using DotNet.AutoSale_WinForm.自定义控件;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -21,49 +22,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class CashierTests
     {
-        /// <summary>
-        /// Answers each modal window that opens during an action (the hook may handle it, otherwise
-        /// it is closed with OK). It checks from a thread timer through BeginInvoke, so it also
-        /// answers windows opened inside a WinForms timer tick. A check still queued after Dispose
-        /// does nothing (it would answer the next test's windows).
-        /// </summary>
-        private sealed class Answerer : IDisposable
-        {
-            public readonly List<string> Seen = new List<string>();
-            private readonly HashSet<Form> handled = new HashSet<Form>();
-            private readonly System.Threading.Timer timer;
-            private bool disposed;
-
-            public Answerer(Control owner, Func<Form, bool> hook = null)
-            {
-                this.timer = new System.Threading.Timer(s => owner.BeginInvoke((Action)(() =>
-                {
-                    if (this.disposed)
-                    {
-                        return;
-                    }
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
-                        {
-                            continue;
-                        }
-                        this.Seen.Add(form.GetType().Name + ":" + form.Text);
-                        if (hook == null || !hook(form))
-                        {
-                            form.DialogResult = DialogResult.OK;
-                        }
-                    }
-                })), null, 100, 100);
-            }
-
-            public void Dispose()
-            {
-                this.disposed = true;
-                this.timer.Dispose();
-            }
-        }
-
         /// <summary>
         /// The local server stand-in on free ports, written into SystemInfo; stopped on dispose.
         /// </summary>
@@ -115,26 +73,6 @@ namespace DotNet.WinForm.Tests
             }
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(object form, string name, params object[] args)
-        {
-            form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        private static void Exec(string sql)
-        {
-            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
-        }
-
-        private static int Count(TestDatabase db, string sql)
-        {
-            return Convert.ToInt32(db.Query(sql).Rows[0][0]);
-        }
-
         /// <summary>
         /// The user's store (ActModel given) and a kitchen (store 2, printer K1), tables A1 and A2,
         /// and three dishes in one category: 鱼 38 (made in the kitchen), 饭 2, 汤 10.
@@ -175,7 +113,7 @@ namespace DotNet.WinForm.Tests
             for (int i = 0; i < counts.Length; i++)
             {
                 int count = counts[i];
-                using (new Answerer(form, f =>
+                using (new OwnerAnswerer(form, f =>
                 {
                     if (!(f is Frm选规格))
                     {
@@ -239,7 +177,7 @@ namespace DotNet.WinForm.Tests
                     Call(form, "菜品录入", "13", "汤", "10.00", "", "", 1, "0");
                     Call(form, "菜品录入", "12", "饭", "2.00", "", "", 1, "0");
                     Assert.Equal("54.00", Field<Label>(form, "Edt金额").Text);
-                    using (new Answerer(form, WaitPrinting))
+                    using (new OwnerAnswerer(form, WaitPrinting))
                     {
                         Call(form, "buttonForPos6_Click", null, EventArgs.Empty);
                     }
@@ -304,7 +242,7 @@ namespace DotNet.WinForm.Tests
                     PickTable(form, "餐桌Lst", table);
                     Dishes(form, 1, 2, 1);
                     Assert.Equal("52.00", Field<Label>(form, "Edt金额").Text);
-                    using (new Answerer(form, WaitPrinting))
+                    using (new OwnerAnswerer(form, WaitPrinting))
                     {
                         Call(form, "buttonForPos6_Click", null, EventArgs.Empty);
                     }
@@ -326,7 +264,7 @@ namespace DotNet.WinForm.Tests
                     }
                     return PayCash(f);
                 };
-                using (Answerer answerer = new Answerer(form, checkout))
+                using (OwnerAnswerer answerer = new OwnerAnswerer(form, checkout))
                 {
                     Call(form, "buttonForPos19_Click", null, EventArgs.Empty);
                     Assert.Contains(answerer.Seen, s => s.StartsWith("FrmChargeMoneybySevicePos"));
@@ -357,7 +295,7 @@ namespace DotNet.WinForm.Tests
                 Dishes(form, 1, 2, 1);
                 Field<TextBox>(form, "Edt折扣").Text = "8";
                 Assert.Equal("41.60", Field<Label>(form, "Edt金额").Text);
-                using (new Answerer(form, PayCash))
+                using (new OwnerAnswerer(form, PayCash))
                 {
                     Call(form, "buttonForPos6_Click", null, EventArgs.Empty);
                 }

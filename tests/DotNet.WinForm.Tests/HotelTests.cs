@@ -5,11 +5,11 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -19,47 +19,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class HotelTests
     {
-        /// <summary>
-        /// Closes each modal window (message, dialog) that opens during an action with OK, or
-        /// lets the hook handle it; the texts of the windows seen are listed.
-        /// </summary>
-        private sealed class Answerer : IDisposable
-        {
-            public readonly List<string> Seen = new List<string>();
-            private readonly HashSet<Form> handled = new HashSet<Form>();
-            private readonly Timer timer = new Timer { Interval = 50 };
-
-            public Answerer(Func<Form, bool> hook = null)
-            {
-                this.timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
-                        {
-                            continue;
-                        }
-                        this.Seen.Add(form.GetType().Name + ":" + Texts(form));
-                        if (hook == null || !hook(form))
-                        {
-                            form.DialogResult = DialogResult.OK;
-                        }
-                    }
-                };
-                this.timer.Start();
-            }
-
-            private static string Texts(Control control)
-            {
-                return control.Text + " " + string.Join(" ", control.Controls.Cast<Control>().Select(Texts));
-            }
-
-            public void Dispose()
-            {
-                this.timer.Dispose();
-            }
-        }
-
         /// <summary>
         /// The ticket server stand-in on a free port, working on the test database.
         /// </summary>
@@ -93,26 +52,6 @@ namespace DotNet.WinForm.Tests
                 this.process.WaitForExit();
                 File.Delete(this.data);
             }
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(object form, string name, params object[] args)
-        {
-            form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        private static void Exec(string sql)
-        {
-            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
-        }
-
-        private static DataTable Query(string sql)
-        {
-            return DBServiceHelper.businessDbHelper.Fill(sql);
         }
 
         private static string Merchant

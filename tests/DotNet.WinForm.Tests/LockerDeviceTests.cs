@@ -10,6 +10,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -20,42 +21,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class LockerDeviceTests
     {
-        /// <summary>
-        /// Answers each modal window that opens during an action: the hook may handle it, otherwise
-        /// it is closed with OK. The windows seen are listed.
-        /// </summary>
-        internal sealed class Answerer : IDisposable
-        {
-            public readonly List<string> Seen = new List<string>();
-            private readonly HashSet<Form> handled = new HashSet<Form>();
-            private readonly Timer timer = new Timer { Interval = 50 };
-
-            public Answerer(Func<Form, bool> hook = null)
-            {
-                this.timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
-                        {
-                            continue;
-                        }
-                        this.Seen.Add(form.GetType().Name + ":" + form.Text);
-                        if (hook == null || !hook(form))
-                        {
-                            form.DialogResult = DialogResult.OK;
-                        }
-                    }
-                };
-                this.timer.Start();
-            }
-
-            public void Dispose()
-            {
-                this.timer.Dispose();
-            }
-        }
-
         /// <summary>
         /// The server stand-in (locker service and face terminal) on a free port, writing into the
         /// test database; the program's settings point at it.
@@ -104,32 +69,12 @@ namespace DotNet.WinForm.Tests
             }
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static object Call(object form, string name, params object[] args)
-        {
-            return form.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(form, args);
-        }
-
         /// <summary>
         /// Clicks a door tile (also on a tab page that is not shown).
         /// </summary>
         private static void Click(Button tile)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tile, new object[] { EventArgs.Empty });
-        }
-
-        private static void Exec(string sql)
-        {
-            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
-        }
-
-        private static DataTable Query(string sql)
-        {
-            return DBServiceHelper.businessDbHelper.Fill(sql);
         }
 
         /// <summary>

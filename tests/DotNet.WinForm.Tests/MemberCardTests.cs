@@ -9,6 +9,7 @@ using DotNet.Business.CardRW;
 using DotNet.Business.OneCard;
 using NPOI.XSSF.UserModel;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -58,21 +59,6 @@ namespace DotNet.WinForm.Tests
             {
                 this.timer.Dispose();
             }
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static object Call(object form, string name, params object[] args)
-        {
-            return form.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(form, args);
-        }
-
-        private static void Exec(string sql)
-        {
-            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
         }
 
         private static int Int(TestDatabase db, string sql)

@@ -8,6 +8,7 @@ using DotNet.Business.CardRW;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -21,10 +22,10 @@ namespace DotNet.WinForm.Tests
         {
             using (TestDatabase db = new TestDatabase())
             {
-                ServerSalesTests.Exec("insert into IDType (Id, name, DeletionStateCode) values (0, '身份证', 0)");
-                ServerSalesTests.Exec("insert into ticket_kind (Id, Name, TicketPrice, ZjNum, Isprint, IsFeatures, FeaturesType, DeletionStateCode) values (103, '掌脉年票', 50, 1, 1, 1, '掌静脉', 0)");
-                ServerSalesTests.Exec("insert into TicketSaleDiscount (Id, name, DeletionStateCode) values (1, '成人', 0)");
-                ServerSalesTests.Exec("insert into CardTypeDiscount (Kindno, TicketSaleDiscountID, DeletionStateCode) values (103, 1, 0)");
+                Exec("insert into IDType (Id, name, DeletionStateCode) values (0, '身份证', 0)");
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, ZjNum, Isprint, IsFeatures, FeaturesType, DeletionStateCode) values (103, '掌脉年票', 50, 1, 1, 1, '掌静脉', 0)");
+                Exec("insert into TicketSaleDiscount (Id, name, DeletionStateCode) values (1, '成人', 0)");
+                Exec("insert into CardTypeDiscount (Kindno, TicketSaleDiscountID, DeletionStateCode) values (103, 1, 0)");
                 TcpListener free = new TcpListener(IPAddress.Loopback, 0);
                 free.Start();
                 int port = ((IPEndPoint)free.LocalEndpoint).Port;
@@ -41,13 +42,13 @@ namespace DotNet.WinForm.Tests
                     FrmCardTypeSaleSelect form = new FrmCardTypeSaleSelect { ticketkindEntity = DBServiceHelper.ticketkindService.GetEntity(BaseSystemInfo.UserInfo, "103"), 购票数量 = 1 };
                     form.Show();
                     Application.DoEvents();
-                    ServerSalesTests.Field<System.Windows.Forms.Timer>(form, "timer1").Enabled = false;
-                    using (new LockerDeviceTests.Answerer(f => f is FrmHand))
+                    Field<System.Windows.Forms.Timer>(form, "timer1").Enabled = false;
+                    using (new Answerer(f => f is FrmHand))
                     {
                         // Entering the ID of a palm-vein kind adds the visitor and opens FrmHand to enrol.
-                        ServerSalesTests.Field<TextBox>(form, "Edt证件姓名").Text = "张三";
-                        ServerSalesTests.Field<TextBox>(form, "Edt证件号码").Text = "110101199001011237";
-                        ServerSalesTests.Call(form, "buttonExtend4_Click", null, EventArgs.Empty);
+                        Field<TextBox>(form, "Edt证件姓名").Text = "张三";
+                        Field<TextBox>(form, "Edt证件号码").Text = "110101199001011237";
+                        Call(form, "buttonExtend4_Click", null, EventArgs.Empty);
                         Assert.Equal("已录掌脉", db.Query("select Handtag from BaseStaffNew where IDNumber = '110101199001011237'").Rows[0][0]);
                         Assert.Contains("110101199001011237", File.ReadAllLines(templates));
 

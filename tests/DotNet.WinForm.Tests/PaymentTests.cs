@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -21,41 +22,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class PaymentTests
     {
-        /// <summary>
-        /// Answers each modal window that opens during an action (the hook may handle it, otherwise
-        /// it is closed with OK), from a thread timer through BeginInvoke.
-        /// </summary>
-        private sealed class Answerer : IDisposable
-        {
-            public readonly List<string> Seen = new List<string>();
-            private readonly HashSet<Form> handled = new HashSet<Form>();
-            private readonly System.Threading.Timer timer;
-
-            public Answerer(Control owner, Func<Form, bool> hook = null)
-            {
-                this.timer = new System.Threading.Timer(s => owner.BeginInvoke((Action)(() =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
-                        {
-                            continue;
-                        }
-                        this.Seen.Add(form.GetType().Name + ":" + form.Text);
-                        if (hook == null || !hook(form))
-                        {
-                            form.DialogResult = DialogResult.OK;
-                        }
-                    }
-                })), null, 100, 100);
-            }
-
-            public void Dispose()
-            {
-                this.timer.Dispose();
-            }
-        }
-
         /// <summary>
         /// The local server stand-in on free ports, on the test database; stopped on dispose.
         /// </summary>
@@ -89,39 +55,6 @@ namespace DotNet.WinForm.Tests
                 this.process.WaitForExit(5000);
                 File.Delete(this.dataFile);
             }
-        }
-
-        private static FieldInfo FieldInfo(Type type, string name)
-        {
-            for (; type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (field != null)
-                {
-                    return field;
-                }
-            }
-            throw new MissingFieldException(name);
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)FieldInfo(form.GetType(), name).GetValue(form);
-        }
-
-        private static void Call(object form, string name, params object[] args)
-        {
-            form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        private static void Exec(string sql)
-        {
-            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
-        }
-
-        private static string Value(TestDatabase db, string sql)
-        {
-            return Convert.ToString(db.Query(sql).Rows[0][0]);
         }
 
         private static string Merchant
@@ -161,7 +94,7 @@ namespace DotNet.WinForm.Tests
                 for (int i = 0; i < 2; i++)
                 {
                     using (FrmChargeMoneybySevice frm = new FrmChargeMoneybySevice { sWhere = " and DYSK=1 ", ChargeMoney = 6, orderBuy = buy, ParentText = "商品零售" })
-                    using (new Answerer(owner, PayCash))
+                    using (new OwnerAnswerer(owner, PayCash))
                     {
                         Assert.Equal(DialogResult.OK, frm.ShowDialog());
                         first = first ?? frm.tMobileBillMainEntity_成功;
@@ -171,7 +104,7 @@ namespace DotNet.WinForm.Tests
                 }
                 DataRow bill = db.Query("select * from tMobileBillMain").Rows.Cast<DataRow>().Single();
                 Assert.Equal(buy.operateid, bill["OperateID"].ToString());
-                Assert.Equal(Value(db, "select min(Id) from tpaidfor_main"), bill["Orderno"].ToString());
+                Assert.Equal(Scalar(db, "select min(Id) from tpaidfor_main"), bill["Orderno"].ToString());
                 Assert.Equal(6m, Convert.ToDecimal(bill["Paymoney"]));
                 Assert.Equal("现金[6.00]", bill["Description"].ToString());
                 owner.Close();
@@ -212,26 +145,26 @@ namespace DotNet.WinForm.Tests
                 Field<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2030, 1, 7);
                 Field<DateTimePicker>(form, "dateTimePicker2").Value = new DateTime(2030, 1, 10);
                 Field<ComboBox>(form, "comboBox1").Text = "2";
-                using (new Answerer(form))
+                using (new OwnerAnswerer(form))
                 {
                     Call(form, "buttonExtend3_Click", null, EventArgs.Empty);
                 }
                 // only the first night of both rooms is paid now
                 Field<ComboBox>(form, "comboBoxExtend1").Text = "1";
                 Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
-                using (Answerer answerer = new Answerer(form, PayCash))
+                using (OwnerAnswerer answerer = new OwnerAnswerer(form, PayCash))
                 {
                     Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty);
                     Assert.Contains(answerer.Seen, s => s.StartsWith("FrmChargeMoneybySevice"));
                 }
                 Assert.Equal(DialogResult.OK, form.DialogResult);
-                string orderno = Value(db, "select Id from tpaidfor_main where JobType = 3");
+                string orderno = Scalar(db, "select Id from tpaidfor_main where JobType = 3");
                 DataRow book = db.Query("select * from tRoomUseInBook").Rows.Cast<DataRow>().Single();
                 Assert.Equal(orderno + ":张三:600:6", book["Orderno"] + ":" + book["UserNM"] + ":" + Convert.ToDecimal(book["PayMoney"]).ToString("0") + ":" + book["BookCount"]);
-                Assert.Equal(orderno + ":" + book["Id"], Value(db, "select Orderno || ':' || TMobileBillMainID from tRoomUseInPayBill"));
+                Assert.Equal(orderno + ":" + book["Id"], Scalar(db, "select Orderno || ':' || TMobileBillMainID from tRoomUseInPayBill"));
                 Assert.Equal("0:4,1:2", string.Join(",", db.Query("select Enabled, count(*) from tRoomUseInDetail where OrderID = '" + book["Id"] + "' group by Enabled order by Enabled").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1])));
-                Assert.Equal("2:6", Value(db, "select BookCount || ':' || State from tRoomUseInBookLst where OrderID = '" + book["Id"] + "'"));
-                Assert.Equal("2", Value(db, "select Enabled from tRoomUseApplyRecord"));
+                Assert.Equal("2:6", Scalar(db, "select BookCount || ':' || State from tRoomUseInBookLst where OrderID = '" + book["Id"] + "'"));
+                Assert.Equal("2", Scalar(db, "select Enabled from tRoomUseApplyRecord"));
                 form.Close();
             }
         }
@@ -264,20 +197,20 @@ namespace DotNet.WinForm.Tests
                 row.Cells["Col房卡"].Value = "K101";
                 // two nights and the deposit, less the balance
                 Assert.Equal("400.00", Field<Control>(form, "Edt实交款").Text);
-                using (Answerer answerer = new Answerer(form, PayCash))
+                using (OwnerAnswerer answerer = new OwnerAnswerer(form, PayCash))
                 {
                     Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty);
                     Assert.Contains(answerer.Seen, s => s.StartsWith("FrmChargeMoneybySevice"));
                 }
-                string orderno = Value(db, "select Id from tpaidfor_main where JobType = 3");
-                Assert.Equal(500m, Convert.ToDecimal(Value(db, "select HotelYuer from BaseStaffNew where Id = 1")));
-                Assert.Equal("0", Value(db, "select State from tRoomUseInMain where Id = 1"));
-                Assert.Equal(orderno + ":400:1", Value(db, "select Orderno || ':' || cast(AllMoney as int) || ':' || TRoomUseInMain from tRoomUseInPayBill"));
-                Assert.Equal("张三:K101", Value(db, "select a.UserName || ':' || b.Cardno from tRoomLoginPeople a, tRoomLoginCard b where a.TRoomUseInMain = '1' and b.TRoomUseInMain = '1'"));
-                Assert.Equal("0:张三", Value(db, "select State || ':' || Kindno from tRoomUsePlan where Id = 5"));
+                string orderno = Scalar(db, "select Id from tpaidfor_main where JobType = 3");
+                Assert.Equal(500m, Convert.ToDecimal(Scalar(db, "select HotelYuer from BaseStaffNew where Id = 1"), System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Equal("0", Scalar(db, "select State from tRoomUseInMain where Id = 1"));
+                Assert.Equal(orderno + ":400:1", Scalar(db, "select Orderno || ':' || cast(AllMoney as int) || ':' || TRoomUseInMain from tRoomUseInPayBill"));
+                Assert.Equal("张三:K101", Scalar(db, "select a.UserName || ':' || b.Cardno from tRoomLoginPeople a, tRoomLoginCard b where a.TRoomUseInMain = '1' and b.TRoomUseInMain = '1'"));
+                Assert.Equal("0:张三", Scalar(db, "select State || ':' || Kindno from tRoomUsePlan where Id = 5"));
                 Assert.Equal(2, db.Query("select * from tRoomUseInDetail where Description = '未到生效时间'").Rows.Count);
                 Assert.Equal("1:1:5,1:1:5,0::", string.Join(",", db.Query("select State, BillOrderno, RoomPlanID from tRoomUseInDate where RoomID = 'R101' order by UseDate").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2])));
-                Assert.Equal("1", Value(db, "select BLeave from tRoomUseInDate where Id = 'R101-" + days[2] + "'"));
+                Assert.Equal("1", Scalar(db, "select BLeave from tRoomUseInDate where Id = 'R101-" + days[2] + "'"));
                 Assert.Equal("1:0,1:0", string.Join(",", db.Query("select UseCount1, UseCount2 from tRoomTypeUseInDate order by UseDate").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1])));
                 // left open: under Mono, disposing its grids raises their selection handler, which reports an error in a message box
                 form.Hide();
@@ -309,13 +242,13 @@ namespace DotNet.WinForm.Tests
                     }
                     return PayCash(f);
                 };
-                using (Answerer answerer = new Answerer(form, pay))
+                using (OwnerAnswerer answerer = new OwnerAnswerer(form, pay))
                 {
                     Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
                     Assert.Contains(answerer.Seen, s => s.StartsWith("FrmChargeMoneybySevice"));
                 }
-                string orderno = Value(db, "select Id from tpaidfor_main where JobType = 5");
-                Assert.Equal("2:现金[45.00]:45:5", Value(db, "select State || ':' || BrokeMsg || ':' || cast(RecMoney as int) || ':' || cast(DiscountMoney as int) from CateringMain"));
+                string orderno = Scalar(db, "select Id from tpaidfor_main where JobType = 5");
+                Assert.Equal("2:现金[45.00]:45:5", Scalar(db, "select State || ':' || BrokeMsg || ':' || cast(RecMoney as int) || ':' || cast(DiscountMoney as int) from CateringMain"));
                 // the rounding is taken off the first dish; both carry the payment's number
                 Assert.Equal(new[] { "L1:33:5:" + orderno, "L2:12:0:" + orderno }, db.Query("select Id, RecMoney, DiscountMoney, Orderno from CateringDetail order by Id").Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0") + ":" + Convert.ToDecimal(r[2]).ToString("0") + ":" + r[3]));
                 // the bill screen shows it settled, with the payment message

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -59,21 +60,9 @@ namespace DotNet.WinForm.Tests
             }
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
         private static void SetField(object form, string name, object value)
         {
             form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(form, value);
-        }
-
-        private static object Call(object form, string name, params object[] args)
-        {
-            MethodInfo method = form.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                .First(m => m.Name == name && m.GetParameters().Length == args.Length);
-            return method.Invoke(form, args);
         }
 
         /// <summary>
@@ -91,17 +80,6 @@ namespace DotNet.WinForm.Tests
                 }
             }
             view.SelectRow(row);
-        }
-
-        private static void Exec(string sql)
-        {
-            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
-        }
-
-        private static string Scalar(TestDatabase db, string sql)
-        {
-            DataTable dt = db.Query(sql);
-            return dt.Rows.Count == 0 ? null : Convert.ToString(dt.Rows[0][0]);
         }
 
         /// <summary>

@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using Newtonsoft.Json;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -18,61 +18,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class RentalTests
     {
-        /// <summary>
-        /// Closes each modal window (message, dialog) that opens during an action with OK, and
-        /// lists their texts.
-        /// </summary>
-        private sealed class Answerer : IDisposable
-        {
-            public readonly List<string> Seen = new List<string>();
-            private readonly HashSet<Form> handled = new HashSet<Form>();
-            private readonly Timer timer = new Timer { Interval = 50 };
-
-            public Answerer(Func<Form, bool> hook = null)
-            {
-                this.timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (form.Modal && form.Visible && this.handled.Add(form))
-                        {
-                            this.Seen.Add(form.GetType().Name + ":" + form.Text + ":" + string.Join("|", form.Controls.Cast<Control>().Select(c => c.Text)));
-                            if (hook == null || !hook(form))
-                            {
-                                form.DialogResult = DialogResult.OK;
-                            }
-                        }
-                    }
-                };
-                this.timer.Start();
-            }
-
-            public void Dispose()
-            {
-                this.timer.Dispose();
-            }
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static object Call(object form, string name, params object[] args)
-        {
-            return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        private static void Exec(string sql)
-        {
-            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
-        }
-
-        private static DataTable Query(string sql)
-        {
-            return DBServiceHelper.businessDbHelper.Fill(sql);
-        }
-
         /// <summary>
         /// Item 雪板 (id 10, stock 5) charged 10 per rent under plan 1; wristband W001 (id 1) with
         /// balance 100.

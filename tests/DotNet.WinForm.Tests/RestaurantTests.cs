@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -16,59 +16,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class RestaurantTests
     {
-        /// <summary>
-        /// Answers each modal window (message, dialog, print preview) that opens during an action:
-        /// the hook may handle it, otherwise it is closed with OK. The windows seen are listed.
-        /// </summary>
-        private sealed class Answerer : IDisposable
-        {
-            public readonly List<string> Seen = new List<string>();
-            private readonly HashSet<Form> handled = new HashSet<Form>();
-            private readonly Timer timer = new Timer { Interval = 50 };
-            private readonly Func<Form, bool> hook;
-
-            public Answerer(Func<Form, bool> hook = null)
-            {
-                this.hook = hook;
-                this.timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
-                        {
-                            continue;
-                        }
-                        this.Seen.Add(form.GetType().Name + ":" + form.Text);
-                        if (this.hook == null || !this.hook(form))
-                        {
-                            form.DialogResult = DialogResult.OK;
-                        }
-                    }
-                };
-                this.timer.Start();
-            }
-
-            public void Dispose()
-            {
-                this.timer.Dispose();
-            }
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(object form, string name, params object[] args)
-        {
-            form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        private static void Exec(string sql)
-        {
-            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
-        }
-
         /// <summary>
         /// A store with order and kitchen print templates, and two free tables A1, A2 (ids 1, 2).
         /// </summary>

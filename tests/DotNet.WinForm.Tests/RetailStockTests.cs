@@ -9,6 +9,7 @@ using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using NPOI.XSSF.UserModel;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -69,26 +70,6 @@ namespace DotNet.WinForm.Tests
         private static IEnumerable<Control> All(Control control)
         {
             return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static object Call(object form, string name, params object[] args)
-        {
-            return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        private static void Exec(string sql)
-        {
-            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
-        }
-
-        private static DataTable Query(string sql)
-        {
-            return DBServiceHelper.businessDbHelper.Fill(sql);
         }
 
         private static int Int(string sql)

@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using DotNet.Business.CardRW;
@@ -14,6 +13,7 @@ using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -25,42 +25,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class ServerSalesTests
     {
-        /// <summary>
-        /// Answers each modal window that opens during an action: the hook may handle it,
-        /// otherwise it is closed with OK. The windows seen are listed.
-        /// </summary>
-        private sealed class Answerer : IDisposable
-        {
-            public readonly List<string> Seen = new List<string>();
-            private readonly HashSet<Form> handled = new HashSet<Form>();
-            private readonly Timer timer = new Timer { Interval = 50 };
-
-            public Answerer(Func<Form, bool> hook = null)
-            {
-                this.timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
-                        {
-                            continue;
-                        }
-                        this.Seen.Add(form.GetType().Name + ":" + form.Text);
-                        if (hook == null || !hook(form))
-                        {
-                            form.DialogResult = DialogResult.OK;
-                        }
-                    }
-                };
-                this.timer.Start();
-            }
-
-            public void Dispose()
-            {
-                this.timer.Dispose();
-            }
-        }
-
         /// <summary>
         /// The local server stand-in (ticket server POSAction), started from the test output on
         /// free ports and written into SystemInfo; stopped on dispose.
@@ -122,41 +86,6 @@ namespace DotNet.WinForm.Tests
                 this.process.WaitForExit(5000);
                 File.Delete(this.dataFile);
             }
-        }
-
-        internal static T Field<T>(object form, string name)
-        {
-            for (Type type = form.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (field != null)
-                {
-                    return (T)field.GetValue(form);
-                }
-            }
-            throw new MissingFieldException(name);
-        }
-
-        internal static object Call(object form, string name, params object[] args)
-        {
-            for (Type type = form.GetType(); ; type = type.BaseType)
-            {
-                MethodInfo method = type.GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
-                if (method != null)
-                {
-                    return method.Invoke(form, args);
-                }
-            }
-        }
-
-        internal static void Exec(string sql)
-        {
-            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
-        }
-
-        private static int Count(TestDatabase db, string sql)
-        {
-            return Convert.ToInt32(db.Query(sql).Rows[0][0]);
         }
 
         /// <summary>

@@ -4,12 +4,12 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -19,16 +19,14 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class SettingsTests
     {
-        private static T Field<T>(object form, string name)
+        /// <summary>
+        /// Runs a button's click handler, answering the windows it opens with OK.
+        /// </summary>
+        private static void Press(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(object form, string name)
-        {
-            using (new LockerDeviceTests.Answerer())
+            using (new Answerer())
             {
-                form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                Call(form, name, null, EventArgs.Empty);
             }
         }
 
@@ -52,7 +50,7 @@ namespace DotNet.WinForm.Tests
                 Field<ComboBox>(form, "comboBox4").SelectedIndex = 1;
                 Field<DateTimePicker>(form, "dateTimePicker1").Value = DateTime.Today.AddHours(17).AddMinutes(30);
                 Field<Panel>(form, "panel4").BackColor = System.Drawing.Color.FromArgb(255, 200, 10, 20);
-                Call(form, "btnSave_Click");
+                Press(form, "btnSave_Click");
                 form.Close();
 
                 Assert.Equal("10.1.1.9", DBServiceHelper.businessDbHelper.Fill("select ServerIP from SystemInfo").Rows[0][0]);
@@ -81,7 +79,7 @@ namespace DotNet.WinForm.Tests
                     BaseSystemInfo.CurrentPassword = "secret";
                     BaseSystemInfo.HistoryUsers = new[] { "Administrator", "cashier" };
                     FrmSystemInfo form = Open();
-                    Call(form, "buttonExtend11_Click");
+                    Press(form, "buttonExtend11_Click");
                     form.Close();
                     Assert.Equal(string.Empty, BaseSystemInfo.CurrentUserName);
                     Assert.Empty(BaseSystemInfo.HistoryUsers);
@@ -120,7 +118,7 @@ namespace DotNet.WinForm.Tests
                     Field<Control>(form, "textBoxExtend50").Text = "http://127.0.0.1:" + port + "/api/Ticket/POSAction";
                     Field<Control>(form, "Edt用户账号").Text = "pos01";
                     Field<Control>(form, "Edt账号密码").Text = "123";
-                    Call(form, "buttonExtend41_Click");
+                    Press(form, "buttonExtend41_Click");
                     Assert.Equal(1000, (int)JObject.Parse(Field<Control>(form, "textBoxExtend49").Text)["head"]["code"]);
                     Assert.Equal("pos01", (string)JObject.Parse(Field<Control>(form, "textBoxExtend38").Text)["usercode"]);
 
@@ -130,21 +128,21 @@ namespace DotNet.WinForm.Tests
                     Field<Control>(form, "textBoxExtend28").Text = "app1";
                     Field<Control>(form, "textBoxExtend31").Text = "H000127";
                     Field<Control>(form, "textBoxExtend29").Text = "wrong";
-                    Call(form, "buttonExtend21_Click");
+                    Press(form, "buttonExtend21_Click");
                     Assert.False((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
                     Field<Control>(form, "textBoxExtend29").Text = "s3";
-                    Call(form, "buttonExtend21_Click");
+                    Press(form, "buttonExtend21_Click");
                     JObject login = JObject.Parse(Field<Control>(form, "textBoxExtend34").Text);
                     Assert.True((bool)login["success"]);
                     Field<Control>(form, "textBoxExtend32").Text = (string)login["results"][0]["session"];
                     Field<Control>(form, "textBoxExtend35").Text = "110101199001011234";
-                    Call(form, "buttonExtend23_Click");
+                    Press(form, "buttonExtend23_Click");
                     Assert.True((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
                     Assert.Contains("110101199001011234", File.ReadAllText(data));
-                    Call(form, "buttonExtend22_Click");
+                    Press(form, "buttonExtend22_Click");
                     Assert.True((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
                     // the session is closed: settling again is refused
-                    Call(form, "buttonExtend23_Click");
+                    Press(form, "buttonExtend23_Click");
                     Assert.False((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
                     form.Close();
                 }

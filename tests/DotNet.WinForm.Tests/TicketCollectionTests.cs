@@ -13,6 +13,7 @@ using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static DotNet.WinForm.Tests.TestSupport;
 
 namespace DotNet.WinForm.Tests
 {
@@ -24,48 +25,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class TicketCollectionTests
     {
-        /// <summary>
-        /// Answers each modal window that opens during an action: the hook may handle it,
-        /// otherwise it is closed with OK. The windows seen are listed with their text.
-        /// </summary>
-        private sealed class Answerer : IDisposable
-        {
-            public readonly List<string> Seen = new List<string>();
-            private readonly HashSet<Form> handled = new HashSet<Form>();
-            private readonly Timer timer = new Timer { Interval = 50 };
-
-            public Answerer(Func<Form, bool> hook = null)
-            {
-                this.timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!form.Modal || !form.Visible || !this.handled.Add(form))
-                        {
-                            continue;
-                        }
-                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        this.Seen.Add(form.GetType().Name + ":" + (text == null ? form.Text : text.GetValue(form)));
-                        if (hook == null || !hook(form))
-                        {
-                            form.DialogResult = DialogResult.OK;
-                        }
-                    }
-                };
-                this.timer.Start();
-            }
-
-            public override string ToString()
-            {
-                return string.Join(" | ", this.Seen);
-            }
-
-            public void Dispose()
-            {
-                this.timer.Dispose();
-            }
-        }
-
         /// <summary>
         /// The local server stand-in on free ports, working on the test database, written into
         /// SystemInfo; stopped on dispose.
@@ -145,41 +104,6 @@ namespace DotNet.WinForm.Tests
                 this.process.WaitForExit(5000);
                 File.Delete(this.dataFile);
             }
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            for (Type type = form.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (field != null)
-                {
-                    return (T)field.GetValue(form);
-                }
-            }
-            throw new MissingFieldException(name);
-        }
-
-        private static object Call(object form, string name, params object[] args)
-        {
-            for (Type type = form.GetType(); ; type = type.BaseType)
-            {
-                MethodInfo method = type.GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
-                if (method != null)
-                {
-                    return method.Invoke(form, args);
-                }
-            }
-        }
-
-        private static void Exec(string sql)
-        {
-            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
-        }
-
-        private static string Scalar(TestDatabase db, string sql)
-        {
-            return Convert.ToString(db.Query(sql).Rows[0][0], System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DotNet.Business.OneCard;
+
+namespace DotNet.WinForm.Tests
+{
+    /// <summary>
+    /// Helpers the test classes share (imported with <c>using static</c>): reaching a form's
+    /// private fields and methods, and running SQL on the test database.
+    /// </summary>
+    internal static class TestSupport
+    {
+        private const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        /// <summary>
+        /// The value of an instance field (private or public) of the object, declared on its type or
+        /// on one of its base types.
+        /// </summary>
+        public static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, Any);
+                if (field != null)
+                {
+                    return (T)field.GetValue(form);
+                }
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// Calls an instance method (private or public) of the object, declared on its type or on
+        /// one of its base types, that has as many parameters as arguments are given; returns what
+        /// it returns. The array of arguments is passed on as it is, so ref and out arguments can
+        /// be read from it afterwards. An exception thrown by the method comes wrapped in a
+        /// <see cref="TargetInvocationException"/>.
+        /// </summary>
+        public static object Call(object form, string name, params object[] args)
+        {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                MethodInfo method = type.GetMethods(Any | BindingFlags.DeclaredOnly).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
+                if (method != null)
+                {
+                    return method.Invoke(form, args);
+                }
+            }
+            throw new MissingMethodException(form.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// Runs a statement on the business database.
+        /// </summary>
+        public static void Exec(string sql)
+        {
+            DBServiceHelper.businessDbHelper.ExecuteNonQuery(sql);
+        }
+
+        /// <summary>
+        /// Runs a query on the business database.
+        /// </summary>
+        public static DataTable Query(string sql)
+        {
+            return DBServiceHelper.businessDbHelper.Fill(sql);
+        }
+
+        /// <summary>
+        /// The first value of the first row a query on the test database returns, as invariant
+        /// text, or null when it returns no row.
+        /// </summary>
+        public static string Scalar(TestDatabase db, string sql)
+        {
+            DataTable dt = db.Query(sql);
+            return dt.Rows.Count == 0 ? null : Convert.ToString(dt.Rows[0][0], CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The first value of the first row a query on the test database returns, as a number.
+        /// </summary>
+        public static int Count(TestDatabase db, string sql)
+        {
+            return Convert.ToInt32(db.Query(sql).Rows[0][0]);
+        }
+
+        /// <summary>
+        /// Answers each modal window open now that was not answered before: the hook may handle it,
+        /// otherwise it is closed with OK. Each window is listed in seen (see <see cref="Describe"/>).
+        /// </summary>
+        internal static void AnswerModalWindows(HashSet<Form> handled, List<string> seen, Func<Form, bool> hook)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Modal || !form.Visible || !handled.Add(form))
+                {
+                    continue;
+                }
+                seen.Add(Describe(form));
+                if (hook == null || !hook(form))
+                {
+                    form.DialogResult = DialogResult.OK;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A window as the answerers list it: its type name and its text, then, each after a colon,
+        /// the text of a message box (msgbox_text) and the texts of its controls that are not empty.
+        /// A window without such texts reads "Type:Text".
+        /// </summary>
+        private static string Describe(Form form)
+        {
+            List<string> parts = new List<string> { form.GetType().Name, form.Text };
+            FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (message != null)
+            {
+                parts.Add(Convert.ToString(message.GetValue(form)));
+            }
+            parts.AddRange(Descendants(form).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t)));
+            return string.Join(":", parts);
+        }
+
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+    }
+
+    /// <summary>
+    /// Answers each modal window (message, dialog, print preview) that opens during an action: the
+    /// hook may handle it, otherwise it is closed with OK. The windows seen are listed. It checks
+    /// from a WinForms timer, so it answers while the UI thread waits in a modal loop.
+    /// </summary>
+    internal sealed class Answerer : IDisposable
+    {
+        public readonly List<string> Seen = new List<string>();
+        private readonly HashSet<Form> handled = new HashSet<Form>();
+        private readonly Timer timer = new Timer { Interval = 50 };
+        private readonly Func<Form, bool> hook;
+
+        public Answerer(Func<Form, bool> hook = null)
+        {
+            this.hook = hook;
+            this.timer.Tick += (s, e) => TestSupport.AnswerModalWindows(this.handled, this.Seen, this.hook);
+            this.timer.Start();
+        }
+
+        /// <summary>
+        /// The windows seen, for assertion messages.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.Join(" | ", this.Seen);
+        }
+
+        public void Dispose()
+        {
+            this.timer.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Answers each modal window that opens during an action (the hook may handle it, otherwise it
+    /// is closed with OK); the windows seen are listed. It checks from a thread timer through the
+    /// owner's BeginInvoke, so it also answers windows opened inside a WinForms timer tick. A check
+    /// still queued after Dispose does nothing (it would answer the next test's windows).
+    /// </summary>
+    internal sealed class OwnerAnswerer : IDisposable
+    {
+        public readonly List<string> Seen = new List<string>();
+        private readonly HashSet<Form> handled = new HashSet<Form>();
+        private readonly System.Threading.Timer timer;
+        private bool disposed;
+
+        public OwnerAnswerer(Control owner, Func<Form, bool> hook = null)
+        {
+            this.timer = new System.Threading.Timer(s => owner.BeginInvoke((Action)(() =>
+            {
+                if (this.disposed)
+                {
+                    return;
+                }
+                TestSupport.AnswerModalWindows(this.handled, this.Seen, hook);
+            })), null, 100, 100);
+        }
+
+        public void Dispose()
+        {
+            this.disposed = true;
+            this.timer.Dispose();
+        }
+    }
+}
