@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using DotNet.AutoSale_WinForm.自定义控件;
 using DotNet.Business.OneCard;
@@ -22,57 +17,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class CashierTests
     {
-        /// <summary>
-        /// The local server stand-in on free ports, written into SystemInfo; stopped on dispose.
-        /// </summary>
-        private sealed class LocalServer : IDisposable
-        {
-            private readonly Process process;
-            private readonly string dataFile = Path.Combine(Path.GetTempPath(), "localserver-" + Guid.NewGuid().ToString("N") + ".json");
-
-            public LocalServer(TestDatabase db)
-            {
-                int port = FreePort();
-                int tcp = FreePort();
-                string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LocalServer.exe");
-                this.process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --http " + port + " --tcp " + tcp + " --data \"" + this.dataFile + "\" --db \"" + db.File + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-                for (int i = 0; i < 100; i++)
-                {
-                    try
-                    {
-                        using (new TcpClient("127.0.0.1", port))
-                        {
-                            break;
-                        }
-                    }
-                    catch (SocketException)
-                    {
-                        System.Threading.Thread.Sleep(100);
-                    }
-                }
-                Exec("update SystemInfo set ServerIP='127.0.0.1', CZCOM='" + port + "', ServerIP2='127.0.0.1', HttpPort2='" + port + "'");
-            }
-
-            private static int FreePort()
-            {
-                TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                return port;
-            }
-
-            public void Dispose()
-            {
-                if (!this.process.HasExited)
-                {
-                    this.process.Kill();
-                }
-                this.process.WaitForExit(5000);
-                File.Delete(this.dataFile);
-            }
-        }
-
         /// <summary>
         /// The user's store (ActModel given) and a kitchen (store 2, printer K1), tables A1 and A2,
         /// and three dishes in one category: 鱼 38 (made in the kitchen), 饭 2, 汤 10.
@@ -127,25 +71,6 @@ namespace DotNet.WinForm.Tests
                     Call(form, "选择菜品", buttons[i], EventArgs.Empty);
                 }
             }
-        }
-
-        /// <summary>
-        /// Pays the charge dialog in cash.
-        /// </summary>
-        private static bool PayCash(Form dialog)
-        {
-            FrmChargeMoney charge = dialog as FrmChargeMoney;
-            if (charge == null)
-            {
-                return false;
-            }
-            FieldInfo list = typeof(FrmChargeMoney).GetField("UC_PayWayMoneyLst", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            UC_PayWayMoney cash = ((List<UC_PayWayMoney>)list.GetValue(charge)).First(u => u.PayWayID == "1");
-            cash.bSelected = true;
-            typeof(FrmChargeMoney).GetMethod("PayWaySelect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(charge, new object[] { cash, EventArgs.Empty });
-            Button ok = (Button)typeof(FrmChargeMoney).GetField("btnOK", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(charge);
-            charge.BeginInvoke((Action)(() => ok.PerformClick()));
-            return true;
         }
 
         /// <summary>
@@ -232,7 +157,7 @@ namespace DotNet.WinForm.Tests
         public void TableCheckoutWithDiscountSettlesOnlyThatTable()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new LocalServer(db))
+            using (new LocalServer(db, LocalServer.SecondServer))
             {
                 Setup(1);
                 Frm点餐选桌_POS form = new Frm点餐选桌_POS();
@@ -285,7 +210,7 @@ namespace DotNet.WinForm.Tests
         public void TakeawayIsPaidAtOnceWithTheDiscount()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new LocalServer(db))
+            using (new LocalServer(db, LocalServer.SecondServer))
             {
                 Setup(1);
                 Frm点餐选桌_POS form = new Frm点餐选桌_POS();

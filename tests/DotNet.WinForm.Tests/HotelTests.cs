@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
@@ -19,41 +16,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class HotelTests
     {
-        /// <summary>
-        /// The ticket server stand-in on a free port, working on the test database.
-        /// </summary>
-        private sealed class Server : IDisposable
-        {
-            private readonly Process process;
-            private readonly string data = Path.Combine(Path.GetTempPath(), "hotel-server-" + Guid.NewGuid().ToString("N") + ".json");
-
-            public Server(TestDatabase db)
-            {
-                int http = FreePort();
-                int tcp = FreePort();
-                string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LocalServer.exe");
-                this.process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --http " + http + " --tcp " + tcp + " --data \"" + this.data + "\" --db \"" + db.File + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-                this.process.StandardOutput.ReadLine();
-                Exec("update SystemInfo set ServerIP='127.0.0.1', CZCOM='" + http + "', HotelBuildType=0, HotelBuildTime='12:00:00'");
-            }
-
-            private static int FreePort()
-            {
-                TcpListener listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                return port;
-            }
-
-            public void Dispose()
-            {
-                this.process.Kill();
-                this.process.WaitForExit();
-                File.Delete(this.data);
-            }
-        }
-
         private static string Merchant
         {
             get { return "" + BaseSystemInfo.UserInfo.MerchantID; }
@@ -101,7 +63,7 @@ namespace DotNet.WinForm.Tests
         public void BookTwoRoomsForThreeNightsPricesEachNightAndReleasesTheHold()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new Server(db))
+            using (new LocalServer(db, LocalServer.HotelDay))
             {
                 string type = Setup();
                 Frm预订房间 form = new Frm预订房间();
@@ -139,7 +101,7 @@ namespace DotNet.WinForm.Tests
         public void BookingRefusesACheckoutNotAfterCheckInATextRoomCountAndMoreRoomsThanAreFree()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new Server(db))
+            using (new LocalServer(db, LocalServer.HotelDay))
             {
                 string type = Setup();
                 Frm预订房间 form = new Frm预订房间();
@@ -161,7 +123,7 @@ namespace DotNet.WinForm.Tests
         public void HoldThreeRoomDaysForACheckInAndRefuseTakenDaysOrAnEmptyStay()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new Server(db))
+            using (new LocalServer(db, LocalServer.HotelDay))
             using (new Answerer())
             {
                 Setup();

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
@@ -21,54 +17,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class LockerDeviceTests
     {
-        /// <summary>
-        /// The server stand-in (locker service and face terminal) on a free port, writing into the
-        /// test database; the program's settings point at it.
-        /// </summary>
-        private sealed class Server : IDisposable
-        {
-            private readonly Process process;
-            private readonly string dataFile = Path.GetTempFileName();
-            public readonly int Port = FreePort();
-
-            public Server(TestDatabase db)
-            {
-                File.Delete(this.dataFile);
-                string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LocalServer.exe");
-                this.process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --http " + this.Port + " --tcp " + FreePort() + " --data \"" + this.dataFile + "\" --db \"" + db.File + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-                this.process.StandardOutput.ReadLine();
-                Exec("update SystemInfo set ServerIP='127.0.0.1', CZCOM='" + this.Port + "'");
-            }
-
-            public string Get(string path)
-            {
-                try
-                {
-                    return new WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString("http://127.0.0.1:" + this.Port + path);
-                }
-                catch (WebException)
-                {
-                    return null;
-                }
-            }
-
-            private static int FreePort()
-            {
-                TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                return port;
-            }
-
-            public void Dispose()
-            {
-                this.process.Kill();
-                this.process.WaitForExit();
-                File.Delete(this.dataFile);
-            }
-        }
-
         /// <summary>
         /// Clicks a door tile (also on a tab page that is not shown).
         /// </summary>
@@ -139,7 +87,7 @@ namespace DotNet.WinForm.Tests
         public void RentTwoDoorsAtTheDesk()
         {
             using (TestDatabase db = new TestDatabase())
-            using (Server server = new Server(db))
+            using (LocalServer server = new LocalServer(db))
             {
                 Lockers();
                 FrmLockerRent form = RentScreen();
@@ -187,7 +135,7 @@ namespace DotNet.WinForm.Tests
         public void RentalRecordsForceReturnAndOpenRecords()
         {
             using (TestDatabase db = new TestDatabase())
-            using (Server server = new Server(db))
+            using (LocalServer server = new LocalServer(db))
             {
                 Lockers();
                 FrmLockerRent rent = RentScreen();
@@ -235,7 +183,7 @@ namespace DotNet.WinForm.Tests
         public void RegisterLockerAndManageDoors()
         {
             using (TestDatabase db = new TestDatabase())
-            using (Server server = new Server(db))
+            using (LocalServer server = new LocalServer(db))
             {
                 FrmEquipmentAdmin form = new FrmEquipmentAdmin();
                 form.Show();
@@ -366,7 +314,7 @@ namespace DotNet.WinForm.Tests
         public void RePushAndRebuildFacesOnAFaceTerminal()
         {
             using (TestDatabase db = new TestDatabase())
-            using (Server server = new Server(db))
+            using (LocalServer server = new LocalServer(db))
             {
                 Exec("insert into tequip_ini (Id, Code, Name, Equip_type, IPaddr, MACAddr, Enabled, DeletionStateCode) values (5, 'F01', '入口人脸机', 8, '127.0.0.1:" + server.Port + "', 'key1', 1, 0)");
                 Exec("insert into tFaceFingerInfoDownLoad (EquipID, Name, IDNumber, Taxcode, Enabled, DeletionStateCode) values (5, '张三', '110101199001011234', 'AAAA', 2, 0)");

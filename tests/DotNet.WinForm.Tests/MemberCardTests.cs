@@ -85,17 +85,6 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
-        /// Pays the charge dialog in cash.
-        /// </summary>
-        private static void PayCash(Form dialog)
-        {
-            UC_PayWayMoney cash = Field<List<UC_PayWayMoney>>(dialog, "UC_PayWayMoneyLst").First(u => u.PayWayID == "1");
-            cash.bSelected = true;
-            Call(dialog, "PayWaySelect", cash, EventArgs.Empty);
-            dialog.BeginInvoke(new Action(() => Field<Button>(dialog, "btnOK").PerformClick()));
-        }
-
-        /// <summary>
         /// Pumps messages until the condition holds (at most a few seconds).
         /// </summary>
         private static void Pump(Func<bool> until)
@@ -222,7 +211,7 @@ namespace DotNet.WinForm.Tests
             using (Answerer answerer = new Answerer())
             {
                 SetupMemberKind();
-                answerer.Handlers["FrmChargeMoney"] = PayCash;
+                answerer.Handlers["FrmChargeMoney"] = f => PayCash(f);
                 FrmSaleTicket_Member_Print form = new FrmSaleTicket_Member_Print();
                 form.Show();
                 Application.DoEvents();
@@ -300,7 +289,7 @@ namespace DotNet.WinForm.Tests
             using (Answerer answerer = new Answerer())
             {
                 SetupMemberKind();
-                answerer.Handlers["FrmChargeMoney"] = PayCash;
+                answerer.Handlers["FrmChargeMoney"] = f => PayCash(f);
                 string file = Path.Combine(Path.GetTempPath(), "members-" + Guid.NewGuid().ToString("N") + ".xlsx");
                 XSSFWorkbook book = new XSSFWorkbook();
                 NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("名单");
@@ -363,7 +352,7 @@ namespace DotNet.WinForm.Tests
                 // IC0003 was sold yesterday and bound to ticket T0001.
                 Exec("insert into CardStock (Cardno, Kind_no, LevelUserID, MediumType, Status, SaleDate) values ('IC0003', 31, 1, 0, 1, '" + DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss") + "')");
                 Exec("insert into card (Cardno, Logiccardno, Kind_no) values ('T0001', 'IC0003', 31)");
-                answerer.Handlers["FrmChargeMoney"] = PayCash;
+                answerer.Handlers["FrmChargeMoney"] = f => PayCash(f);
 
                 FrmSaleTicket_YearCard_Print form = new FrmSaleTicket_YearCard_Print();
                 form.Show();

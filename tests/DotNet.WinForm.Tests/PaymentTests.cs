@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
@@ -22,69 +17,16 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class PaymentTests
     {
-        /// <summary>
-        /// The local server stand-in on free ports, on the test database; stopped on dispose.
-        /// </summary>
-        internal sealed class LocalServer : IDisposable
-        {
-            private readonly Process process;
-            private readonly string dataFile = Path.Combine(Path.GetTempPath(), "localserver-" + Guid.NewGuid().ToString("N") + ".json");
-
-            public LocalServer(TestDatabase db)
-            {
-                int port = FreePort();
-                int tcp = FreePort();
-                string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LocalServer.exe");
-                this.process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --http " + port + " --tcp " + tcp + " --data \"" + this.dataFile + "\" --db \"" + db.File + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-                this.process.StandardOutput.ReadLine();
-                Exec("update SystemInfo set ServerIP='127.0.0.1', CZCOM='" + port + "', HotelBuildType=0, HotelBuildTime='12:00:00'");
-            }
-
-            private static int FreePort()
-            {
-                TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                return port;
-            }
-
-            public void Dispose()
-            {
-                this.process.Kill();
-                this.process.WaitForExit(5000);
-                File.Delete(this.dataFile);
-            }
-        }
-
         private static string Merchant
         {
             get { return "" + BaseSystemInfo.UserInfo.MerchantID; }
-        }
-
-        /// <summary>
-        /// Pays the charge dialog in cash (leaves other windows to the answerer).
-        /// </summary>
-        internal static bool PayCash(Form dialog)
-        {
-            FrmChargeMoney charge = dialog as FrmChargeMoney;
-            if (charge == null)
-            {
-                return false;
-            }
-            UC_PayWayMoney cash = Field<List<UC_PayWayMoney>>(charge, "UC_PayWayMoneyLst").First(u => u.PayWayID == "1");
-            cash.bSelected = true;
-            typeof(FrmChargeMoney).GetMethod("PayWaySelect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(charge, new object[] { cash, EventArgs.Empty });
-            Button ok = Field<Button>(charge, "btnOK");
-            charge.BeginInvoke((Action)(() => ok.PerformClick()));
-            return true;
         }
 
         [Fact]
         public void CollectionBillIsKeptOnceForAnOrder()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new LocalServer(db))
+            using (new LocalServer(db, LocalServer.HotelDay))
             {
                 Exec("insert into ticket_kind (Id, Name, TicketPrice, VIPMode, DeletionStateCode) values (111, '矿泉水', 3, 2, 0)");
                 csOrderBuy buy = new csOrderBuy { Buyer = "张三", JobType = 0, totalnum = 2, remark = "商品零售", saleticketlist = new List<csOderBuyTicket> { new csOderBuyTicket { ticketno = "111", ticketname = "矿泉水", price = 3, salenum = 2, idlist = new List<csOderBuyTicketIDMsg>() } } };
@@ -134,7 +76,7 @@ namespace DotNet.WinForm.Tests
         public void PaidBookingKeepsTheBookingItsNightsAndRoomTypesAndUsesTheHold()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new LocalServer(db))
+            using (new LocalServer(db, LocalServer.HotelDay))
             {
                 Rooms(new[] { "2030-01-07", "2030-01-08", "2030-01-09", "2030-01-10" });
                 Frm预订房间 form = new Frm预订房间();
@@ -173,7 +115,7 @@ namespace DotNet.WinForm.Tests
         public void PaidCheckInAddsThePaymentToTheBalanceAndOccupiesTheRoom()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new LocalServer(db))
+            using (new LocalServer(db, LocalServer.HotelDay))
             {
                 string[] days = Enumerable.Range(0, 3).Select(n => DateTime.Today.AddDays(n).ToString("yyyy-MM-dd")).ToArray();
                 Rooms(days);
@@ -221,7 +163,7 @@ namespace DotNet.WinForm.Tests
         public void CheckoutWithRoundingSettlesTheBillAndItsDishes()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new LocalServer(db))
+            using (new LocalServer(db, LocalServer.HotelDay))
             {
                 Exec("insert into MerchantInfo (Id, Name) values (1, '一号店')");
                 Exec("insert into ticket_kind (Id, Name, TicketPrice, VIPMode, DeletionStateCode) values (11, '鱼', 38, 4, 0)");

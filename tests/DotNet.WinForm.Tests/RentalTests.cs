@@ -504,7 +504,7 @@ namespace DotNet.WinForm.Tests
         public void TopUpAWristbandThroughThePaymentDialogAndRefuseNoAmount()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new PaymentTests.LocalServer(db))
+            using (new LocalServer(db, LocalServer.HotelDay))
             {
                 SetupCounter(20);
                 Frm租赁充值 form = new Frm租赁充值();
@@ -525,7 +525,7 @@ namespace DotNet.WinForm.Tests
                         f.BeginInvoke((Action)(() => Call(f, "充值")));
                         return true;
                     }
-                    return PaymentTests.PayCash(f);
+                    return PayCash(f);
                 }))
                 {
                     Call(form, "btnCancel_Click", null, EventArgs.Empty);
@@ -544,7 +544,7 @@ namespace DotNet.WinForm.Tests
         public void PayThePreOrderDepositsOfTwoTicketsAndRefuseAnUnpaidOrder()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new PaymentTests.LocalServer(db))
+            using (new LocalServer(db, LocalServer.HotelDay))
             {
                 Exec("insert into ticket_kind (Id, Code, Name, Yajin, DeletionStateCode) values (30, 30, '滑雪票', 100, 0)");
                 Exec("insert into tpaidfor_main (Id, Name, People, Phone) values (50, '线上订单', '张三', '13800000000')");
@@ -572,7 +572,7 @@ namespace DotNet.WinForm.Tests
                 Field<TextBox>(form, "EdtCheckCode").Text = "YD9";
                 Call(form, "Load订单", false);
                 Assert.Equal("200.00", Field<TextBox>(form, "Edt收款合计").Text);
-                using (Answerer answerer = new Answerer(PaymentTests.PayCash))
+                using (Answerer answerer = new Answerer(PayCash))
                 {
                     Call(form, "收款", true);
                     // a wristband printed for each ticket

@@ -166,7 +166,7 @@ namespace DotNet.WinForm.Tests
         public void TakeawayIsPaidThenPrintedToTheOrderAndKitchenPrinters()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new PaymentTests.LocalServer(db))
+            using (new LocalServer(db, LocalServer.HotelDay))
             {
                 MerchantInfoEntity store = Setup();
                 Exec("insert into CateringMain (Id, Code, Name, Phone, State, CaterType, CountPeople, TableCount, ActTime, OrderTime, WillMoney, FreeMoney, DiscountMoney, DiscountMoney2, Discount, RecMoney) values ('W1', 'W1', '张三', '', 1, 1, 1, 0, '2030-01-07 12:00:00', '2030-01-07 12:00:00', 0, 0, 0, 0, 0, 0)");
@@ -174,7 +174,7 @@ namespace DotNet.WinForm.Tests
                 {
                     Exec("insert into ticket_kind (Id, Name, TicketPrice, VIPMode, DeletionStateCode) values (" + kind + ", 4, 0)");
                 }
-                using (Answerer answerer = new Answerer(PaymentTests.PayCash))
+                using (Answerer answerer = new Answerer(PayCash))
                 {
                     Frm点餐点菜 form = Order(store, "W1", answerer);
                     store.CaterPrintID = "CY01";

@@ -51,23 +51,6 @@ namespace DotNet.WinForm.Tests
             return form;
         }
 
-        /// <summary>
-        /// Pays the charge dialog in cash.
-        /// </summary>
-        private static bool PayCash(Form dialog)
-        {
-            FrmChargeMoney charge = dialog as FrmChargeMoney;
-            if (charge == null)
-            {
-                return false;
-            }
-            UC_PayWayMoney cash = Field<List<UC_PayWayMoney>>(charge, "UC_PayWayMoneyLst").First(u => u.PayWayID == "1");
-            cash.bSelected = true;
-            Call(charge, "PayWaySelect", cash, EventArgs.Empty);
-            charge.BeginInvoke(new Action(() => Field<Button>(charge, "btnOK").PerformClick()));
-            return true;
-        }
-
         [Fact]
         public void WalkInSaleOfTwoKindsIsPaidSavedAndTakesSessionStock()
         {

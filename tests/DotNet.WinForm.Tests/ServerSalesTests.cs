@@ -1,17 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
 using System.Windows.Forms;
 using DotNet.Business.CardRW;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
-using Newtonsoft.Json.Linq;
 using Xunit;
 using static DotNet.WinForm.Tests.TestSupport;
 
@@ -26,69 +20,6 @@ namespace DotNet.WinForm.Tests
     public class ServerSalesTests
     {
         /// <summary>
-        /// The local server stand-in (ticket server POSAction), started from the test output on
-        /// free ports and written into SystemInfo; stopped on dispose.
-        /// </summary>
-        private sealed class LocalServer : IDisposable
-        {
-            private readonly Process process;
-            private readonly string dataFile = Path.Combine(Path.GetTempPath(), "localserver-" + Guid.NewGuid().ToString("N") + ".json");
-            public readonly int Port = FreePort();
-
-            public LocalServer(TestDatabase db)
-            {
-                int tcp = FreePort();
-                string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LocalServer.exe");
-                this.process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --http " + this.Port + " --tcp " + tcp + " --data \"" + this.dataFile + "\" --db \"" + db.File + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-                for (int i = 0; i < 100; i++)
-                {
-                    try
-                    {
-                        using (new TcpClient("127.0.0.1", this.Port))
-                        {
-                            break;
-                        }
-                    }
-                    catch (SocketException)
-                    {
-                        System.Threading.Thread.Sleep(100);
-                    }
-                }
-                Exec("update SystemInfo set ServerIP='127.0.0.1', CZCOM='" + this.Port + "', ServerIP2='127.0.0.1', HttpPort2='" + this.Port + "', ServerPort='" + tcp + "', TcpPort2='" + tcp + "'");
-            }
-
-            /// <summary>
-            /// The order the server keeps under this number
-            /// </summary>
-            public JObject Order(string orderno)
-            {
-                using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
-                {
-                    return JObject.Parse(client.DownloadString("http://127.0.0.1:" + this.Port + "/admin/orders/" + orderno));
-                }
-            }
-
-            private static int FreePort()
-            {
-                TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                return port;
-            }
-
-            public void Dispose()
-            {
-                if (!this.process.HasExited)
-                {
-                    this.process.Kill();
-                }
-                this.process.WaitForExit(5000);
-                File.Delete(this.dataFile);
-            }
-        }
-
-        /// <summary>
         /// The logged-on user's shop may sell every kind; kinds are (id, name, price, VIPMode, barcode).
         /// </summary>
         private static void Kinds(params object[][] kinds)
@@ -98,24 +29,6 @@ namespace DotNet.WinForm.Tests
             {
                 Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, Charstart, TicketGroup, SankeValibleCard, Isprint, ZjNum, NoPrint, BindICCard, DeletionStateCode, SortCode) values (" + k[0] + ", '" + k[1] + "', " + k[2] + ", 0, " + k[3] + ", '" + k[4] + "', 0, 1, 0, 0, 0, 0, 0, " + k[0] + ")");
             }
-        }
-
-        /// <summary>
-        /// Pays the charge dialog in cash.
-        /// </summary>
-        private static bool PayCash(Form dialog)
-        {
-            FrmChargeMoney charge = dialog as FrmChargeMoney;
-            if (charge == null)
-            {
-                return false;
-            }
-            UC_PayWayMoney cash = Field<List<UC_PayWayMoney>>(charge, "UC_PayWayMoneyLst").First(u => u.PayWayID == "1");
-            cash.bSelected = true;
-            Call(charge, "PayWaySelect", cash, EventArgs.Empty);
-            // Clicked on the dialog's own loop, so the answerer can close the messages it shows.
-            charge.BeginInvoke((Action)(() => Field<Button>(charge, "btnOK").PerformClick()));
-            return true;
         }
 
         /// <summary>
@@ -157,7 +70,7 @@ namespace DotNet.WinForm.Tests
         public void TimedSessionSaleOfTwoKindsIsOrderedThroughTheServer()
         {
             using (TestDatabase db = new TestDatabase())
-            using (LocalServer server = new LocalServer(db))
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             {
                 Kinds(new object[] { 101, "成人票", 50, 0, "" }, new object[] { 102, "儿童票", 30, 0, "" });
                 FrmSaleTicket_TimeLim_Print form = Open<FrmSaleTicket_TimeLim_Print>();
@@ -183,7 +96,7 @@ namespace DotNet.WinForm.Tests
         public void SeatAreaSaleSendsTheAreaAndStopsAtTheAreaStock()
         {
             using (TestDatabase db = new TestDatabase())
-            using (LocalServer server = new LocalServer(db))
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             {
                 Kinds(new object[] { 101, "看台票", 80, 0, "" }, new object[] { 102, "包厢票", 200, 0, "" });
                 FrmSaleTicket_AutoSeat_Print form = Open<FrmSaleTicket_AutoSeat_Print>();
@@ -203,7 +116,7 @@ namespace DotNet.WinForm.Tests
 
                 string orderno = Pay(db, form, 360m);
                 Assert.Equal(new Dictionary<string, int> { { "看台票", 2 }, { "包厢票", 1 } }, Tickets(db, orderno));
-                Assert.Equal("A102", (string)server.Order(orderno)["saleticketlist"][1]["idlist"][0]["PriceID"]);
+                Assert.Equal("A102", (string)server.Get("orders", orderno)["saleticketlist"][1]["idlist"][0]["PriceID"]);
                 form.Close();
             }
         }
@@ -212,7 +125,7 @@ namespace DotNet.WinForm.Tests
         public void RetailGoodsAreScannedByBarcodeAndOrderedThroughTheServer()
         {
             using (TestDatabase db = new TestDatabase())
-            using (LocalServer server = new LocalServer(db))
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             {
                 Kinds(new object[] { 111, "矿泉水", 3, 2, "6901001" }, new object[] { 112, "面包", 8, 4, "6901002" });
                 FrmSaleTicket_Pos_Print form = Open<FrmSaleTicket_Pos_Print>();
@@ -236,7 +149,7 @@ namespace DotNet.WinForm.Tests
         public void StoredValueCardsAreSoldThroughTheServerAndNoBuyerIsRefused()
         {
             using (TestDatabase db = new TestDatabase())
-            using (LocalServer server = new LocalServer(db))
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             {
                 Kinds(new object[] { 121, "100元储值卡", 100, 9, "" }, new object[] { 122, "200元储值卡", 200, 9, "" });
                 FrmSaleTicket_SVCard_Print form = Open<FrmSaleTicket_SVCard_Print>();

@@ -1,11 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
+using Newtonsoft.Json.Linq;
 
 namespace DotNet.WinForm.Tests
 {
@@ -86,6 +92,25 @@ namespace DotNet.WinForm.Tests
         public static int Count(TestDatabase db, string sql)
         {
             return Convert.ToInt32(db.Query(sql).Rows[0][0]);
+        }
+
+        /// <summary>
+        /// Pays the charge dialog (FrmChargeMoney or a dialog derived from it) in cash; returns
+        /// false for other windows (leaves them to the answerer). OK is clicked on the dialog's own
+        /// loop, so the answerer can close the messages it shows.
+        /// </summary>
+        public static bool PayCash(Form dialog)
+        {
+            FrmChargeMoney charge = dialog as FrmChargeMoney;
+            if (charge == null)
+            {
+                return false;
+            }
+            UC_PayWayMoney cash = Field<List<UC_PayWayMoney>>(charge, "UC_PayWayMoneyLst").First(u => u.PayWayID == "1");
+            cash.bSelected = true;
+            Call(charge, "PayWaySelect", cash, EventArgs.Empty);
+            charge.BeginInvoke((Action)(() => Field<Button>(charge, "btnOK").PerformClick()));
+            return true;
         }
 
         /// <summary>
@@ -193,6 +218,110 @@ namespace DotNet.WinForm.Tests
         {
             this.disposed = true;
             this.timer.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The local server stand-in (LocalServer.exe under mono: ticket server POSAction, locker
+    /// service, face terminal) on free ports, working on the test database; the program's
+    /// SystemInfo points at it (ServerIP, CZCOM and the settings given). Stopped on dispose.
+    /// </summary>
+    internal sealed class LocalServer : IDisposable
+    {
+        /// <summary>
+        /// Setting: the hotel day changes at noon (HotelBuildType, HotelBuildTime).
+        /// </summary>
+        public const string HotelDay = "HotelBuildType=0, HotelBuildTime='12:00:00'";
+
+        /// <summary>
+        /// Setting: the second ticket server (ServerIP2, HttpPort2) is this one too.
+        /// </summary>
+        public const string SecondServer = "ServerIP2='127.0.0.1', HttpPort2='{0}'";
+
+        /// <summary>
+        /// Setting: the tcp ports (ServerPort, TcpPort2) are this server's.
+        /// </summary>
+        public const string TcpPorts = "ServerPort='{1}', TcpPort2='{1}'";
+
+        /// <summary>
+        /// The http port.
+        /// </summary>
+        public readonly int Port = FreePort();
+
+        private readonly Process process;
+        private readonly string dataFile = Path.Combine(Path.GetTempPath(), "localserver-" + Guid.NewGuid().ToString("N") + ".json");
+
+        /// <summary>
+        /// Starts the server and waits until it listens, then writes the settings into SystemInfo:
+        /// each is a SystemInfo assignment in which {0} stands for the http port and {1} for the
+        /// tcp port (see <see cref="HotelDay"/>, <see cref="SecondServer"/>, <see cref="TcpPorts"/>).
+        /// </summary>
+        public LocalServer(TestDatabase db, params string[] settings)
+        {
+            int tcp = FreePort();
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LocalServer.exe");
+            this.process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --http " + this.Port + " --tcp " + tcp + " --data \"" + this.dataFile + "\" --db \"" + db.File + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            // It writes its one line once both ports listen.
+            this.process.StandardOutput.ReadLine();
+            string more = string.Concat(settings.Select(s => ", " + string.Format(s, this.Port, tcp)));
+            TestSupport.Exec("update SystemInfo set ServerIP='127.0.0.1', CZCOM='" + this.Port + "'" + more);
+        }
+
+        /// <summary>
+        /// The text the server answers at this path, or null when it answers with an error.
+        /// </summary>
+        public string Get(string path)
+        {
+            using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                try
+                {
+                    return client.DownloadString("http://127.0.0.1:" + this.Port + path);
+                }
+                catch (WebException)
+                {
+                    return null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads a record of one of the server's collections (orders, refunds, ...), or null.
+        /// </summary>
+        public JObject Get(string collection, string key)
+        {
+            string text = this.Get("/admin/" + collection + "/" + key);
+            return text == null ? null : JObject.Parse(text);
+        }
+
+        /// <summary>
+        /// Puts a record into one of the server's collections.
+        /// </summary>
+        public void Put(string collection, string key, JObject record)
+        {
+            using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                client.UploadString("http://127.0.0.1:" + this.Port + "/admin/" + collection + "/" + key, "PUT", record.ToString());
+            }
+        }
+
+        private static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            if (!this.process.HasExited)
+            {
+                this.process.Kill();
+            }
+            this.process.WaitForExit(5000);
+            File.Delete(this.dataFile);
         }
     }
 }

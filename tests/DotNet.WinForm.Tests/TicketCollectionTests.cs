@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
@@ -26,87 +21,6 @@ namespace DotNet.WinForm.Tests
     public class TicketCollectionTests
     {
         /// <summary>
-        /// The local server stand-in on free ports, working on the test database, written into
-        /// SystemInfo; stopped on dispose.
-        /// </summary>
-        private sealed class LocalServer : IDisposable
-        {
-            private readonly Process process;
-            private readonly string dataFile = Path.Combine(Path.GetTempPath(), "localserver-" + Guid.NewGuid().ToString("N") + ".json");
-            private readonly int port = FreePort();
-
-            public LocalServer(TestDatabase db)
-            {
-                int tcp = FreePort();
-                string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LocalServer.exe");
-                this.process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --http " + this.port + " --tcp " + tcp + " --data \"" + this.dataFile + "\" --db \"" + db.File + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-                for (int i = 0; i < 100; i++)
-                {
-                    try
-                    {
-                        using (new TcpClient("127.0.0.1", this.port))
-                        {
-                            break;
-                        }
-                    }
-                    catch (SocketException)
-                    {
-                        System.Threading.Thread.Sleep(100);
-                    }
-                }
-                Exec("update SystemInfo set ServerIP='127.0.0.1', CZCOM='" + this.port + "', ServerIP2='127.0.0.1', HttpPort2='" + this.port + "', ServerPort='" + tcp + "', TcpPort2='" + tcp + "'");
-            }
-
-            /// <summary>
-            /// Puts a record into one of the server's collections
-            /// </summary>
-            public void Put(string collection, string key, JObject record)
-            {
-                using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
-                {
-                    client.UploadString("http://127.0.0.1:" + this.port + "/admin/" + collection + "/" + key, "PUT", record.ToString());
-                }
-            }
-
-            /// <summary>
-            /// Reads a record back, or null
-            /// </summary>
-            public JObject Get(string collection, string key)
-            {
-                using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
-                {
-                    try
-                    {
-                        return JObject.Parse(client.DownloadString("http://127.0.0.1:" + this.port + "/admin/" + collection + "/" + key));
-                    }
-                    catch (WebException)
-                    {
-                        return null;
-                    }
-                }
-            }
-
-            private static int FreePort()
-            {
-                TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                return port;
-            }
-
-            public void Dispose()
-            {
-                if (!this.process.HasExited)
-                {
-                    this.process.Kill();
-                }
-                this.process.WaitForExit(5000);
-                File.Delete(this.dataFile);
-            }
-        }
-
-        /// <summary>
         /// This shop sells every kind; kinds 11 成人票 50.00 and 12 儿童票 30.00 (Code = Id) may be
         /// collected at the counter; this machine is registered as device 01.
         /// </summary>
@@ -116,23 +30,6 @@ namespace DotNet.WinForm.Tests
             Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, DuiHuanValibleCard, BuPiaoPrice, Shoprefundover, NoPrint, BindICCard, DeletionStateCode, Enabled) values (11, 11, '成人票', 50, 1, 5, 1, 0, 0, 0, 1)");
             Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, DuiHuanValibleCard, BuPiaoPrice, Shoprefundover, NoPrint, BindICCard, DeletionStateCode, Enabled) values (12, 12, '儿童票', 30, 1, 5, 1, 0, 0, 0, 1)");
             Exec("insert into tequip_ini (Code, CompterNM, nettype, DeletionStateCode) values ('01', '" + MachineInfo.GetComputerName() + "', 0, 0)");
-        }
-
-        /// <summary>
-        /// Pays the charge dialog in cash.
-        /// </summary>
-        private static bool PayCash(Form dialog)
-        {
-            FrmChargeMoney charge = dialog as FrmChargeMoney;
-            if (charge == null)
-            {
-                return false;
-            }
-            UC_PayWayMoney cash = Field<List<UC_PayWayMoney>>(charge, "UC_PayWayMoneyLst").First(u => u.PayWayID == "1");
-            cash.bSelected = true;
-            Call(charge, "PayWaySelect", cash, EventArgs.Empty);
-            charge.BeginInvoke((Action)(() => Field<Button>(charge, "btnOK").PerformClick()));
-            return true;
         }
 
         /// <summary>
@@ -203,7 +100,7 @@ namespace DotNet.WinForm.Tests
         public void OnlineOrderFromTheServerIsCollected()
         {
             using (TestDatabase db = new TestDatabase())
-            using (LocalServer server = new LocalServer(db))
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             using (Answerer answerer = new Answerer())
             {
                 Kinds();
@@ -239,7 +136,7 @@ namespace DotNet.WinForm.Tests
         public void ItineraryIsFetchedForAnOnlineOrderAndKeptWithThePickup()
         {
             using (TestDatabase db = new TestDatabase())
-            using (LocalServer server = new LocalServer(db))
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             {
                 Kinds();
                 Exec("update SystemInfo set QuanYuTong = 1");
@@ -308,7 +205,7 @@ namespace DotNet.WinForm.Tests
         public void ReissuesArePaidByScanCodeAndBadOrUsedCodesAreRefused()
         {
             using (TestDatabase db = new TestDatabase())
-            using (LocalServer server = new LocalServer(db))
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             {
                 Kinds();
                 Exec("update SystemInfo set MobilePayMaxTime = 30");
@@ -404,7 +301,7 @@ namespace DotNet.WinForm.Tests
         public void CollectedOnlineTicketsAreRefundedOnlineOnceEach()
         {
             using (TestDatabase db = new TestDatabase())
-            using (LocalServer server = new LocalServer(db))
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             {
                 Kinds();
                 server.Put("orders", "WS003", OnlineOrder("WS003"));
@@ -464,7 +361,7 @@ namespace DotNet.WinForm.Tests
         public void OnlineCancellationOfTwoTicketsIsRecordedOffline()
         {
             using (TestDatabase db = new TestDatabase())
-            using (LocalServer server = new LocalServer(db))
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             using (Answerer answerer = new Answerer())
             {
                 Kinds();
@@ -578,7 +475,7 @@ namespace DotNet.WinForm.Tests
         public void DispatchStoresThePrintTasksAndPrintsEachHere()
         {
             using (TestDatabase db = new TestDatabase())
-            using (LocalServer server = new LocalServer(db))
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             using (Answerer answerer = new Answerer())
             {
                 string bill = CateringBill();
