@@ -16,11 +16,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class HotelTests
     {
-        private static string Merchant
-        {
-            get { return "" + BaseSystemInfo.UserInfo.MerchantID; }
-        }
-
         /// <summary>
         /// Room type 大床房 (usual 300, Monday 280, special 350 on 2030-01-09), this workstation as
         /// terminal T01, rooms R101 and R102 with free calendar days 2030-01-07..2030-01-10.

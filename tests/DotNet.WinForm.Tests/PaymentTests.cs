@@ -17,11 +17,6 @@ namespace DotNet.WinForm.Tests
     /// </summary>
     public class PaymentTests
     {
-        private static string Merchant
-        {
-            get { return "" + BaseSystemInfo.UserInfo.MerchantID; }
-        }
-
         [Fact]
         public void CollectionBillIsKeptOnceForAnOrder()
         {

@@ -1,9 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
@@ -101,57 +99,42 @@ namespace DotNet.WinForm.Tests
         [Fact]
         public void TicketServerAndHotelPmsTestButtons()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string data = Path.GetTempFileName();
-            File.Delete(data);
-            Process server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LocalServer.exe") + "\" --http " + port + " --tcp " + (port + 1) + " --data \"" + data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            server.StandardOutput.ReadLine();
-            try
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db))
             {
-                using (new TestDatabase())
-                {
-                    FrmSystemInfo form = Open();
-                    // ticket server: POS logon through POSAction
-                    Field<Control>(form, "textBoxExtend50").Text = "http://127.0.0.1:" + port + "/api/Ticket/POSAction";
-                    Field<Control>(form, "Edt用户账号").Text = "pos01";
-                    Field<Control>(form, "Edt账号密码").Text = "123";
-                    Press(form, "buttonExtend41_Click");
-                    Assert.Equal(1000, (int)JObject.Parse(Field<Control>(form, "textBoxExtend49").Text)["head"]["code"]);
-                    Assert.Equal("pos01", (string)JObject.Parse(Field<Control>(form, "textBoxExtend38").Text)["usercode"]);
+                int port = server.Port;
+                FrmSystemInfo form = Open();
+                // ticket server: POS logon through POSAction
+                Field<Control>(form, "textBoxExtend50").Text = "http://127.0.0.1:" + port + "/api/Ticket/POSAction";
+                Field<Control>(form, "Edt用户账号").Text = "pos01";
+                Field<Control>(form, "Edt账号密码").Text = "123";
+                Press(form, "buttonExtend41_Click");
+                Assert.Equal(1000, (int)JObject.Parse(Field<Control>(form, "textBoxExtend49").Text)["head"]["code"]);
+                Assert.Equal("pos01", (string)JObject.Parse(Field<Control>(form, "textBoxExtend38").Text)["usercode"]);
 
-                    // hotel PMS: a wrong secret is refused, the right one logs on, settles and logs out
-                    new WebClient().UploadString("http://127.0.0.1:" + port + "/admin/xmsapp/app1", "{\"secret\":\"s3\"}");
-                    Field<Control>(form, "textBoxExtend27").Text = "http://127.0.0.1:" + port + "/xmsopen-web/rest";
-                    Field<Control>(form, "textBoxExtend28").Text = "app1";
-                    Field<Control>(form, "textBoxExtend31").Text = "H000127";
-                    Field<Control>(form, "textBoxExtend29").Text = "wrong";
-                    Press(form, "buttonExtend21_Click");
-                    Assert.False((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
-                    Field<Control>(form, "textBoxExtend29").Text = "s3";
-                    Press(form, "buttonExtend21_Click");
-                    JObject login = JObject.Parse(Field<Control>(form, "textBoxExtend34").Text);
-                    Assert.True((bool)login["success"]);
-                    Field<Control>(form, "textBoxExtend32").Text = (string)login["results"][0]["session"];
-                    Field<Control>(form, "textBoxExtend35").Text = "110101199001011234";
-                    Press(form, "buttonExtend23_Click");
-                    Assert.True((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
-                    Assert.Contains("110101199001011234", File.ReadAllText(data));
-                    Press(form, "buttonExtend22_Click");
-                    Assert.True((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
-                    // the session is closed: settling again is refused
-                    Press(form, "buttonExtend23_Click");
-                    Assert.False((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
-                    form.Close();
-                }
-            }
-            finally
-            {
-                server.Kill();
-                server.WaitForExit();
-                File.Delete(data);
+                // hotel PMS: a wrong secret is refused, the right one logs on, settles and logs out
+                new WebClient().UploadString("http://127.0.0.1:" + port + "/admin/xmsapp/app1", "{\"secret\":\"s3\"}");
+                Field<Control>(form, "textBoxExtend27").Text = "http://127.0.0.1:" + port + "/xmsopen-web/rest";
+                Field<Control>(form, "textBoxExtend28").Text = "app1";
+                Field<Control>(form, "textBoxExtend31").Text = "H000127";
+                Field<Control>(form, "textBoxExtend29").Text = "wrong";
+                Press(form, "buttonExtend21_Click");
+                Assert.False((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
+                Field<Control>(form, "textBoxExtend29").Text = "s3";
+                Press(form, "buttonExtend21_Click");
+                JObject login = JObject.Parse(Field<Control>(form, "textBoxExtend34").Text);
+                Assert.True((bool)login["success"]);
+                Field<Control>(form, "textBoxExtend32").Text = (string)login["results"][0]["session"];
+                Field<Control>(form, "textBoxExtend35").Text = "110101199001011234";
+                Press(form, "buttonExtend23_Click");
+                Assert.True((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
+                Assert.Contains("110101199001011234", File.ReadAllText(server.DataFile));
+                Press(form, "buttonExtend22_Click");
+                Assert.True((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
+                // the session is closed: settling again is refused
+                Press(form, "buttonExtend23_Click");
+                Assert.False((bool)JObject.Parse(Field<Control>(form, "textBoxExtend34").Text)["success"]);
+                form.Close();
             }
         }
     }

@@ -61,6 +61,14 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
+        /// The logged-on user's store (MerchantID) as text.
+        /// </summary>
+        public static string Merchant
+        {
+            get { return "" + DotNet.Utilities.BaseSystemInfo.UserInfo.MerchantID; }
+        }
+
+        /// <summary>
         /// Runs a statement on the business database.
         /// </summary>
         public static void Exec(string sql)
@@ -249,7 +257,10 @@ namespace DotNet.WinForm.Tests
         public readonly int Port = FreePort();
 
         private readonly Process process;
-        private readonly string dataFile = Path.Combine(Path.GetTempPath(), "localserver-" + Guid.NewGuid().ToString("N") + ".json");
+        /// <summary>
+        /// The file in which the server keeps what it is sent.
+        /// </summary>
+        public readonly string DataFile = Path.Combine(Path.GetTempPath(), "localserver-" + Guid.NewGuid().ToString("N") + ".json");
 
         /// <summary>
         /// Starts the server and waits until it listens, then writes the settings into SystemInfo:
@@ -260,7 +271,7 @@ namespace DotNet.WinForm.Tests
         {
             int tcp = FreePort();
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LocalServer.exe");
-            this.process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --http " + this.Port + " --tcp " + tcp + " --data \"" + this.dataFile + "\" --db \"" + db.File + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            this.process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --http " + this.Port + " --tcp " + tcp + " --data \"" + this.DataFile + "\" --db \"" + db.File + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             // It writes its one line once both ports listen.
             this.process.StandardOutput.ReadLine();
             string more = string.Concat(settings.Select(s => ", " + string.Format(s, this.Port, tcp)));
@@ -321,7 +332,7 @@ namespace DotNet.WinForm.Tests
                 this.process.Kill();
             }
             this.process.WaitForExit(5000);
-            File.Delete(this.dataFile);
+            File.Delete(this.DataFile);
         }
     }
 }
