@@ -49,30 +49,13 @@ namespace DotNet.Business.CardRW
 
         private void ReceiveLoop()
         {
-            byte[] buffer = new byte[4096];
-            int count = 0;
-            try
+            MeLuxHandReader.ReadFrames(this.socket, data =>
             {
-                while (true)
+                if (data.Length >= 6)
                 {
-                    int read = this.socket.Receive(buffer, count, buffer.Length - count, SocketFlags.None);
-                    if (read <= 0)
-                    {
-                        break;
-                    }
-                    count += read;
-                    int length;
-                    while (count >= 6 && count >= (length = Math.Max(6, (buffer[2] << 8) | buffer[3])))
-                    {
-                        this.Answer((buffer[4] << 8) | buffer[5], Encoding.ASCII.GetString(buffer, 6, length - 6));
-                        Array.Copy(buffer, length, buffer, 0, count - length);
-                        count -= length;
-                    }
+                    this.Answer((data[4] << 8) | data[5], Encoding.ASCII.GetString(data, 6, data.Length - 6));
                 }
-            }
-            catch (SocketException)
-            {
-            }
+            });
             this.socket.Close();
         }
 

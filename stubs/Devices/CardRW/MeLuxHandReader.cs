@@ -184,13 +184,22 @@ namespace DotNet.Business.CardRW
 
         private void ReceiveLoop(AsyncUserToken token)
         {
+            ReadFrames(token.ConnectSocket, data => this.Raise(msgType.MSG, token, data));
+            this.Drop(token);
+        }
+
+        /// <summary>
+        /// 按帧长度(第 3、4 字节, 至少 4)把连接上收到的字节分成整帧, 逐帧交出, 直到连接断开
+        /// </summary>
+        internal static void ReadFrames(Socket socket, Action<byte[]> onFrame)
+        {
             byte[] buffer = new byte[4096];
             int count = 0;
             try
             {
                 while (true)
                 {
-                    int read = token.ConnectSocket.Receive(buffer, count, buffer.Length - count, SocketFlags.None);
+                    int read = socket.Receive(buffer, count, buffer.Length - count, SocketFlags.None);
                     if (read <= 0)
                     {
                         break;
@@ -203,14 +212,13 @@ namespace DotNet.Business.CardRW
                         Array.Copy(buffer, data, length);
                         Array.Copy(buffer, length, buffer, 0, count - length);
                         count -= length;
-                        this.Raise(msgType.MSG, token, data);
+                        onFrame(data);
                     }
                 }
             }
             catch (SocketException)
             {
             }
-            this.Drop(token);
         }
 
         private void Drop(AsyncUserToken token)
