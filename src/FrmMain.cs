@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DotNet.Utilities;
 
@@ -129,7 +130,29 @@ namespace DotNet.WinForm
                 form.ShowDialog(this);
                 return;
             }
-            form.Show(this);
+            // 菜单以非模式打开: 退出、取消只设 DialogResult, 空闲且前面没有模式窗口时关闭它
+            EventHandler closeOnResult = null;
+            closeOnResult = (sender, e) =>
+            {
+                if (form.IsDisposed)
+                {
+                    Application.Idle -= closeOnResult;
+                }
+                else if (form.DialogResult != DialogResult.None && !Application.OpenForms.Cast<Form>().Any(f => f.Modal))
+                {
+                    form.Close();
+                    form.DialogResult = DialogResult.None;
+                }
+            };
+            Application.Idle += closeOnResult;
+            try
+            {
+                form.Show(this);
+            }
+            catch (ObjectDisposedException) when (form.IsDisposed)
+            {
+                // 界面在加载时自己关闭了(没有给出它要的单据)
+            }
         }
     }
 }
