@@ -24,6 +24,18 @@ namespace DotNet.WinForm
         #region 重写页面加载事件
         public override void FormOnLoad()
         {
+            // 菜单打开时没有销售单: 按销售单号取; 没有这张销售单时关闭
+            if (string.IsNullOrEmpty(Orderno))
+            {
+                FrmInputBox input = new FrmInputBox("请输入销售单号:");
+                if (input.ShowDialog() != DialogResult.OK || DBServiceHelper.tpaidformainService.GetEntity(UserInfo, input.inputText).Id == null)
+                {
+                    ListBoxAdd("没有这张销售单", true);
+                    this.Close();
+                    return;
+                }
+                Orderno = input.inputText;
+            }
             if (string.IsNullOrEmpty(Orderno))
             {
                 ListBoxAdd_Value = "销售单号为空，绑定介质失败";

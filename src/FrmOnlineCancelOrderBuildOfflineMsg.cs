@@ -27,13 +27,23 @@ namespace DotNet.WinForm
 
         public override void FormOnLoad()
         {
+            // 菜单打开时没有订单: 按订单号取; 没有这个订单时关闭
+            if (tbticketsaleEntity == null)
+            {
+                FrmInputBox input = new FrmInputBox("请输入订单号:");
+                tbticketsaleEntity = input.ShowDialog() == DialogResult.OK ? DBServiceHelper.tbticketsaleService.GetEntityBytb_ticketsale_id(UserInfo, input.inputText) : null;
+                if (tbticketsaleEntity == null || tbticketsaleEntity.Id == null)
+                {
+                    ListBoxAdd("没有这个订单", true);
+                    this.Close();
+                    return;
+                }
+            }
             ComboBoxSelect.GetPayWay(this.UserInfo, comboBox1, "");
 
             // Formatting the time and parsing it back drops the sub-second part, so the default
             // refund time is whole seconds.
             this.dateTimePicker1.Value = ConvertUtil.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-            // tbticketsaleEntity has to be set before the form loads, because both this method and
-            // LoadData read it without a null check.
             this.Edt票类名称.Text = tbticketsaleEntity.Tb_ticketsale_id;
             LoadData();
         }

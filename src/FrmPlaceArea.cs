@@ -19,12 +19,18 @@ namespace DotNet.WinForm
 
         public override void FormOnLoad()
         {
-            // Without a venue the form sets Cancel and returns before anything else is set up.
+            // 菜单打开时没有场馆: 按名称选一个已创建的场馆, 新建区域; 没有这个场馆时关闭
             if (tPlaceAdminEntity == null)
             {
-                this.ListBoxAdd_Value = "请先选择已创建场馆";
-                this.DialogResult = DialogResult.Cancel;
-                return;
+                FrmInputBox input = new FrmInputBox("请输入场馆名称:");
+                tPlaceAdminEntity = input.ShowDialog() == DialogResult.OK ? DotNet.Business.OneCard.DBServiceHelper.tPlaceAdminService.GetEntityBy("Name", input.inputText) : null;
+                if (tPlaceAdminEntity == null || tPlaceAdminEntity.Id == null)
+                {
+                    this.ListBoxAdd("请先选择已创建场馆", true);
+                    this.Close();
+                    return;
+                }
+                this.EditType = 1;
             }
 
             Edt场馆名称.Text = tPlaceAdminEntity.Name;

@@ -133,6 +133,20 @@ namespace DotNet.WinForm
         /// </summary>
         public override void FormOnLoad()
         {
+            // 菜单打开时没有场次: 按编号选一个场次, 场馆取它的场馆; 没有这个场次时关闭
+            if (string.IsNullOrEmpty(ActivitySessionID))
+            {
+                FrmInputBox input = new FrmInputBox("请输入场次编号:");
+                tActivitySession = input.ShowDialog() == DialogResult.OK ? DBServiceHelper.tActivitySessionService.GetEntity(UserInfo, input.inputText) : null;
+                if (tActivitySession == null || tActivitySession.Id == null)
+                {
+                    ListBoxAdd("没有这个场次", true);
+                    this.Close();
+                    return;
+                }
+                ActivitySessionID = tActivitySession.Id;
+                PlaceID = tActivitySession.PlaceID;
+            }
             // Session and venue entities are loaded first. The session supplies Bodate and names
             // for new seats, and the venue supplies the name and Id.
             tActivitySession = DBServiceHelper.tActivitySessionService.GetEntity(UserInfo, ActivitySessionID);

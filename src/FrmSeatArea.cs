@@ -29,7 +29,19 @@ namespace DotNet.WinForm
 
         public override void FormOnLoad()
         {
-
+            // 菜单打开时没有场馆: 按名称选一个已创建的场馆, 新建区域
+            if (tPlaceAdminEntity == null)
+            {
+                FrmInputBox input = new FrmInputBox("请输入场馆名称:");
+                tPlaceAdminEntity = input.ShowDialog() == DialogResult.OK ? DBServiceHelper.tPlaceAdminService.GetEntityBy("Name", input.inputText) : null;
+                if (tPlaceAdminEntity == null || tPlaceAdminEntity.Id == null)
+                {
+                    ListBoxAdd("请先选择已创建场馆", true);
+                    this.Close();
+                    return;
+                }
+                b可编辑坐席 = true;
+            }
             try
             {
                 if (GetSystemInfo().Code == "slh")

@@ -37,9 +37,16 @@ namespace DotNet.WinForm
         {
             try
             {
+                // 菜单打开时没有门票: 按票号取; 没有这张票时关闭
                 if (cardEntity == null)
                 {
-                    this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                    FrmInputBox input = new FrmInputBox("请输入票号:");
+                    cardEntity = input.ShowDialog() == DialogResult.OK ? DBServiceHelper.cardService.GetEntityBy("Cardno", input.inputText) : null;
+                }
+                if (cardEntity == null || cardEntity.Id == null)
+                {
+                    ListBoxAdd("没有这张门票", true);
+                    this.Close();
                     return;
                 }
                 string sqlStr = "select Name,ID from  t_PayWay where  isnull(DeletionStateCode,0) = 0 and DYDH=1 ";

@@ -1417,7 +1417,8 @@ namespace DotNet.WinForm
             this.menuStrip1.Font = new System.Drawing.Font("微软雅黑", 20F);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.btnAdd,
-            this.退押金ToolStripMenuItem});
+            this.退押金ToolStripMenuItem,
+            new System.Windows.Forms.ToolStripMenuItem("退出", null, (sender, e) => this.Close())});
             this.menuStrip1.Location = new System.Drawing.Point(0, 642);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1134, 43);

@@ -401,9 +401,9 @@ namespace DotNet.WinForm.Tests
             {
                 Exec("insert into tPlaceAdmin (Id, Name, DeletionStateCode) values ('P1', '大剧院', 0)");
                 tPlaceAdminEntity place = DBServiceHelper.tPlaceAdminService.GetEntity(null, "P1");
-                using (FrmPlaceArea form = new FrmPlaceArea { tPlaceAdminEntity = place, EditType = 1 })
+                answerer.Input = "大剧院";
+                using (FrmPlaceArea form = OpeningTests.Open<FrmPlaceArea>())
                 {
-                    form.Show();
                     Field<TextBox>(form, "Edt区域名称").Text = "一楼";
                     Field<TextBox>(form, "Edt坐席排数").Text = "2";
                     Field<TextBox>(form, "Edt坐席列数").Text = "3";
@@ -460,9 +460,9 @@ namespace DotNet.WinForm.Tests
                 Exec("insert into tPlaceAdmin (Id, Name, DeletionStateCode) values ('P1', '大剧院', 0)");
                 Exec("insert into tPlaceSeatType (Id, Name, PlaceID, Enabled, IsUseSeat, IColor, DeletionStateCode) values ('T1', '普通座', 'P1', 1, 1, 0, 0), ('T2', '站票', 'P1', 0, 0, 0, 0)");
                 tPlaceAdminEntity place = DBServiceHelper.tPlaceAdminService.GetEntity(null, "P1");
-                using (FrmSeatArea form = new FrmSeatArea { tPlaceAdminEntity = place })
+                answerer.Input = "大剧院";
+                using (FrmSeatArea form = OpeningTests.Open<FrmSeatArea>())
                 {
-                    form.Show();
                     Field<TextBox>(form, "Edt区域名称").Text = "池座";
                     Field<TextBox>(form, "Edt创建行数").Text = "3";
                     Field<TextBox>(form, "Edt创建列数").Text = "4";
@@ -508,11 +508,11 @@ namespace DotNet.WinForm.Tests
         public void SessionSeatAreasAreAddedEditedCopiedAndDeleted()
         {
             using (TestDatabase db = new TestDatabase())
-            using (Answerer answerer = new Answerer { Input = "C区" })
-            using (FrmPlanSeatDesign form = new FrmPlanSeatDesign("P1", "S1"))
+            using (Answerer answerer = new Answerer { Input = "S1" })
             {
                 SessionSetup();
-                form.Show();
+                FrmPlanSeatDesign form = OpeningTests.Open<FrmPlanSeatDesign>();
+                answerer.Input = "C区";
                 foreach (string area in new[] { "A区", "B区" })
                 {
                     Call(form, "btnadd_Click", null, EventArgs.Empty);
@@ -559,6 +559,7 @@ namespace DotNet.WinForm.Tests
                 Field<ComboBox>(form, "cbpricegroup").SelectedIndex = 0;
                 Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
                 Assert.Equal("请先创建坐席", form.ListBoxAdd_Value);
+                form.Close();
             }
         }
 

@@ -234,9 +234,12 @@ namespace DotNet.WinForm.Tests
             using (TestDatabase db = new TestDatabase())
             {
                 WristbandOrder();
-                FrmBindOtherMsg list = new FrmBindOtherMsg { Orderno = "100" };
-                list.Show();
-                Application.DoEvents();
+                Exec("insert into tpaidfor_main (Id, Totalmoney) values (100, 120)");
+                FrmBindOtherMsg list;
+                using (new Answerer(f => OpeningTests.Type(f, "100")))
+                {
+                    list = OpeningTests.Open<FrmBindOtherMsg>();
+                }
                 DataGridView tickets = Field<DataGridView>(list, "GridSFZ");
                 Assert.Equal(2, tickets.Rows.Count);
                 using (Answerer answerer = new Answerer())

@@ -362,15 +362,12 @@ namespace DotNet.WinForm.Tests
         {
             using (TestDatabase db = new TestDatabase())
             using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
-            using (Answerer answerer = new Answerer())
+            using (Answerer answerer = new Answerer(f => OpeningTests.Type(f, "WS004")))
             {
                 Kinds();
                 server.Put("orders", "WS004", OnlineOrder("WS004"));
                 string orderno = Collect(db, "WS004", false);
-                FrmOnlineCancelOrderBuildOfflineMsg form = new FrmOnlineCancelOrderBuildOfflineMsg();
-                form.tbticketsaleEntity = DBServiceHelper.tbticketsaleService.GetEntityBytb_ticketsale_id(BaseSystemInfo.UserInfo, "WS004");
-                form.Show();
-                Application.DoEvents();
+                FrmOnlineCancelOrderBuildOfflineMsg form = OpeningTests.Open<FrmOnlineCancelOrderBuildOfflineMsg>();
                 DataGridView grid = Field<DataGridView>(form, "dataGridViewExtend1");
                 Assert.Equal(3, grid.Rows.Count);
 

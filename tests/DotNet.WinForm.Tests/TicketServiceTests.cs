@@ -143,14 +143,11 @@ namespace DotNet.WinForm.Tests
         public void LostTicketIsReissuedUnderANewNumberForTheFee()
         {
             using (TestDatabase db = new TestDatabase())
-            using (Answerer answerer = new Answerer())
+            using (Answerer answerer = new Answerer(f => OpeningTests.Type(f, "T201")))
             {
                 Setup();
                 string order = Sell("T201", "T202");
-                FrmTicketBuPiao form = new FrmTicketBuPiao();
-                form.cardEntity = DBServiceHelper.cardService.GetEntityBy("Cardno", "T201");
-                form.Show();
-                Application.DoEvents();
+                FrmTicketBuPiao form = OpeningTests.Open<FrmTicketBuPiao>();
                 UC_PayWayMoney cash = Field<List<UC_PayWayMoney>>(form, "UC_PayWayMoneyLst").First(u => u.PayWayID == "1");
                 cash.bSelected = true;
                 Call(form, "PayWatSelect", cash, EventArgs.Empty);
