@@ -33,14 +33,15 @@ namespace DotNet.WinForm
             this.grdSelect.AllowUserToDeleteRows = false;
             this.grdSelect.RowHeadersVisible = false;
             this.grdSelect.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            Button btnConfirm = new Button() { Text = "确定", Anchor = AnchorStyles.Right | AnchorStyles.Top, Location = new Point(290, 8), Width = 75 };
-            Button btnCancel = new Button() { Text = "取消", Anchor = AnchorStyles.Right | AnchorStyles.Top, Location = new Point(375, 8), Width = 75, DialogResult = DialogResult.Cancel };
-            btnConfirm.Click += new EventHandler(this.btnConfirm_Click);
             Panel pnlButton = new Panel() { Dock = DockStyle.Bottom, Height = 40 };
-            pnlButton.Controls.Add(btnConfirm);
-            pnlButton.Controls.Add(btnCancel);
             this.Controls.Add(this.grdSelect);
             this.Controls.Add(pnlButton);
+            // 面板停靠后已有窗体的宽度, 按钮按它摆放, 靠右锚定才留在窗体里
+            Button btnConfirm = new Button() { Text = "确定", Anchor = AnchorStyles.Right | AnchorStyles.Top, Location = new Point(pnlButton.Width - 170, 8), Width = 75 };
+            Button btnCancel = new Button() { Text = "取消", Anchor = AnchorStyles.Right | AnchorStyles.Top, Location = new Point(pnlButton.Width - 85, 8), Width = 75, DialogResult = DialogResult.Cancel };
+            btnConfirm.Click += new EventHandler(this.btnConfirm_Click);
+            pnlButton.Controls.Add(btnConfirm);
+            pnlButton.Controls.Add(btnCancel);
             this.AcceptButton = btnConfirm;
             this.CancelButton = btnCancel;
         }
@@ -101,6 +102,19 @@ namespace DotNet.WinForm
                 column.ReadOnly = column.DataPropertyName != BaseBusinessLogic.SelectedColumn;
                 column.HeaderText = index >= 0 ? this.showColumns[index + 1] : "选择";
             }
+        }
+
+        /// <summary>
+        /// 回车即确定 (列表自己会把回车当作换行)
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Enter)
+            {
+                this.btnConfirm_Click(this, EventArgs.Empty);
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>

@@ -17,8 +17,8 @@ namespace DotNet.WinForm
         {
             Name = "FrmImportOrganize";
             Text = "导入组织机构数据";
-            // Only these four columns are checked up front; "备注" is read too and must also exist.
-            needExistColumnName = new string[] { "编号", "名称", "有效", "内部组织" };
+            // Every column read below is checked up front (and so is in the saved template).
+            needExistColumnName = new string[] { "编号", "名称", "有效", "备注", "内部组织" };
             importTemplate = "ImportOrganizeTemplate";
         }
         protected override BaseEntity Convert2Entity(DataRow dr)

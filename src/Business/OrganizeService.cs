@@ -13,7 +13,7 @@ namespace DotNet.Business
     public class OrganizeService : BaseService
     {
         /// <summary>
-        /// 新增组织机构; 编号不能重复
+        /// 新增组织机构; 编号不能重复. 没有上级、没写类别的 (导入组织机构的表没有这两列) 是公司
         /// </summary>
         /// <returns>新组织机构的主键</returns>
         public string Add(BaseUserInfo userInfo, BaseOrganizeEntity entity, out string statusCode, out string statusMessage)
@@ -22,7 +22,7 @@ namespace DotNet.Business
             parameters.Add("@ParentId", entity.ParentId);
             parameters.Add("@Code", entity.Code);
             parameters.Add("@FullName", entity.FullName);
-            parameters.Add("@CategoryCode", entity.CategoryCode);
+            parameters.Add("@CategoryCode", string.IsNullOrEmpty(entity.CategoryCode) && string.IsNullOrEmpty(entity.ParentId) ? "Company" : entity.CategoryCode);
             parameters.Add("@IsInnerOrganize", entity.IsInnerOrganize ?? 1);
             parameters.Add("@Enabled", entity.Enabled ?? 1);
             parameters.Add("@DeletionStateCode", entity.DeletionStateCode ?? 0);

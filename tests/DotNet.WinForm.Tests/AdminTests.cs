@@ -148,5 +148,108 @@ namespace DotNet.WinForm.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// 角色数据权限, 公司 tab: two imported organisations picked in 选择公司 (its 确定 inside the
+        /// window, Enter confirms; Enter with none picked is refused) are granted and shown on reopen.
+        /// </summary>
+        [Fact]
+        public void RolePermissionScopeGrantsTwoImportedCompanies()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                using (FrmImportOrganize import = new FrmImportOrganize())
+                {
+                    import.Show();
+                    Import(import, WriteSheet(".xls", new[] { "编号", "名称", "有效", "备注", "内部组织" },
+                        new[] { "Org01", "一分公司", "1", "", "1" },
+                        new[] { "Org02", "合作单位", "1", "", "0" }));
+                }
+                using (FrmRolePermissionScope form = new FrmRolePermissionScope(BaseSystemInfo.UserInfo, "1"))
+                {
+                    form.Show();
+                    DevExpress.XtraTab.XtraTabControl tabs = Field<DevExpress.XtraTab.XtraTabControl>(form, "tcResource");
+                    tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "tpOrganize");
+                    List<string> listed = new List<string>();
+                    bool inside = false;
+                    using (OwnerAnswerer answerer = new OwnerAnswerer(form, dialog =>
+                    {
+                        if (!(dialog is FrmCompanySelect))
+                        {
+                            return false;
+                        }
+                        Button confirm = dialog.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).First(b => b.Text == "确定");
+                        inside = dialog.ClientRectangle.Contains(dialog.RectangleToClient(confirm.RectangleToScreen(confirm.ClientRectangle)));
+                        dialog.BeginInvoke((Action)(() =>
+                        {
+                            Message enter = new Message();
+                            Call(dialog, "ProcessCmdKey", enter, Keys.Enter);
+                            DataTable companies = Field<DataTable>(dialog, "dtSelect");
+                            listed.AddRange(companies.Rows.Cast<DataRow>().Select(r => r["FullName"].ToString()));
+                            foreach (DataRow row in companies.Select("Code LIKE 'Org%'"))
+                            {
+                                row[BaseBusinessLogic.SelectedColumn] = true;
+                            }
+                            Call(dialog, "ProcessCmdKey", enter, Keys.Enter);
+                        }));
+                        return true;
+                    }))
+                    {
+                        Call(form, "btnAdd_Click", form, EventArgs.Empty);
+                        Assert.Contains(answerer.Seen, s => s.Contains("请至少选择一条记录"));
+                    }
+                    Assert.True(inside);
+                    Assert.Equal(new HashSet<string> { "本公司", "一分公司", "合作单位" }, new HashSet<string>(listed));
+                }
+                using (FrmRolePermissionScope again = new FrmRolePermissionScope(BaseSystemInfo.UserInfo, "1"))
+                {
+                    again.Show();
+                    DataTable shown = Field<DataTable>(again, "OrganizeList");
+                    Assert.Equal(new HashSet<string> { "一分公司", "合作单位" }, new HashSet<string>(shown.Rows.Cast<DataRow>().Select(r => r["FullName"].ToString())));
+                }
+            }
+        }
+
+        /// <summary>
+        /// 大头笔设置 (FrmAreaRouteMarkEdit) for a destination: 确定 with nothing changed is refused;
+        /// the marks typed for its two areas are saved and shown again on reopen.
+        /// </summary>
+        [Fact]
+        public void AreaRouteMarksOfADestinationAreSavedAndShownAgain()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                db.Query("INSERT INTO BaseArea (Id, ParentId, FullName, SortCode) VALUES (10, NULL, '浙江省', 1), (11, 10, '杭州市', 1), (12, 10, '宁波市', 2), (13, 11, '西湖区', 1)");
+                using (FrmAreaRouteMarkEdit form = new FrmAreaRouteMarkEdit { AreaId = "10" })
+                {
+                    form.Show();
+                    DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(form, "grdRole").Controls.OfType<DataGridView>().First();
+                    Assert.Equal(new[] { "杭州市", "宁波市" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "AreaName").Value.ToString()));
+                    DevExpress.XtraEditors.SimpleButton confirm = Field<DevExpress.XtraEditors.SimpleButton>(form, "btnConfirm");
+                    using (OwnerAnswerer answerer = new OwnerAnswerer(form))
+                    {
+                        confirm.PerformClick();
+                        Application.DoEvents();
+                        Assert.Contains(answerer.Seen, s => s.Contains("没有修改任何数据"));
+                    }
+                    Assert.True(form.Visible);
+                    foreach (DataGridViewRow row in grid.Rows)
+                    {
+                        grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "Mark");
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = row.Index == 0 ? "杭州转" : "甬";
+                        grid.EndEdit();
+                    }
+                    confirm.Focus();
+                    confirm.PerformClick();
+                }
+                Assert.Equal("杭州转,甬", string.Join(",", db.Query("SELECT Mark FROM BaseAreaRouteMark WHERE AreaId = 10 ORDER BY RouteAreaId").Rows.Cast<DataRow>().Select(r => r[0].ToString())));
+                using (FrmAreaRouteMarkEdit again = new FrmAreaRouteMarkEdit { AreaId = "10" })
+                {
+                    again.Show();
+                    Assert.Equal("杭州转", Field<DevExpress.XtraGrid.Views.Grid.GridView>(again, "grvArea").GetRowCellValue(0, "Mark"));
+                }
+            }
+        }
     }
 }
