@@ -104,8 +104,8 @@ namespace DotNet.WinForm.Tests
             {
                 int port = server.Port;
                 FrmSystemInfo form = Open();
-                // ticket server: POS logon through POSAction
-                Field<Control>(form, "textBoxExtend50").Text = "http://127.0.0.1:" + port + "/api/Ticket/POSAction";
+                // ticket server: POS logon through POSAction, at the screen's own address (localhost) on the server's port
+                Field<Control>(form, "textBoxExtend50").Text = Field<Control>(form, "textBoxExtend50").Text.Replace(":9002/", ":" + port + "/");
                 Field<Control>(form, "Edt用户账号").Text = "pos01";
                 Field<Control>(form, "Edt账号密码").Text = "123";
                 Press(form, "buttonExtend41_Click");

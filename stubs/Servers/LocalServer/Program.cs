@@ -69,6 +69,7 @@ namespace LocalServer
             }
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + httpPort + "/");
+            listener.Prefixes.Add("http://localhost:" + httpPort + "/");
             listener.Start();
             TcpListener tcp = new TcpListener(IPAddress.Loopback, tcpPort);
             tcp.Start();
