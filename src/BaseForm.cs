@@ -340,6 +340,21 @@ namespace DotNet.WinForm
         }
 
         /// <summary>
+        /// 处理异常: 记日志并提示; message 不为空时提示它, 否则提示异常的消息
+        /// </summary>
+        public void ProcessException(Exception exception, string message)
+        {
+            if (string.IsNullOrEmpty(message))
+            {
+                this.ProcessException(exception);
+                return;
+            }
+            LogUtil.WriteException(exception);
+            this.Cursor = Cursors.Default;
+            MessageBox.Show(message, AppMessage.MSG0000, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
         /// 添加一条消息: 都记日志, showMessage 为 true 时提示给操作员 (设备线程的消息转到界面线程)
         /// </summary>
         /// <param name="message">消息</param>

@@ -33,6 +33,14 @@ namespace DotNet.WinForm
         private Label lblFullName;
         private TextEdit txtFullName;
 
+        /// <summary>
+        /// 大头笔设置
+        /// </summary>
+        public FrmAreaRouteMarkEdit()
+        {
+            this.InitializeComponent();
+        }
+
         public string AreaId
         {
             get

@@ -70,6 +70,20 @@ namespace DotNet.Business
         }
 
         /// <summary>
+        /// 检查至少修改了一行; 没有修改时提示
+        /// </summary>
+        /// <param name="dt">数据表</param>
+        public static bool CheckInputModifyAnyOne(DataTable dt)
+        {
+            if (dt != null && dt.GetChanges() != null)
+            {
+                return true;
+            }
+            LoadingUtil.ShowInformationMessage("没有修改任何数据。", AppMessage.MSG0000);
+            return false;
+        }
+
+        /// <summary>
         /// 服务器数据库的列名为大写时(Oracle 及远程服务), 网格列绑定的字段名也改为大写
         /// </summary>
         /// <param name="gridView">网格</param>

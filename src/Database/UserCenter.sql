@@ -118,6 +118,18 @@ CREATE TABLE BaseArea (
     SortCode INTEGER
 );
 
+-- 大头笔: 目的地(AreaId)下一级各区域(RouteAreaId)的分拣标记
+CREATE TABLE BaseAreaRouteMark (
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
+    AreaId INTEGER,
+    RouteAreaId INTEGER,
+    Mark TEXT,
+    Description TEXT,
+    DeletionStateCode INTEGER DEFAULT 0,
+    CreateOn TEXT,
+    CreateUserId TEXT
+);
+
 -- 选项明细: 按选项编号(ItemsCode, 如 Duty、DeviceType)分组
 CREATE TABLE BaseItemDetails (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -171,7 +183,6 @@ INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, Deletion
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (2, 'FrmSeatArea', '区域座位设计', 'FrmSeatArea', 1, 0, 23);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (2, 'FrmPlanSeatDesign', '场次座位管理', 'FrmPlanSeatDesign', 1, 0, 24);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (2, 'FrmPlanSeatAreaNew', '新建场次区域', 'FrmPlanSeatAreaNew', 1, 0, 25);
-INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (2, 'FrmAreaRouteMarkEdit', '目的地大头笔', 'FrmAreaRouteMarkEdit', 1, 0, 26);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (3, 'FrmLockerRent', '储物柜租用', 'FrmLockerRent', 1, 0, 27);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (3, 'FrmLockerOpenRecord', '储物柜开箱记录', 'FrmLockerOpenRecord', 1, 0, 28);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (3, 'FrmTrackUserRent', '储物柜租用记录', 'FrmTrackUserRent', 1, 0, 29);
