@@ -53,11 +53,27 @@ namespace DotNet.Business.OneCard
             foreach (ticketpaywayEntity payway in payways)
             {
                 payway.SetValue("Orderno", orderNo);
-                if (payway.UseDate == null)
-                {
-                    payway.UseDate = now;
-                }
+                StampPayway(payway, now);
                 Save(userInfo, DBServiceHelper.ticketpaywayService, payway);
+            }
+        }
+
+        /// <summary>
+        /// 收款记录没有的日期记为当时: 使用日期、收款日期 (Add_date, 报表按它统计收款) 与游玩日期 (Bodate)
+        /// </summary>
+        public static void StampPayway(ticketpaywayEntity payway, DateTime now)
+        {
+            if (payway.UseDate == null)
+            {
+                payway.UseDate = now;
+            }
+            if (payway.Add_date == null)
+            {
+                payway.Add_date = now;
+            }
+            if (payway.Bodate == null)
+            {
+                payway.Bodate = now.Date;
             }
         }
 

@@ -330,8 +330,8 @@ namespace LocalServer
                     {
                         if (pay[0] != null && pay[0] != "0" && decimal.Parse(pay[1]) != 0)
                         {
-                            run("insert into ticketpayway (Orderno, TPayWayid, Rec_money, JieSuanMoney, Paidtype, BillType, PayType, OperateOrder, SaleDate, UseDate, Userid, TerminalNum, Windowsno, Enabled, DeletionStateCode) values (@order, @pay, @money, @money, @paidtype, 0, 0, 1, @now, @now, @user, @device, '0', 1, 0)",
-                                new object[] { "@order", orderno, "@pay", pay[0], "@money", decimal.Parse(pay[1]), "@paidtype", (int?)buy["paidtype"] ?? 0, "@now", now, "@user", userId, "@device", deviceno });
+                            run("insert into ticketpayway (Orderno, TPayWayid, Rec_money, JieSuanMoney, Paidtype, BillType, PayType, OperateOrder, Add_date, Bodate, SaleDate, UseDate, Userid, TerminalNum, Windowsno, Enabled, DeletionStateCode) values (@order, @pay, @money, @money, @paidtype, 0, 0, 1, @now, @today, @now, @now, @user, @device, '0', 1, 0)",
+                                new object[] { "@order", orderno, "@pay", pay[0], "@money", decimal.Parse(pay[1]), "@paidtype", (int?)buy["paidtype"] ?? 0, "@now", now, "@today", now.Date, "@user", userId, "@device", deviceno });
                         }
                     }
                     JArray tickets = new JArray();

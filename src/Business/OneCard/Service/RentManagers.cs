@@ -254,10 +254,7 @@ namespace DotNet.Business.OneCard
                 foreach (ticketpaywayEntity payway in payways)
                 {
                     payway.SetValue("Orderno", orderNo);
-                    if (payway.UseDate == null)
-                    {
-                        payway.UseDate = now;
-                    }
+                    OneCardHelper.StampPayway(payway, now);
                     string paywayId = OneCardHelper.Save(userInfo, DBServiceHelper.ticketpaywayService, payway);
                     if (payInfo != null && payInfo.Id != null && payway == payways[0])
                     {
@@ -429,10 +426,7 @@ namespace DotNet.Business.OneCard
                     {
                         backMoney.ticketpaywayEntity.SetValue("Orderno", orderNo);
                     }
-                    if (backMoney.ticketpaywayEntity.UseDate == null)
-                    {
-                        backMoney.ticketpaywayEntity.UseDate = DateTime.Now;
-                    }
+                    OneCardHelper.StampPayway(backMoney.ticketpaywayEntity, DateTime.Now);
                     paywayId = DBServiceHelper.ticketpaywayService.Insert(userInfo, backMoney.ticketpaywayEntity);
                 }
                 if (backMoney.tPayInfoEntity != null)

@@ -161,10 +161,7 @@ namespace DotNet.Business.OneCard
                 {
                     ticketpaywayEntity payway = pair.Key;
                     payway.SetValue("Orderno", backId);
-                    if (payway.UseDate == null)
-                    {
-                        payway.UseDate = now;
-                    }
+                    OneCardHelper.StampPayway(payway, now);
                     string paywayId = DBServiceHelper.ticketpaywayService.Insert(userInfo, payway);
                     if (pair.Value != null)
                     {
