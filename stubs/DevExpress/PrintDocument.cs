@@ -6,7 +6,9 @@ namespace DevExpress.XtraPrinting
     using System;
     using System.Collections.Generic;
     using System.Drawing;
+    using System.Drawing.Imaging;
     using System.Drawing.Printing;
+    using System.IO;
     using System.Linq;
     using System.Windows.Forms;
     using DevExpress.XtraCharts;
@@ -212,6 +214,45 @@ namespace DevExpress.XtraPrinting
                 lines.Add(new Line { Image = image, Height = image.Height * scale, Widths = new[] { image.Width * scale } });
                 lines.Add(new Line { Height = lineHeight });
             }
+        }
+
+        /// <summary>
+        /// 把一页画成图片（每百分之一英寸一个像素）
+        /// </summary>
+        public Bitmap DrawPageImage(int index)
+        {
+            Bitmap image = new Bitmap(this.pageBounds.Width, this.pageBounds.Height);
+            image.SetResolution(100, 100);
+            using (Graphics g = Graphics.FromImage(image))
+            {
+                g.Clear(Color.White);
+                this.DrawPage(g, index);
+            }
+            return image;
+        }
+
+        /// <summary>
+        /// 打印到默认打印机; 没有安装打印机时把各页存成 PNG, 放在程序目录的 Print 文件夹里, 返回该文件夹
+        /// </summary>
+        public string PrintOrSave()
+        {
+            if (PrinterSettings.InstalledPrinters.Count > 0)
+            {
+                this.Print();
+                return null;
+            }
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Print");
+            Directory.CreateDirectory(folder);
+            string stamp = DateTime.Now.ToString("yyyyMMddHHmmssfff");
+            this.Paginate();
+            for (int i = 0; i < this.PageCount; i++)
+            {
+                using (Bitmap image = this.DrawPageImage(i))
+                {
+                    image.Save(Path.Combine(folder, stamp + "-" + (i + 1) + ".png"), ImageFormat.Png);
+                }
+            }
+            return folder;
         }
 
         /// <summary>

@@ -335,7 +335,7 @@ namespace DevExpress.XtraPrinting
         /// </summary>
         public void Print()
         {
-            this.CreatePrintDocument().Print();
+            this.CreatePrintDocument().PrintOrSave();
         }
 
         private GridPrintDocument CreatePrintDocument()
@@ -354,7 +354,7 @@ namespace DevExpress.XtraPrinting.Preview
     using System.Windows.Forms;
 
     /// <summary>
-    /// 打印预览窗体：把文档的每一页画成图片依次列出，可打印到默认打印机
+    /// 打印预览窗体：把文档的每一页画成图片依次列出，可打印到默认打印机（没有打印机时各页存为 PNG）
     /// </summary>
     public class PrintPreviewFormEx : Form
     {
@@ -394,15 +394,8 @@ namespace DevExpress.XtraPrinting.Preview
             Size size = this.Document.PageSize;
             for (int i = 0; i < this.Document.PageCount; i++)
             {
-                Bitmap image = new Bitmap(size.Width, size.Height);
-                image.SetResolution(100, 100);
-                using (Graphics g = Graphics.FromImage(image))
-                {
-                    g.Clear(Color.White);
-                    this.Document.DrawPage(g, i);
-                }
                 PictureBox page = new PictureBox();
-                page.Image = image;
+                page.Image = this.Document.DrawPageImage(i);
                 page.Size = size;
                 page.Margin = new Padding(10);
                 this.pagesPanel.Controls.Add(page);
@@ -413,11 +406,15 @@ namespace DevExpress.XtraPrinting.Preview
         {
             try
             {
-                this.Document.Print();
+                string folder = this.Document.PrintOrSave();
+                if (folder != null)
+                {
+                    MessageBox.Show(this, "没有安装打印机, 各页已存为图片: " + folder, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
             }
             catch (InvalidPrinterException exception)
             {
-                MessageBox.Show(exception.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, exception.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
     }

@@ -111,7 +111,14 @@ namespace ZWPrint
                             panel.Controls.Add(new PictureBox { Image = image, Size = image.Size });
                         }
                         ToolStrip toolStrip = new ToolStrip();
-                        toolStrip.Items.Add("打印", null, (s, e) => document.Print());
+                        toolStrip.Items.Add("打印", null, (s, e) =>
+                        {
+                            string folder = Output(document, pages, printerName);
+                            if (folder != null)
+                            {
+                                MessageBox.Show(dialog, "没有安装打印机, 各页已存为图片: " + folder, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            }
+                        });
                         dialog.Controls.Add(panel);
                         dialog.Controls.Add(toolStrip);
                         dialog.Text = title;
@@ -119,28 +126,38 @@ namespace ZWPrint
                         dialog.ShowDialog();
                     }
                 }
-                else if (PrinterSettings.InstalledPrinters.Count == 0)
-                {
-                    // 没有打印机: 各页存成图片, 放在程序目录的 Print 文件夹里
-                    string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Print");
-                    Directory.CreateDirectory(folder);
-                    int n = 0;
-                    foreach (Bitmap image in Pages(document, pages))
-                    {
-                        image.Save(Path.Combine(folder, DateTime.Now.ToString("yyyyMMddHHmmssfff") + "-" + (++n) + ".png"), ImageFormat.Png);
-                        image.Dispose();
-                    }
-                }
                 else
                 {
-                    if (!string.IsNullOrEmpty(printerName))
-                    {
-                        document.PrinterSettings.PrinterName = printerName;
-                    }
-                    document.Print();
+                    Output(document, pages, printerName);
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// 打印到指定 (或默认) 打印机; 没有打印机时各页存成图片, 放在程序目录的 Print 文件夹里, 返回该文件夹
+        /// </summary>
+        private static string Output(PrintDocument document, TablePages pages, string printerName)
+        {
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Print");
+                Directory.CreateDirectory(folder);
+                string stamp = DateTime.Now.ToString("yyyyMMddHHmmssfff");
+                int n = 0;
+                foreach (Bitmap image in Pages(document, pages))
+                {
+                    image.Save(Path.Combine(folder, stamp + "-" + (++n) + ".png"), ImageFormat.Png);
+                    image.Dispose();
+                }
+                return folder;
+            }
+            if (!string.IsNullOrEmpty(printerName))
+            {
+                document.PrinterSettings.PrinterName = printerName;
+            }
+            document.Print();
+            return null;
         }
 
         /// <summary>
