@@ -434,7 +434,7 @@ namespace DotNet.WinForm
 			this.gridColumn339.Name = "gridColumn339";
 			this.gridColumn339.OptionsColumn.AllowEdit = false;
 			this.gridColumn339.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "结算金额", "{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "销售数", "{0}")});
 			this.gridColumn339.Visible = true;
 			this.gridColumn339.VisibleIndex = 4;
 			this.gridColumn339.Width = 112;
