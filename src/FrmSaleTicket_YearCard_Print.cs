@@ -21,9 +21,6 @@ namespace DotNet.WinForm
         public FrmSaleTicket_YearCard_Print()
         {
             InitializeComponent();
-            // The pre-printed number tab is detached at startup, so its grid stays empty unless it
-            // is re-parented elsewhere.
-            tabPage4.Parent = null;
         }
         public override void FormOnLoad()
         {

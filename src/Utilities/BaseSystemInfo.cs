@@ -196,14 +196,14 @@ namespace DotNet.Utilities
         public static int HandReaderPort = 9003;
 
         /// <summary>
-        /// 订单打印模板
+        /// 订单打印模板 (默认为初始数据里的销售小票模板)
         /// </summary>
-        public static string OrderPrint = string.Empty;
+        public static string OrderPrint = "1002";
 
         /// <summary>
-        /// 退单打印模板
+        /// 退单打印模板 (默认为初始数据里的退票小票模板)
         /// </summary>
-        public static string OrderBackPrint = string.Empty;
+        public static string OrderBackPrint = "1005";
 
         /// <summary>
         /// 支付证书路径(相对程序目录)

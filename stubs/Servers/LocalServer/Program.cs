@@ -293,7 +293,8 @@ namespace LocalServer
         /// the program's own sale does (tpaidformainService.SaveNew2): the sale (tpaidfor_main),
         /// its payments (ticketpayway), one ticket per item or one for the line when oneout is 1
         /// (card, number = kind prefix + yyMMdd + 6-digit serial), its entitlements per scenic
-        /// spot (t_Card_ResCount) and sale records (t_card_saled), all in one transaction. The
+        /// spot (t_Card_ResCount) and sale records (t_card_saled), a stored-value card's balance
+        /// (VIPMode 9: price + bonus, in card.Lastmoney and ticketmoneyList), all in one transaction. The
         /// order number and the tickets go back in the reply (orderno, TicketList).
         /// Returns null, or why the order is refused.
         /// </summary>
@@ -341,7 +342,8 @@ namespace LocalServer
                         int salenum = (int?)line["salenum"] ?? 0;
                         string kindName, prefix;
                         int vipMode;
-                        using (SqliteCommand command = new SqliteCommand("select Name, ifnull(Charstart, ''), ifnull(VIPMode, 0) from ticket_kind where Id = @kind and ifnull(DeletionStateCode, 0) = 0", connection, transaction))
+                        decimal balance;
+                        using (SqliteCommand command = new SqliteCommand("select Name, ifnull(Charstart, ''), ifnull(VIPMode, 0), ifnull(TicketPrice, 0) + ifnull(BuPiaoPrice, 0) from ticket_kind where Id = @kind and ifnull(DeletionStateCode, 0) = 0", connection, transaction))
                         {
                             command.Parameters.AddWithValue("@kind", kindId);
                             using (SqliteDataReader reader = command.ExecuteReader())
@@ -354,6 +356,8 @@ namespace LocalServer
                                 kindName = reader.GetValue(0).ToString();
                                 prefix = reader.GetValue(1).ToString() + now.ToString("yyMMdd");
                                 vipMode = Convert.ToInt32(reader.GetValue(2));
+                                // 储值消费卡 (VIPMode 9) 含卡余额: 售价加赠送金额
+                                balance = vipMode == 9 ? Convert.ToDecimal(reader.GetValue(3)) : 0;
                             }
                         }
                         decimal price = (decimal?)line["price"] ?? 0;
@@ -368,16 +372,22 @@ namespace LocalServer
                             JObject id = oneout == 1 || n >= ids.Count ? null : (JObject)ids[n];
                             string idno = oneout == 1 ? string.Join(",", ids.Select(i => (string)i["idno"])) : (string)id?["idno"];
                             string idname = oneout == 1 ? string.Join(",", ids.Select(i => (string)i["idname"])) : (string)id?["idname"];
-                            run("insert into card (Cardno, Labno, Logiccardno, Kind_no, KindName, Orderno, Name, Subject, Price, Price2, Orgprice, Saletimes, Rec_money, Will_money, YouHuiMoney, Yajin, Backmoney, Makedate, BuildDate, Premakedate, Usedate, Bodate, Starttime, Endtime, Makeuser, CardStatus, Condition, Paidtype, BillType, Socialno, Idnolist, Idnamelist, IDCount, VIPMode, MediumType, Enabled, DeletionStateCode, CreateOn, CreateUserId) values (@card, @card, '', @kind, @kindName, @order, '售票', @subject, @price, @price, @price, @times, @money, @money, 0, @yajin, 0, @now, @now, @now, @now, @today, @now, @end, @user, 0, 0, @paidtype, 0, @social, @idno, @idname, @idcount, @vip, 1, 1, 0, @now, @user)",
-                                new object[] { "@card", cardno, "@kind", kindId, "@kindName", kindName, "@order", orderno, "@subject", (string)line["Subject"], "@price", price, "@times", times, "@money", price * times, "@yajin", (decimal?)line["yajin"] ?? 0, "@now", now, "@today", now.Date, "@end", end, "@user", userId, "@paidtype", (int?)buy["paidtype"] ?? 0, "@social", (string)buy["SocialNO"], "@idno", idno, "@idname", idname, "@idcount", oneout == 1 ? ids.Count : (id == null ? 0 : 1), "@vip", vipMode });
+                            run("insert into card (Cardno, Labno, Logiccardno, Kind_no, KindName, Orderno, Name, Subject, Price, Price2, Orgprice, Saletimes, Rec_money, Will_money, YouHuiMoney, Yajin, Backmoney, Makedate, BuildDate, Premakedate, Usedate, Bodate, Starttime, Endtime, Makeuser, CardStatus, Condition, Paidtype, BillType, Socialno, Idnolist, Idnamelist, IDCount, VIPMode, MediumType, Enabled, DeletionStateCode, CreateOn, CreateUserId, Lastmoney) values (@card, @card, '', @kind, @kindName, @order, '售票', @subject, @price, @price, @price, @times, @money, @money, 0, @yajin, 0, @now, @now, @now, @now, @today, @now, @end, @user, 0, 0, @paidtype, 0, @social, @idno, @idname, @idcount, @vip, 1, 1, 0, @now, @user, @balance)",
+                                new object[] { "@balance", balance * times, "@card", cardno, "@kind", kindId, "@kindName", kindName, "@order", orderno, "@subject", (string)line["Subject"], "@price", price, "@times", times, "@money", price * times, "@yajin", (decimal?)line["yajin"] ?? 0, "@now", now, "@today", now.Date, "@end", end, "@user", userId, "@paidtype", (int?)buy["paidtype"] ?? 0, "@social", (string)buy["SocialNO"], "@idno", idno, "@idname", idname, "@idcount", oneout == 1 ? ids.Count : (id == null ? 0 : 1), "@vip", vipMode });
                             string cardId = run("select last_insert_rowid()", new object[0]).ToString();
                             run("insert into t_Card_ResCount (Cardno, KindNo, CardPosItemID, AllowTimes1, AllowTimes2, AllowTimesNinOne, AllowMoney1, AllowMoney2, DayConsumeTimes, T_AccountID, Voucher, ValidDateTimeBegin, ValidDateTimeEnd, CardStatus, Orderno) select @card, @kind, PosItem, ifnull(Allowtimes, 0) * @times, ifnull(Allowtimes, 0) * @times, NInOne, 0, 0, 0, 0, '', @now, @end, 0, @order from sightarea_detail where kind_no = @kind and ifnull(DeletionStateCode, 0) = 0",
                                 new object[] { "@card", cardno, "@kind", kindId, "@times", times, "@now", now, "@end", end, "@order", orderno });
                             run("insert into t_card_saled (Name, Cardno, Logiccardno, Starttime, Endtime, Kind_no, Makeuser, Price, Orderno, SaleDate, Rectype, Enabled, DeletionStateCode) values ('售票', @card, @card, @now, @end, @kind, @user, @price, @order, @now, 0, 1, 0)",
                                 new object[] { "@card", cardno, "@now", now, "@end", end, "@kind", kindId, "@user", userId, "@price", price, "@order", orderno });
+                            if (balance != 0)
+                            {
+                                // 新购 (Rectype 2) 的余额记录, 与租赁充值一样记在卡的资金流水里
+                                run("insert into ticketmoneyList (Orderno, OperateID, Cardno, Logiccardno, Name, Kind_no, Rectype, InOut, PosItem, PosItemType, BeforeMoney, Rec_money, Paymoney, Willmoney, LastMoney, Passdt, CreateOn, CreateUserId, TerminalNum, Enabled, DeletionStateCode) values (@order, @order, @card, @card, '储值卡售卡', @kind, 2, 1, 0, 1, 0, @money, @money, @money, @money, @now, @now, @user, @device, 0, 0)",
+                                    new object[] { "@order", orderno, "@card", cardno, "@kind", kindId, "@money", balance * times, "@now", now, "@user", userId, "@device", deviceno });
+                            }
                             tickets.Add(new JObject
                             {
-                                ["票ID"] = cardId, ["cardno"] = cardno, ["ticketno"] = kindId, ["VIPMode"] = vipMode, ["price"] = price, ["salenum"] = times,
+                                ["balance"] = balance * times, ["票ID"] = cardId, ["cardno"] = cardno, ["ticketno"] = kindId, ["VIPMode"] = vipMode, ["price"] = price, ["salenum"] = times,
                                 ["yajinprice"] = (decimal?)line["yajin"] ?? 0, ["bodate"] = now.Date, ["bdate"] = now.ToString("yyyy-MM-dd HH:mm:ss"), ["edate"] = end.ToString("yyyy-MM-dd HH:mm:ss"),
                                 ["saledate"] = now.ToString("yyyy-MM-dd HH:mm:ss"), ["idno"] = idno, ["idnm"] = idname, ["销售单位"] = (string)buy["SocialNO"]
                             });
