@@ -992,7 +992,6 @@ namespace DotNet.WinForm
             this.textBoxExtend1.Location = new System.Drawing.Point(585, 3);
             this.textBoxExtend1.Margin = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.textBoxExtend1.Name = "textBoxExtend1";
-            this.textBoxExtend1.ReadOnly = true;
             this.textBoxExtend1.Size = new System.Drawing.Size(69, 31);
             this.textBoxExtend1.TabIndex = 113;
             this.textBoxExtend1.TextLen = 0;

@@ -358,5 +358,60 @@ namespace DotNet.WinForm.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ClosedRentScreenStopsPolling()
+        {
+            using (new TestDatabase())
+            {
+                Lockers();
+                FrmLockerRent form = RentScreen();
+                // a door of a bank without a check item is refused; the click turns the polling on again
+                Exec("update tequip_ini set PosItem=null");
+                Assert.Contains("未配置检票项目", ClickDoor(form, 11, "T0001"));
+                form.Close();
+                using (Answerer answerer = new Answerer())
+                {
+                    DateTime end = DateTime.Now.AddSeconds(2.5);
+                    while (DateTime.Now < end)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(20);
+                    }
+                    Assert.Empty(answerer.Seen);
+                }
+            }
+        }
+
+        [Fact]
+        public void AddDoorsToTwoBanksFromTheScreen()
+        {
+            using (new TestDatabase())
+            {
+                Exec("insert into tequip_ini (Id, Code, Name, Equip_type, DeletionStateCode) values (1, 'G01', 'A区储物柜', 2, 0)");
+                Exec("insert into tequip_ini (Id, Code, Name, Equip_type, DeletionStateCode) values (2, 'G02', 'B区储物柜', 2, 0)");
+                FrmEquipmentAdmin form = new FrmEquipmentAdmin();
+                form.Show();
+                DataGridView devices = Field<DataGridView>(form, "grdOrganize");
+                TextBox count = Field<TextBox>(form, "textBoxExtend1");
+                // the door count is typed by the operator
+                Assert.False(count.ReadOnly);
+                using (new Answerer())
+                {
+                    Call(form, "grdOrganize_CellClick", devices, new DataGridViewCellEventArgs(0, 0));
+                    Call(form, "buttonExtend5_Click", null, EventArgs.Empty);
+                    Assert.Equal("请输入要添加的柜门数量", form.ListBoxAdd_Value);
+                    for (int row = 0; row < 2; row++)
+                    {
+                        Call(form, "grdOrganize_CellClick", devices, new DataGridViewCellEventArgs(0, row));
+                        count.Text = "3";
+                        Call(form, "buttonExtend5_Click", null, EventArgs.Empty);
+                    }
+                }
+                Assert.Equal(new[] { "1:1", "1:2", "1:3", "2:1", "2:2", "2:3" }, Query("select ParentId || ':' || Code from tequip_detail order by Id").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+                Assert.Equal(3, Field<Panel>(form, "gdLocker").Controls.Count);
+                form.Close();
+            }
+        }
     }
 }
