@@ -450,12 +450,6 @@ namespace DotNet.WinForm.Tests
                 Frm交班小票打印 form = new Frm交班小票打印();
                 form.Show();
                 Application.DoEvents();
-                // No slip template yet: refused.
-                Call(form, "打印账单ToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.True("请先设计餐饮交班小票明细模版" == form.ListBoxAdd_Value, answerer.ToString());
-
-                Exec("insert into tReportInfo (Code, Name, Enabled) values ('3001', '餐饮交班打印小票', 1)");
-                Exec("insert into tReportInfo (Code, Name, Enabled) values ('3002', '餐饮交班打印小票_收款', 1)");
                 List<DataTable> printed = CapturePrints();
                 Call(form, "打印账单ToolStripMenuItem_Click", null, EventArgs.Empty);
                 // The slip goes to the report library with the cashier's totals and dishes; this

@@ -15,14 +15,17 @@ namespace DotNet.WinForm.Tests
     {
         private readonly string dbFile;
         private readonly string connection = BaseSystemInfo.UserCenterDbConnection;
+        private readonly string business = BaseSystemInfo.BusinessDbConnection;
         private readonly int lockLimit = BaseSystemInfo.PasswordErrorLockLimit;
 
         public UserCenterTests()
         {
             this.dbFile = Path.Combine(Path.GetTempPath(), "UserCenterTests-" + Guid.NewGuid().ToString("N") + ".db");
-            DbHelper.CreateDatabase(this.dbFile, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "UserCenter.sql"));
+            // 登录按本机的设备行定门店, 设备表在业务库里 (程序里两者是同一个文件)
+            DbHelper.CreateDatabase(this.dbFile, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "UserCenter.sql"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "Business.sql"));
             BaseSystemInfo.UserCenterDbType = CurrentDbType.SQLite;
             BaseSystemInfo.UserCenterDbConnection = "Data Source=" + this.dbFile;
+            BaseSystemInfo.BusinessDbConnection = this.dbFile;
             BaseSystemInfo.PasswordErrorLockLimit = 3;
             BaseSystemInfo.PasswordErrorLockCycle = 10;
             new BaseUserManager(null).SetPassword("1", "admin-pass");
@@ -31,6 +34,7 @@ namespace DotNet.WinForm.Tests
         public void Dispose()
         {
             BaseSystemInfo.UserCenterDbConnection = this.connection;
+            BaseSystemInfo.BusinessDbConnection = this.business;
             BaseSystemInfo.PasswordErrorLockLimit = this.lockLimit;
             File.Delete(this.dbFile);
         }
