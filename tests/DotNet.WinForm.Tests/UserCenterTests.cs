@@ -117,5 +117,31 @@ namespace DotNet.WinForm.Tests
             Assert.True(permissionService.IsAuthorized(clerk, "FrmSaleTicket"));
             Assert.False(permissionService.IsAuthorized(clerk, "FrmBackTicket"));
         }
+
+        /// <summary>
+        /// A user added to BaseUser as the README says (salt, upper-case hex SHA-256 of salt followed
+        /// by the password) logs on with that password and is refused with another.
+        /// </summary>
+        [Fact]
+        public void UserAddedAsTheReadmeSaysLogsOn()
+        {
+            string salt = Guid.NewGuid().ToString();
+            string hash;
+            using (System.Security.Cryptography.SHA256 sha256 = System.Security.Cryptography.SHA256.Create())
+            {
+                hash = BitConverter.ToString(sha256.ComputeHash(System.Text.Encoding.UTF8.GetBytes(salt + "seller-pass"))).Replace("-", string.Empty);
+            }
+            using (IDbHelper dbHelper = DbHelperFactory.GetHelper(BaseSystemInfo.UserCenterDbType, BaseSystemInfo.UserCenterDbConnection))
+            {
+                dbHelper.ExecuteNonQuery("INSERT INTO BaseUser (Code, UserName, RealName, NickName, CompanyId, Salt, UserPassword) VALUES ('seller1', 'seller1', '售货员', 'seller1', 1, @Salt, @Hash)", new Dictionary<string, object>() { { "@Salt", salt }, { "@Hash", hash } });
+            }
+
+            UserLogOnResult result = LogOn("seller1", "seller-pass");
+
+            Assert.Equal(Status.OK.ToString(), result.StatusCode);
+            Assert.Equal("seller1", result.UserInfo.Code);
+            Assert.False(result.UserInfo.IsAdministrator);
+            Assert.Equal(Status.PasswordError.ToString(), LogOn("seller1", "admin-pass").StatusCode);
+        }
     }
 }
