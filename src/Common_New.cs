@@ -27,11 +27,11 @@ namespace DotNet.WinForm
         }
 
         /// <summary>
-        /// 新的条码标识: 3 个大写字母, 不与已有产品(ticket_kind.Charstart)重复
+        /// 新的条码标识: 3 个大写字母, 不与已有产品(ticket_kind.Charstart)重复, 也不是产品保存时拒绝的保留标识(线上、储物柜用的)
         /// </summary>
         public static string GetCharStart()
         {
-            HashSet<string> used = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            HashSet<string> used = new HashSet<string>(new[] { "DZP", "ORD", "CRD", "SVD", "HBJ", "HBB", "HRO", "ZLY", "SKM", "SVC", "CWG", "GPT" }, StringComparer.OrdinalIgnoreCase);
             DataTable dt = DBServiceHelper.businessDbHelper.Fill("select Charstart from ticket_kind where Charstart is not null");
             foreach (DataRow dr in dt.Rows)
             {
