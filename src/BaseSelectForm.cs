@@ -102,6 +102,8 @@ namespace DotNet.WinForm
                 column.ReadOnly = column.DataPropertyName != BaseBusinessLogic.SelectedColumn;
                 column.HeaderText = index >= 0 ? this.showColumns[index + 1] : "选择";
             }
+            // 列宽按内容 (Mono 不按 Fill 分配列宽, 名称会被截断)
+            this.grdSelect.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
         /// <summary>
