@@ -358,7 +358,7 @@ namespace DotNet.WinForm.Tests
         }
 
         [Fact]
-        public void OnlineCancellationOfTwoTicketsIsRecordedOffline()
+        public void OnlineCancellationOfATicketIsRecordedOffline()
         {
             using (TestDatabase db = new TestDatabase())
             using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
@@ -375,23 +375,26 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal("请先选择退票票号", form.ListBoxAdd_Value);
 
                 Field<ComboBox>(form, "comboBox1").SelectedValue = 2;
-                string[] refunded = new string[2];
-                for (int i = 0; i < 2; i++)
+                // A click on a check box selects that ticket alone (as the mouse does: the grid's content click).
+                int choose = Field<DataGridViewColumn>(form, "Col选择").Index;
+                foreach (int row in new[] { 0, 1 })
                 {
-                    grid.Rows[i].Cells["Col选择"].Value = "1";
-                    refunded[i] = grid.Rows[i].Cells["col电子票"].Value.ToString();
+                    grid.CurrentCell = grid.Rows[row].Cells[choose];
+                    grid.BeginEdit(false);
+                    Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(choose, row));
                 }
+                string refunded = grid.Rows[1].Cells["col电子票"].Value.ToString();
                 Call(form, "buttonExtend8_Click", null, EventArgs.Empty);
 
-                Assert.True(1 == grid.Rows.Count, answerer.ToString());
+                Assert.True(2 == grid.Rows.Count, answerer.ToString());
                 DataRow back = db.Query("select * from tpaidfor_main where BillType = 1").Rows[0];
                 Assert.Equal(orderno, back["PreOrderNo"].ToString());
                 Assert.Equal("WS004", back["Bookno"].ToString());
-                Assert.Equal(-100m, Convert.ToDecimal(back["Totalmoney"]));
-                Assert.Equal("-100|2", Scalar(db, "select cast(Rec_money as int) || '|' || TPayWayid from ticketpayway where Orderno = " + back["Id"]));
-                Assert.Equal("2", Scalar(db, "select count(*) from tbackticket where Orderno = " + orderno + " and Cardno in ('" + string.Join("','", refunded) + "')"));
-                Assert.Equal("2", Scalar(db, "select count(*) from card where CardStatus = 2 and Cardno in ('" + string.Join("','", refunded) + "')"));
-                Assert.Equal("2", Scalar(db, "select count(*) from tb_ticketsale_List where Rstate = 1"));
+                Assert.Equal(-50m, Convert.ToDecimal(back["Totalmoney"]));
+                Assert.Equal("-50|2", Scalar(db, "select cast(Rec_money as int) || '|' || TPayWayid from ticketpayway where Orderno = " + back["Id"]));
+                Assert.Equal("1", Scalar(db, "select count(*) from tbackticket where Orderno = " + orderno + " and Cardno = '" + refunded + "'"));
+                Assert.Equal("1", Scalar(db, "select count(*) from card where CardStatus = 2 and Cardno = '" + refunded + "'"));
+                Assert.Equal("1", Scalar(db, "select count(*) from tb_ticketsale_List where Rstate = 1"));
                 form.Close();
             }
         }
