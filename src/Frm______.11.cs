@@ -39,7 +39,7 @@ namespace DotNet.WinForm
             {
                 // 租赁费用 is damage plus rent minus discount, e.g. 20 + 30 - 5 = 45. Only rows with
                 // an empty or null MainID are listed.
-                string sql = @"select  b.name  as 项目名称, a.CardNo as 租赁票号,  c.name as 票类, a.BeginTime as 租赁开始时间 , a.EndTime  as 租赁结束时间, 
+                string sql = @"select  isnull(b.name, a.Name)  as 项目名称, a.CardNo as 租赁票号,  c.name as 票类, a.BeginTime as 租赁开始时间 , a.EndTime  as 租赁结束时间, 
 case a.State when 0 then '在租' when 1 then '已归还'   end as 租赁状态,a.MainID  as 押金票号, a.YJMoney as  扣除押金,d.Phone as 购票电话,
                                       isnull(a.RentBadMoney,0)  as 租赁报损金额,isnull(a.RentMoney,0)  as 租赁租金金额,
 ( isnull(a.RentBadMoney,0)  +isnull(a.RentMoney,0) -a.BackDiscountMoney)  as 租赁费用,

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
@@ -607,6 +609,102 @@ namespace DotNet.WinForm.Tests
                 form.Close();
                 Assert.Equal("W001", row["租赁票号"]);
                 Assert.Equal("已归还", row["租赁状态"]);
+            }
+        }
+
+        /// <summary>
+        /// Presses a key in a control, as the keyboard does (the form sees it first when it previews keys).
+        /// </summary>
+        private static void Press(Control control, Keys key)
+        {
+            object[] args = { Message.Create(control.Handle, 0x0100, (IntPtr)key, IntPtr.Zero) };
+            typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, args);
+        }
+
+        [Fact]
+        public void ReturnAndRefundTwoWristbandsFromTheKeyboardAndListTheItems()
+        {
+            using (new TestDatabase())
+            {
+                SetupCounter(0);
+                Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Lastmoney, Yajin, Orderno, Saletimes) values (2, 'W002', 10, 0, 0, 0, 8, 5)");
+                Exec("insert into ticket_kind (Id, Name, DeletionStateCode) values (12, '押金票', 0)");
+                // each wristband has a deposit (4) and a top-up (2) of 30 paid in cash
+                foreach (int paid in new[] { 14, 12, 24, 22 })
+                {
+                    int operType = paid % 10;
+                    cardEntity card = DBServiceHelper.cardService.GetEntity(BaseSystemInfo.UserInfo, (paid / 10).ToString());
+                    Rent_YaJinBill bill = new Rent_YaJinBill { 票号 = card, 押金金额 = 30, CardBindEntity = new CardBindEntity { MainCardNo = card.Cardno, Kindno = 12, OperType = operType == 4 ? 0 : 2 } };
+                    csOrderBuy buy = new csOrderBuy { JobType = 4, RoomOperType = operType, paymoney = 30, OtherData = JsonConvert.SerializeObject(new List<Rent_YaJinBill> { bill }) };
+                    ticketpaywayEntity cash = new ticketpaywayEntity { TPayWayid = 1, Rec_money = 30 };
+                    DBServiceHelper.Transaction(() => DBServiceHelper.tRoomUsePlanService.RentOrderPaid(BaseSystemInfo.UserInfo, buy, new List<ticketpaywayEntity> { cash }, null));
+                }
+                Rent("W001", 2).Close();
+                Rent("W002", 1).Close();
+
+                // the rental records name the rented item
+                Frm门票租赁记录 records = new Frm门票租赁记录();
+                records.Show();
+                Assert.Equal(new[] { "雪板", "雪板", "雪板" }, Field<DataGridView>(records, "dataGridViewExtend2").Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["项目名称"]));
+                records.Close();
+
+                Frm门票退租退款 form = new Frm门票退租退款();
+                form.Show();
+                Button button = Field<Button>(form, "btnCancel");
+                Rectangle shown = form.RectangleToScreen(form.ClientRectangle);
+                Assert.True(shown.Contains(button.RectangleToScreen(button.ClientRectangle)), "退租退款(+) lies outside the form");
+                TextBox wristband = Field<TextBox>(form, "Edt金额");
+                DataGridView grid = Field<DataGridView>(form, "Grd可消费项目列表");
+                List<string> refunds = new List<string>();
+                foreach (string cardNo in new[] { "NOPE", "W001", "W002" })
+                {
+                    wristband.Text = cardNo;
+                    using (new Answerer())
+                    {
+                        Press(wristband, Keys.Return);
+                    }
+                    if (cardNo == "NOPE")
+                    {
+                        // an unknown wristband lists nothing
+                        Assert.Equal(0, grid.Rows.Count);
+                        continue;
+                    }
+                    foreach (DataGridViewRow row in grid.Rows)
+                    {
+                        row.Cells["Col选择归还"].Value = "1";
+                    }
+                    using (new Answerer(f =>
+                    {
+                        if (f is Frm报损)
+                        {
+                            Field<TextBox>(f, "textBoxExtend1").Text = "10";
+                            Field<TextBox>(f, "textBoxExtend5").Text = "断裂";
+                            Call(f, "租赁ToolStripMenuItem_Click", null, EventArgs.Empty);
+                            return true;
+                        }
+                        if (f is Frm门票租赁退款)
+                        {
+                            // its own "+" refunds deposit and balance
+                            refunds.Add(((Frm门票租赁退款)f).cardEntity主.Cardno);
+                            f.BeginInvoke(new Action(() => Press(Field<Button>(f, "btnCancel"), Keys.Add)));
+                            return true;
+                        }
+                        return false;
+                    }))
+                    {
+                        if (cardNo == "W001")
+                        {
+                            Call(form, "Grd可消费项目列表_CellClick", grid, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(form, "Col添加报损").Index, 0));
+                        }
+                        Press(grid, Keys.Add);
+                    }
+                }
+                form.Close();
+                Assert.Equal(0, Query("select * from RentRecordList where State=0").Rows.Count);
+                Assert.Equal(1, Query("select * from RentRecordList where RentBadMoney=10 and CardNo='W001'").Rows.Count);
+                // all items back: the deposit and balance refund opens for each wristband
+                Assert.Equal(new[] { "W001", "W002" }, refunds);
+                Assert.Equal(2, Query("select * from card where Id in (1, 2) and Yajin=0 and Lastmoney=0").Rows.Count);
             }
         }
     }
