@@ -124,8 +124,8 @@ namespace DotNet.WinForm
         /// <summary>
         /// Fills p_商品2 with one button per dish in the given category. Buttons from earlier
         /// categories are kept in 菜品Lst and reused: all of them are hidden first, and each row
-        /// takes the next hidden one. New buttons are created only when none are left to reuse, so
-        /// the list never shrinks.
+        /// takes the next one in the list. New buttons are created only when none are left to
+        /// reuse, so the list never shrinks.
         /// </summary>
         private void 显示菜品(string ParentID)
         {
@@ -173,14 +173,13 @@ namespace DotNet.WinForm
                     // row gives (2 + 1) * (120 + margin).
                     p_商品2.Height = (菜品DT.Rows.Count / 菜品行数 + 1) * (菜品高度 + 菜品Margin);
                 }
+                int 复用数 = 0;
                 foreach (DataRow dr in 菜品DT.Rows)
                 {
                     bool b新 = true;
-                    foreach (ButtonForPos mybutton菜品 in 菜品Lst)
+                    if (复用数 < 菜品Lst.Count)
                     {
-                        // Reuse takes the first hidden button. It becomes visible at once, so the
-                        // next row cannot take it again.
-                        if (!mybutton菜品.Visible)
+                        ButtonForPos mybutton菜品 = 菜品Lst[复用数++];
                         {
                             b新 = false;
                             mybutton菜品.ID = dr["id"].ToString();
@@ -191,7 +190,6 @@ namespace DotNet.WinForm
                             mybutton菜品.MyUpText = dr["商品名称"].ToString();
                             mybutton菜品.制餐门店ID = dr["制餐门店ID"].ToString();
                             mybutton菜品.Visible = true;
-                            break;
                         }
                     }
                     // This runs only when every button in 菜品Lst is already showing a dish from
