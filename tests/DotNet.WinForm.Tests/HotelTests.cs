@@ -279,5 +279,108 @@ namespace DotNet.WinForm.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void BookTwoRoomsThenCheckThemInWithGuestsAndKeyCards()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new LocalServer(db, LocalServer.HotelDay))
+            {
+                string[] days = Enumerable.Range(0, 3).Select(n => DateTime.Today.AddDays(n).ToString("yyyy-MM-dd")).ToArray();
+                Exec("insert into ticket_kind (Id, Code, Name, VIPMode, VipPicCount, UsualPrice, UsualLowPrice, Yajin, DeletionStateCode, Enabled) values (101, 'KF01', '大床房', 7, '" + Merchant + "', 300, 250, 100, 0, 1)");
+                Exec("insert into RoomType (Id, Name) values (101, '大床房')");
+                Exec("insert into tequip_ini (Code, CompterNM, DeletionStateCode) values ('T01', '" + MachineInfo.GetComputerName() + "', 0)");
+                Exec("insert into IDType (Id, Name, DeletionStateCode) values (1, '身份证', 0)");
+                foreach (string room in new[] { "R101", "R102" })
+                {
+                    Exec("insert into tRoom (Id, SText, RoomTypeID, RoomArea, DeletionStateCode) values ('" + room + "', '" + room + "', '101', '', 0)");
+                    foreach (string day in days)
+                    {
+                        Exec("insert into tRoomUseInDate (Id, MerchantID, RoomID, RoomText, RoomTypeID, UseDate, State, LockTerminal) values ('" + room + "-" + day + "', '" + Merchant + "', '" + room + "', '" + room + "', '101', '" + day + "', 0, '')");
+                    }
+                }
+
+                // two rooms booked for two nights from today and paid in full
+                Frm预订房间 book = new Frm预订房间();
+                book.Show();
+                Field<Control>(book, "Edt联系人姓名").Text = "张三";
+                Field<Control>(book, "Edt联系人手机").Text = "13800000000";
+                Hold(book, "101", "2", days[0], days[2]);
+                using (new OwnerAnswerer(book, PayCash))
+                {
+                    Call(book, "toolStripMenuItem1_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(DialogResult.OK, book.DialogResult);
+                book.Close();
+
+                Frm预订入住 form = new Frm预订入住();
+                form.Show();
+                ComboBox phone = Field<ComboBox>(form, "comboBox1");
+                DataGridView plans = Field<DataGridView>(form, "dataGridViewExtend5");
+                // a phone without a booking finds nothing
+                phone.Text = "13900000000";
+                Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
+                Assert.Equal(0, plans.Rows.Count);
+                phone.Text = "13800000000";
+                Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "R101", "R102" }, plans.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Col房号"].Value.ToString()));
+
+                string[] guests = { "张三:11010519491231002X", "李四:110101199001011237" };
+                for (int row = 0; row < 2; row++)
+                {
+                    string[] guest = guests[row].Split(':');
+                    string card = "K10" + (row + 1);
+                    DotNet.Business.CardRW.DeviceDesk.PresentICCard(card);
+                    plans.CurrentCell = plans.Rows[row].Cells["Col房号"];
+                    Func<Form, bool> hook = f =>
+                    {
+                        if (f is Frm酒店人员登记)
+                        {
+                            ComboBox type = Field<ComboBox>(f, "Edt证件类型");
+                            type.SelectedIndex = type.FindStringExact("身份证");
+                            Field<Control>(f, "Edt证件姓名").Text = guest[0];
+                            Field<Control>(f, "Edt证件号码").Text = guest[1];
+                            Field<Control>(f, "Edt手机号码").Text = "13800000000";
+                            f.BeginInvoke((Action)(() =>
+                            {
+                                Call(f, "buttonExtend5_Click", null, EventArgs.Empty);
+                                Call(f, "buttonExtend2_Click", null, EventArgs.Empty);
+                            }));
+                            return true;
+                        }
+                        if (f is Frm房卡销卡)
+                        {
+                            f.BeginInvoke((Action)(() => Call(f, "btn销卡_Click", null, EventArgs.Empty)));
+                            return true;
+                        }
+                        if (f is Frm入住发卡)
+                        {
+                            f.BeginInvoke((Action)(() =>
+                            {
+                                Call(f, "btn写卡_Click", null, EventArgs.Empty);
+                                Call(f, "btn确定_Click", null, EventArgs.Empty);
+                            }));
+                            return true;
+                        }
+                        return false;
+                    };
+                    using (new OwnerAnswerer(form, hook))
+                    {
+                        Call(form, "dataGridViewExtend5_CellClick", plans, new DataGridViewCellEventArgs(plans.Columns["Col人员登记"].Index, row));
+                        Call(form, "dataGridViewExtend5_CellClick", plans, new DataGridViewCellEventArgs(plans.Columns["Col发房卡"].Index, row));
+                    }
+                    Assert.Equal(card, plans.Rows[row].Cells["Col房卡"].Value.ToString());
+                }
+                using (OwnerAnswerer answerer = new OwnerAnswerer(form, PayCash))
+                {
+                    Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty);
+                    Assert.Contains(answerer.Seen, s => s.StartsWith("FrmChargeMoneybySevice"));
+                }
+                Assert.Equal("0", Scalar(db, "select State from tRoomUseInMain"));
+                Assert.Equal(new[] { "R101:张三:K101", "R102:李四:K102" }, db.Query("select p.RoomText || ':' || p.Kindno || ':' || c.Cardno from tRoomUsePlan p join tRoomLoginCard c on c.RoomID = p.RoomID where p.State = 0 order by p.RoomText").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+                Assert.Equal(4, db.Query("select * from tRoomUseInDate where State = 1 and BillOrderno is not null and BillOrderno <> ''").Rows.Count);
+                form.Hide();
+            }
+        }
     }
 }

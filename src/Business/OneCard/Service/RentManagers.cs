@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using DotNet.Utilities;
 using Newtonsoft.Json;
 
@@ -308,6 +309,7 @@ namespace DotNet.Business.OneCard
                 book.tRoomUseInBookEntity.SetValue("Orderno", orderNo);
                 DBServiceHelper.tRoomUseInBookService.Insert(userInfo, book.tRoomUseInBookEntity);
                 OneCardHelper.InsertAll(userInfo, payBillService, book.缴费记录, orderNo);
+                this.PlanBooking(userInfo, book);
                 OneCardHelper.InsertAll(userInfo, DBServiceHelper.tRoomUseInDetailService, book.tRoomUseInDetailEntityLst, null);
                 OneCardHelper.InsertAll(userInfo, new BaseOneCardService<tRoomUseInBookLstEntity>(tRoomUseInBookLstEntity.TableName), book.tRoomUseInBookLstEntityLst, null);
                 sqlList = book.批量更新;
@@ -327,6 +329,63 @@ namespace DotNet.Business.OneCard
                 sqlList = login.批量更新;
             }
             OneCardHelper.ExecuteSqlList(userInfo, sqlList, false);
+        }
+
+        /// <summary>
+        /// 预订付款后排好入住计划, 预订入住按手机号找得到: 联系人的开房账户 (HotelBillID 为入住主表)、入住主表、
+        /// 每间预订的房一条计划 (State 2, 排一间该房型入住期间日历空闲且未排给别的计划的房), 租金清单按房型与日期挂到各间的计划上
+        /// </summary>
+        private void PlanBooking(BaseUserInfo userInfo, HotelBook book)
+        {
+            tRoomUseInBookEntity booking = book.tRoomUseInBookEntity;
+            BaseStaffNewEntity staff = new BaseStaffNewEntity();
+            staff.Name = booking.UserNM;
+            staff.Phone = booking.UserPhone;
+            staff.IDNumber = booking.IDNumber;
+            staff.HotelYuer = 0;
+            staff.Enabled = 1;
+            staff.DeletionStateCode = 0;
+            string staffId = DBServiceHelper.BaseStaffNewService.Insert(userInfo, staff);
+            OneCardHelper.Execute("insert into tRoomUseInMain (UserNM, State, Enabled, LoginDate, Description) values (@Staff, 1, 1, @LoginDate, @Des)", "@Staff", staffId, "@LoginDate", booking.LoginDate, "@Des", booking.Des);
+            string mainId = Convert.ToString(DBServiceHelper.businessDbHelper.ExecuteScalar("select max(Id) from tRoomUseInMain", new Dictionary<string, object>()));
+            OneCardHelper.Execute("update tRoomUseInMain set Code = @Id where Id = @Id", "@Id", mainId);
+            OneCardHelper.Execute("update BaseStaffNew set HotelBillID = @Main where Id = @Id", "@Main", mainId, "@Id", staffId);
+            foreach (tRoomUseInBookLstEntity line in book.tRoomUseInBookLstEntityLst)
+            {
+                int nights = (Convert.ToDateTime(line.EndUseDate).Date - Convert.ToDateTime(line.BeginUseDate).Date).Days;
+                List<tRoomUseInDetailEntity> rents = book.tRoomUseInDetailEntityLst.FindAll(d => d.RoomTypeID == line.RoomTypeID && string.CompareOrdinal(d.BillDate, line.BeginUseDate) >= 0 && string.CompareOrdinal(d.BillDate, line.EndUseDate) < 0 && string.IsNullOrEmpty(d.PayBillID));
+                for (int i = 0; i < line.BookCount.GetValueOrDefault(); i++)
+                {
+                    Dictionary<string, object> parameters = new Dictionary<string, object> { { "@Type", line.RoomTypeID }, { "@Merchant", booking.MerchantID }, { "@Begin", line.BeginUseDate }, { "@End", line.EndUseDate }, { "@Nights", nights } };
+                    DataTable rooms = DBServiceHelper.businessDbHelper.Fill(@"select a.Id, a.SText, a.RoomArea from tRoom a where a.RoomTypeID = @Type and isnull(a.DeletionStateCode, 0) = 0
+                        and (select count(*) from tRoomUseInDate d where d.RoomID = a.Id and d.MerchantID = @Merchant and d.UseDate >= @Begin and d.UseDate < @End and isnull(d.State, 0) = 0) = @Nights
+                        and not exists (select 1 from tRoomUsePlan p where p.RoomID = a.Id and p.State in (0, 2) and p.BeginLenDate < @End and p.EndLenDate > @Begin)
+                        order by a.SText", parameters);
+                    if (rooms.Rows.Count == 0)
+                    {
+                        throw new BusinessException("[" + line.BeginUseDate + "]起没有可排的空闲房间");
+                    }
+                    DataRow room = rooms.Rows[0];
+                    OneCardHelper.Execute("insert into tRoomUsePlan (tRoomUseInMain, RoomID, RoomText, RoomArea, RoomTypeID, MerchantID, BeginLenDate, EndLenDate, BeginDate, EndDate, State, Des) values (@Main, @Room, @Text, @Area, @Type, @Merchant, @Begin, @End, @Begin, @End, 2, '')",
+                        "@Main", mainId, "@Room", room["Id"], "@Text", room["SText"], "@Area", room["RoomArea"], "@Type", line.RoomTypeID, "@Merchant", booking.MerchantID, "@Begin", line.BeginUseDate, "@End", line.EndUseDate);
+                    string planId = Convert.ToString(DBServiceHelper.businessDbHelper.ExecuteScalar("select max(Id) from tRoomUsePlan", new Dictionary<string, object>()));
+                    OneCardHelper.Execute("update tRoomUsePlan set Code = @Id where Id = @Id", "@Id", planId);
+                    // 每晚一行租金, 这间房取各晚剩下的第一行
+                    for (int night = 0; night < nights; night++)
+                    {
+                        string date = Convert.ToDateTime(line.BeginUseDate).AddDays(night).ToString("yyyy-MM-dd");
+                        tRoomUseInDetailEntity rent = rents.Find(d => d.BillDate == date && string.IsNullOrEmpty(d.PayBillID));
+                        if (rent != null)
+                        {
+                            rent.PayBillID = planId;
+                            rent.TRoomUseInMain = mainId;
+                            rent.RoomID = Convert.ToString(room["Id"]);
+                            rent.RoomText = Convert.ToString(room["SText"]);
+                            rent.RoomArea = Convert.ToString(room["RoomArea"]);
+                        }
+                    }
+                }
+            }
         }
 
         /// <summary>
