@@ -1077,7 +1077,11 @@ CREATE TABLE IF NOT EXISTS tActivitySession
     YuliusaleCount int,
     ValidCount int,
     offlinesaleCount int,
-    saleCount int
+    saleCount int,
+    ActivityType int,
+    DeletionStateCode int,
+    Enabled int,
+    totalCount int
 );
 
 CREATE TABLE IF NOT EXISTS tActivitySessionArea
@@ -1213,7 +1217,8 @@ CREATE TABLE IF NOT EXISTS tActivitySessionTicket
     Enabled int,
     tActivitySessionID varchar(200),
     priceareaid varchar(200),
-    pricearea varchar(200)
+    pricearea varchar(200),
+    kind_no int
 );
 
 CREATE TABLE IF NOT EXISTS tActivitySessionTicketInUse
