@@ -373,9 +373,11 @@ namespace DotNet.Business.OneCard
             money.BeforeMoney = before;
             money.Rec_money = bill.押金金额;
             money.Paymoney = bill.押金金额;
+            money.Willmoney = bill.押金金额;
             money.LastMoney = before + bill.押金金额;
             money.Passdt = now;
             money.CreateOn = now;
+            money.CreateBy = userInfo.RealName;
             money.CreateUserId = userInfo.Id;
             money.MerchantInfoID = userInfo.MerchantID;
             money.DeletionStateCode = 0;
