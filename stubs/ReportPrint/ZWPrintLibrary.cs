@@ -119,6 +119,7 @@ namespace ZWPrint
                                 MessageBox.Show(dialog, "没有安装打印机, 各页已存为图片: " + folder, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                         });
+                        toolStrip.Items.Add("关闭", null, (s, e) => dialog.Close());
                         dialog.Controls.Add(panel);
                         dialog.Controls.Add(toolStrip);
                         dialog.Text = title;
