@@ -39,6 +39,7 @@ namespace DotNet.Business.OneCard
         public string Bookid { get; set; }
         public string Cardno { get; set; }
         public DateTime? CreateOn { get; set; }
+        public string CreateUserId { get; set; }
         public int? DeletionStateCode { get; set; }
         public string Description { get; set; }
         public int? Enabled { get; set; }
@@ -51,6 +52,7 @@ namespace DotNet.Business.OneCard
         public string Makeuser { get; set; }
         public int? MerchantInfoID { get; set; }
         public DateTime? ModifiedOn { get; set; }
+        public string OperateID { get; set; }
         public int? Orderno { get; set; }
         public int? Paidtype { get; set; }
         public DateTime? Passdt { get; set; }

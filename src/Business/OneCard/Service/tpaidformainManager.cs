@@ -182,6 +182,14 @@ namespace DotNet.Business.OneCard
                     DBServiceHelper.businessDbHelper.ExecuteNonQuery("update tb_ticketsale_List set Rstate = 1 where Code = @Code", parameters);
                 }
             }
+            if (backTickets != null)
+            {
+                // 退票记录的操作单号为退票单号 (报表按它关联退款)
+                foreach (tbackticketEntity backTicket in backTickets)
+                {
+                    backTicket.OperateID = backId;
+                }
+            }
             OneCardHelper.InsertAll(userInfo, new BaseOneCardService<tbackticketEntity>(tbackticketEntity.TableName), backTickets, null);
             if (posItems != null)
             {
