@@ -1246,7 +1246,7 @@ namespace DotNet.WinForm
             this.gridColumn18.MinWidth = 25;
             this.gridColumn18.Name = "gridColumn18";
             this.gridColumn18.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "收款金额", "{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "合计金额", "{0}")});
             this.gridColumn18.Visible = true;
             this.gridColumn18.VisibleIndex = 1;
             this.gridColumn18.Width = 94;
