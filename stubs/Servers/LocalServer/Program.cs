@@ -293,9 +293,10 @@ namespace LocalServer
         /// The ticket server's sale (doOrderBuy of tickets and goods) on the business database, as
         /// the program's own sale does (tpaidformainService.SaveNew2): the sale (tpaidfor_main),
         /// its payments (ticketpayway), one ticket per item or one for the line when oneout is 1
-        /// (card, number = kind prefix + yyMMdd + 6-digit serial), its entitlements per scenic
-        /// spot (t_Card_ResCount) and sale records (t_card_saled), a stored-value card's balance
-        /// (VIPMode 9: price + bonus, in card.Lastmoney and ticketmoneyList), all in one transaction. The
+        /// (card, number = kind prefix + yyMMdd + 6-digit serial, with the timed session chosen for it),
+        /// its entitlements per scenic spot (t_Card_ResCount) and sale records (t_card_saled), a
+        /// stored-value card's balance (VIPMode 9: price + bonus, in card.Lastmoney and
+        /// ticketmoneyList), all in one transaction. The
         /// order number and the tickets go back in the reply (orderno, TicketList).
         /// Returns null, or why the order is refused.
         /// </summary>
@@ -373,8 +374,9 @@ namespace LocalServer
                             JObject id = oneout == 1 || n >= ids.Count ? null : (JObject)ids[n];
                             string idno = oneout == 1 ? string.Join(",", ids.Select(i => (string)i["idno"])) : (string)id?["idno"];
                             string idname = oneout == 1 ? string.Join(",", ids.Select(i => (string)i["idname"])) : (string)id?["idname"];
-                            run("insert into card (Cardno, Labno, Logiccardno, Kind_no, KindName, Orderno, Name, Subject, Price, Price2, Orgprice, Saletimes, Rec_money, Will_money, YouHuiMoney, Yajin, Backmoney, Makedate, BuildDate, Premakedate, Usedate, Bodate, Starttime, Endtime, Makeuser, CardStatus, Condition, Paidtype, BillType, Socialno, Idnolist, Idnamelist, IDCount, VIPMode, MediumType, Enabled, DeletionStateCode, CreateOn, CreateUserId, Lastmoney) values (@card, @card, '', @kind, @kindName, @order, '售票', @subject, @price, @price, @price, @times, @money, @money, 0, @yajin, 0, @now, @now, @now, @now, @today, @now, @end, @user, 0, 0, @paidtype, 0, @social, @idno, @idname, @idcount, @vip, 1, 1, 0, @now, @user, @balance)",
-                                new object[] { "@balance", balance * times, "@card", cardno, "@kind", kindId, "@kindName", kindName, "@order", orderno, "@subject", (string)line["Subject"], "@price", price, "@times", times, "@money", price * times, "@yajin", (decimal?)line["yajin"] ?? 0, "@now", now, "@today", now.Date, "@end", end, "@user", userId, "@paidtype", (int?)buy["paidtype"] ?? 0, "@social", (string)buy["SocialNO"], "@idno", idno, "@idname", idname, "@idcount", oneout == 1 ? ids.Count : (id == null ? 0 : 1), "@vip", vipMode });
+                            string session = (string)(oneout == 1 ? ids.FirstOrDefault() : id)?["SelectSessionid"];
+                            run("insert into card (Cardno, Labno, Logiccardno, Kind_no, KindName, Orderno, Name, Subject, Price, Price2, Orgprice, Saletimes, Rec_money, Will_money, YouHuiMoney, Yajin, Backmoney, Makedate, BuildDate, Premakedate, Usedate, Bodate, Starttime, Endtime, Makeuser, CardStatus, Condition, Paidtype, BillType, Socialno, Idnolist, Idnamelist, IDCount, VIPMode, MediumType, Enabled, DeletionStateCode, CreateOn, CreateUserId, Lastmoney, ActivitySessionID) values (@card, @card, '', @kind, @kindName, @order, '售票', @subject, @price, @price, @price, @times, @money, @money, 0, @yajin, 0, @now, @now, @now, @now, @today, @now, @end, @user, 0, 0, @paidtype, 0, @social, @idno, @idname, @idcount, @vip, 1, 1, 0, @now, @user, @balance, @session)",
+                                new object[] { "@balance", balance * times, "@session", string.IsNullOrEmpty(session) ? null : session, "@card", cardno, "@kind", kindId, "@kindName", kindName, "@order", orderno, "@subject", (string)line["Subject"], "@price", price, "@times", times, "@money", price * times, "@yajin", (decimal?)line["yajin"] ?? 0, "@now", now, "@today", now.Date, "@end", end, "@user", userId, "@paidtype", (int?)buy["paidtype"] ?? 0, "@social", (string)buy["SocialNO"], "@idno", idno, "@idname", idname, "@idcount", oneout == 1 ? ids.Count : (id == null ? 0 : 1), "@vip", vipMode });
                             string cardId = run("select last_insert_rowid()", new object[0]).ToString();
                             run("insert into t_Card_ResCount (Cardno, KindNo, CardPosItemID, AllowTimes1, AllowTimes2, AllowTimesNinOne, AllowMoney1, AllowMoney2, DayConsumeTimes, T_AccountID, Voucher, ValidDateTimeBegin, ValidDateTimeEnd, CardStatus, Orderno) select @card, @kind, PosItem, ifnull(Allowtimes, 0) * @times, ifnull(Allowtimes, 0) * @times, NInOne, 0, 0, 0, 0, '', @now, @end, 0, @order from sightarea_detail where kind_no = @kind and ifnull(DeletionStateCode, 0) = 0",
                                 new object[] { "@card", cardno, "@kind", kindId, "@times", times, "@now", now, "@end", end, "@order", orderno });
