@@ -642,12 +642,12 @@ namespace DotNet.WinForm
         }
 
         /// <summary>
-        /// 表格的选择列只能选中一行: 点击的行切换选中, 其它行取消
+        /// 点击表格的选择列: 点击的行切换选中; 单选时其它行取消, 否则其它行不变 (多选)
         /// </summary>
         /// <param name="grid">表格</param>
         /// <param name="e">点击的单元格</param>
-        /// <param name="acceptDialog">选中后是否以 OK 关闭窗体</param>
-        public void DataGridViewSelectSingle(DataGridView grid, DataGridViewCellEventArgs e, bool acceptDialog)
+        /// <param name="single">是否单选</param>
+        public void DataGridViewSelectSingle(DataGridView grid, DataGridViewCellEventArgs e, bool single)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
             {
@@ -655,20 +655,30 @@ namespace DotNet.WinForm
             }
             DataGridViewColumn column = grid.Columns[e.ColumnIndex];
             grid.EndEdit();
-            object value = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            DataGridViewCell cell = grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            object value = cell.Value;
             bool selected = !(value != null && (value.ToString() == "1" || value.ToString().Equals(bool.TrueString, StringComparison.OrdinalIgnoreCase)));
             foreach (DataGridViewRow row in grid.Rows)
             {
-                if (!row.IsNewRow)
+                if (!row.IsNewRow && (row.Index == e.RowIndex || single))
                 {
                     row.Cells[column.Index].Value = SelectValue(column, row.Index == e.RowIndex && selected);
                 }
             }
-            grid.CurrentCell = grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            grid.CurrentCell = cell;
             grid.RefreshEdit();
-            if (acceptDialog && selected)
+            // 切换只由这里做: Mono 的复选框单元格在点击之后还会自己再切换一次并存入 Boolean,
+            // 所以到这次鼠标抬起前单元格只读
+            if (!cell.ReadOnly && grid.IsHandleCreated)
             {
-                this.DialogResult = DialogResult.OK;
+                cell.ReadOnly = true;
+                MouseEventHandler restore = null;
+                restore = (s, args) =>
+                {
+                    grid.MouseUp -= restore;
+                    cell.ReadOnly = false;
+                };
+                grid.MouseUp += restore;
             }
         }
 

@@ -2818,6 +2818,7 @@ namespace DotNet.WinForm
             this.grdOrganize.Location = new System.Drawing.Point(0, 0);
             this.grdOrganize.MainView = this.gridView5;
             this.grdOrganize.Name = "grdOrganize";
+            this.grdOrganize.DoubleClick += new System.EventHandler(this.grdOrganize_CellDoubleClick);
             this.grdOrganize.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemCheckEdit1});
             this.grdOrganize.Size = new System.Drawing.Size(938, 411);

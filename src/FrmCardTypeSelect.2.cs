@@ -350,7 +350,7 @@ namespace DotNet.WinForm
             return;
         }
 
-        private void grdOrganize_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void grdOrganize_CellDoubleClick(object sender, EventArgs e)
         {
             btnEdit.PerformClick();
         }

@@ -36,11 +36,11 @@ namespace DotNet.WinForm
 				// that may be detached below.
 				tabControl2.SelectedIndex = 0;
 
-				// Add, edit and delete stay hidden in every state. The list, tree and navigation
-				// are locked only while a record is open for add, edit or copy.
-				btnAdd.Visible = false ;
-				btnEdit.Visible = false;
-				btnDelete.Visible = false ;
+				// Add, edit and delete show only while browsing. The list, tree and navigation
+				// are locked while a record is open for add, edit or copy.
+				btnAdd.Visible = !boolVisible;
+				btnEdit.Visible = !boolVisible;
+				btnDelete.Visible = !boolVisible;
 				btnFresh.Enabled = !boolVisible;
 				btnUp.Enabled = !boolVisible;
 				btnDown.Enabled = !boolVisible;

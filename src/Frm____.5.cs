@@ -350,6 +350,11 @@ namespace DotNet.WinForm
                 dataRow["Id"] = 9;
                 dtType.Rows.Add(dataRow);
 
+                // 没有调用方传入产品分组时, 从产品目录取未删除的分组, 类型下拉框按 sType 过滤
+                if (dt产品分组 == null)
+                {
+                    dt产品分组 = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill("select id, name, sType from tGoodsCatalogue where isnull(DeletionStateCode,0)=0 order by ParentID, SortCode");
+                }
                 //类型
                 Edt类型.DisplayMember = "name";
                 // The display and value members are set before DataSource so that the combo box

@@ -19,6 +19,10 @@ namespace DotNet.WinForm
         public string 物品ID = "";
         ticketkindEntity 物品 = null;
         TimeCountPayEntity 租赁方案 = null;
+        /// <summary>
+        /// 物品的租赁项目: 票类编辑里给物品勾选的检票租赁项目 (CardPosItem, ItemUse=1), 记在每件租出物品的 PostItem 上, 退租按它计费计损
+        /// </summary>
+        CardPosItemEntity 租赁项目 = null;
         string 支付方式ID = "";
         #endregion
 
@@ -52,6 +56,17 @@ namespace DotNet.WinForm
 
 
                 租赁方案 = DBServiceHelper.TimeCountPayService.GetEntity(this.UserInfo, 物品.PostArea_no);
+                DataTable dtItem = DBServiceHelper.businessDbHelper.Fill("select b.Id from sightarea_detail a join CardPosItem b on a.PosItem = b.Id where a.Kind_no = @Kind and b.ItemUse = 1 and isnull(b.DeletionStateCode,0)=0 order by b.Id",
+                    new Dictionary<string, object> { { "Kind", 物品.Id } });
+                if (dtItem.Rows.Count > 0)
+                {
+                    租赁项目 = DBServiceHelper.CardPosItemService.GetEntity(this.UserInfo, dtItem.Rows[0]["Id"].ToString());
+                }
+                // 物品没有另配计时方案 (PostArea_no) 时, 租赁项目的收费设置即是它的租赁方案
+                if ((租赁方案 == null || !租赁方案.Id.HasValue || 租赁方案.Id == 0) && 租赁项目 != null)
+                {
+                    租赁方案 = new TimeCountPayEntity { Id = 租赁项目.Id, CountType = 租赁项目.CountType, DCMoney = 租赁项目.DCMoney, FreeTimeMinute = 租赁项目.FreeTimeHour, FirstMinute = 租赁项目.FirstHour, FirstMoney = 租赁项目.FirstMoney, SecondMinute = 租赁项目.SecondHour, SecondeMoney = 租赁项目.SecondeMoney, SecondHourLimit = 租赁项目.SecondHourLimit, UpLimite = 租赁项目.UpLimite };
+                }
                 if (租赁方案 == null || !租赁方案.Id.HasValue || 租赁方案.Id == 0)
                 {
                     FrmShowMessage.Show("物品未配置租赁方案，请联系管理员");
@@ -174,7 +189,7 @@ namespace DotNet.WinForm
                         rentrecordlistentity.CardNo = cardEntity.Cardno;
                         rentrecordlistentity.Kindno2 = cardEntity.Kind_no;
 
-                        rentrecordlistentity.PostItem = 0;
+                        rentrecordlistentity.PostItem = 租赁项目 == null ? 0 : 租赁项目.Id;
                         rentrecordlistentity.BeginTime = dtNow.ToString("yyyy-MM-dd HH:mm:ss");
                         rentrecordlistentity.EndTime = "";
                         rentrecordlistentity.State = 0;

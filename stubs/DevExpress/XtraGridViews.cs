@@ -332,6 +332,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (this.CheckBoxSelect && grid.Columns.Contains(CheckColumnName))
             {
+                if (grid.IsCurrentCellInEditMode)
+                {
+                    grid.EndEdit();
+                }
                 foreach (DataGridViewRow row in grid.Rows)
                 {
                     if (Convert.ToBoolean(row.Cells[CheckColumnName].Value ?? false))
@@ -411,6 +415,17 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             };
             grid.DataError += (s, e) => e.ThrowException = false;
+            grid.CellClick += (s, e) =>
+            {
+                // 勾选框多选时点一行的其它列只选中该行
+                if (this.CheckBoxSelect && e.RowIndex >= 0 && e.ColumnIndex >= 0 && grid.Columns[e.ColumnIndex].Name != CheckColumnName)
+                {
+                    foreach (DataGridViewRow row in grid.Rows)
+                    {
+                        row.Cells[CheckColumnName].Value = row.Index == e.RowIndex;
+                    }
+                }
+            };
             Panel footer = this.GridControl.Footer;
             grid.DataBindingComplete += (s, e) => footer.Invalidate();
             grid.CellValueChanged += (s, e) => footer.Invalidate();
@@ -467,6 +482,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             }
             this.layoutPending = false;
+            grid.DataSource = null;
             this.BuildColumns();
             grid.DataSource = source;
             this.GridControl.Footer.Invalidate();
