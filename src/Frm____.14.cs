@@ -32,6 +32,13 @@ namespace DotNet.WinForm
             try
             {
                 if (this.当前门店 == null) this.当前门店 = this.GetMerchantInfoEntity();
+                if (this.当前门店 == null) this.当前门店 = 选择门店(this);
+                // 从菜单打开时没有选桌界面交来的桌子: 输入要开的桌号, 桌号不存在或非空闲则不打开
+                if (this.当前门店 == null || this.桌子Lst.Count == 0 && !this.输入桌号())
+                {
+                    this.Close();
+                    return;
+                }
                 foreach(var row in 桌子Lst)
                 {
                     DataGridViewRow TempRows1;
@@ -60,6 +67,54 @@ namespace DotNet.WinForm
             catch (System.Exception ex)
             {
                 ListBoxAdd_Value = ex.Message;
+            }
+        }
+
+        /// <summary>
+        /// 登录用户没有门店时用门店选择框选餐厅所在的门店; 取消时返回 null
+        /// </summary>
+        internal static MerchantInfoEntity 选择门店(IWin32Window owner)
+        {
+            using (Frm选择门店 frm门店 = new Frm选择门店())
+            {
+                if (frm门店.ShowDialog(owner) != DialogResult.OK) return null;
+                return DBServiceHelper.MerchantInfoService.GetEntity(BaseSystemInfo.UserInfo, frm门店.门店ID);
+            }
+        }
+
+        /// <summary>
+        /// 输入开桌的桌号(多个用逗号分隔), 从餐桌表读出桌子、所在房间、规定人数和茶位费(票类), 作为桌子Lst;
+        /// 取消、桌号不存在或桌子非空闲时返回 false
+        /// </summary>
+        private bool 输入桌号()
+        {
+            using (FrmInputBox frm = new FrmInputBox("请输入开桌桌号(多个用逗号分隔):"))
+            {
+                if (frm.ShowDialog(this) != DialogResult.OK) return false;
+                DataGridView grid = new DataGridView();
+                grid.AllowUserToAddRows = false;
+                foreach (string name in new[] { "Col桌子ID", "Col桌子编号", "Col房间", "Col茶位费", "Col茶位费价格", "Col规定人数", "Col茶位费ID" })
+                {
+                    grid.Columns.Add(name, name);
+                }
+                foreach (string code in frm.inputText.Split(new[] { ',', '，' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    var dt = DBServiceHelper.businessDbHelper.Fill(@"select t.Id, t.Code, isnull(t.Room,''), isnull(k.Name,''), isnull(k.TicketPrice,0), isnull(t.SeatCount,0), isnull(t.SeatFeeKindNo,0), isnull(t.State,0) as State
+                        from CanYinTable t left join ticket_kind k on k.Id = t.SeatFeeKindNo where isnull(t.DeletionStateCode,0)=0 and t.Code=@Code", new Dictionary<string, object> { { "@Code", code.Trim() } });
+                    if (dt.Rows.Count == 0 || Convert.ToInt32(dt.Rows[0]["State"]) != 0)
+                    {
+                        FrmMessageBox.Show("桌号[" + code.Trim() + "]不存在或非空闲");
+                        return false;
+                    }
+                    object[] values = dt.Rows[0].ItemArray;
+                    Array.Resize(ref values, 7);
+                    grid.Rows.Add(values);
+                }
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    this.桌子Lst.Add(row);
+                }
+                return this.桌子Lst.Count > 0;
             }
         }
 

@@ -29,14 +29,15 @@ namespace DotNet.WinForm
             {
                 this.Cursor = Cursors.WaitCursor;
                 if (this.当前门店 == null) this.当前门店 = this.GetMerchantInfoEntity();
-                // The form needs either a bill number or a table ID. With neither, it reports an
-                // error and returns before 餐饮主表 is loaded, so every later handler that reads 餐饮主表
-                // would throw.
-                if (单号 == "" && 桌子ID == "")
+                if (this.当前门店 == null) this.当前门店 = Frm点餐开单.选择门店(this);
+                // The form needs either a bill number or a table ID. Opened from the menu it asks for
+                // the table code (or the bill number); an unknown one closes the form.
+                if (this.当前门店 == null || 单号 == "" && 桌子ID == "" && !this.输入桌号())
                 {
-                    ListBoxAdd_Value = "数据出错";
+                    this.Close();
                     return;
                 }
+                if (this.Dt菜品 == null) this.Load菜品数据();
                 // A bill number takes priority. Otherwise the bill is found through the table's
                 // MainID, so a table with no open bill is not handled here.
                 if (单号 != "") 餐饮主表 = DBServiceHelper.CateringMainService.GetEntity(UserInfo, 单号);
@@ -140,6 +141,41 @@ namespace DotNet.WinForm
                 this.Cursor = Cursors.Default;
             }
         }
+        /// <summary>
+        /// 输入在用的桌号或餐饮单号: 桌号得到桌子ID, 否则按单号读单; 取消或都查不到时返回 false
+        /// </summary>
+        private bool 输入桌号()
+        {
+            using (FrmInputBox frm = new FrmInputBox("请输入桌号或餐饮单号:"))
+            {
+                if (frm.ShowDialog(this) != DialogResult.OK) return false;
+                var parameters = new Dictionary<string, object> { { "@Code", frm.inputText } };
+                DataTable dt = DBServiceHelper.businessDbHelper.Fill("select Id from CanYinTable where isnull(DeletionStateCode,0)=0 and State=1 and Code=@Code", parameters);
+                if (dt.Rows.Count > 0) this.桌子ID = dt.Rows[0]["Id"].ToString();
+                else if (DBServiceHelper.businessDbHelper.Fill("select Id from CateringMain where Id=@Code", parameters).Rows.Count > 0) this.单号 = frm.inputText;
+                else
+                {
+                    FrmMessageBox.Show("桌号或单号[" + frm.inputText + "]不存在或未开桌");
+                    return false;
+                }
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// 菜品分组为产品目录里餐饮菜品(Code 4)的大类及其下级, 菜品为票类(检索拼音 IndexValue), 由所在分组过滤
+        /// </summary>
+        private void Load菜品数据()
+        {
+            DataTable dt = DBServiceHelper.businessDbHelper.Fill("select id from tGoodsCatalogue where isnull(DeletionStateCode,0)=0 and Code='4' and isnull(ParentID,0)=0 order by SortCode");
+            if (dt.Rows.Count > 0)
+            {
+                this.菜品分组ID = dt.Rows[0]["id"].ToString();
+                this.菜品分组 = DBServiceHelper.businessDbHelper.Fill("select id, isnull(parentid,0) as parentid, name from tGoodsCatalogue where isnull(DeletionStateCode,0)=0 order by SortCode");
+            }
+            this.Dt菜品 = DBServiceHelper.businessDbHelper.Fill("select Id as id, Name as 商品名称, TicketPrice as 商品价格, isnull(IndexValue,'') as 拼音, TicketGroup as 分组 from ticket_kind where isnull(DeletionStateCode,0)=0 order by SortCode");
+        }
+
         private void 选桌(object sender, EventArgs e)
         {
             合计();

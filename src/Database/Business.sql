@@ -51,7 +51,10 @@ CREATE TABLE IF NOT EXISTS CanYinTable
     MainID varchar(200),
     Peoplecount varchar(200),
     State int,
-    DeletionStateCode int
+    DeletionStateCode int,
+    Room varchar(200),
+    SeatCount int,
+    SeatFeeKindNo int
 );
 
 CREATE TABLE IF NOT EXISTS card
