@@ -78,7 +78,12 @@ namespace DotNet.WinForm
                     this.DialogResult = DialogResult.Cancel;
                     return;
                 }
-                
+                // 从菜单打开时没有交来房间和租金: 输入房间号和租金日期, 查不到则不打开
+                if (string.IsNullOrEmpty(房间ID) && !this.输入房间租金())
+                {
+                    this.Close();
+                    return;
+                }
                 房间 = DBServiceHelper.tRoomService.GetEntity(UserInfo,房间ID);
                 // Finds the stays that still have an active plan (State=0) on this room. Only the
                 // first row returned is used below.
@@ -173,6 +178,35 @@ namespace DotNet.WinForm
         }
 
 
+
+        /// <summary>
+        /// 输入房间号(房间名称或编号)和租金日期, 得到房间ID和该房间当天的租金ID; 取消或查不到时返回 false
+        /// </summary>
+        private bool 输入房间租金()
+        {
+            using (FrmInputBox frm = new FrmInputBox("请输入房间号:"))
+            using (FrmInputBox frmDate = new FrmInputBox("请输入退租金的日期(yyyy-MM-dd):"))
+            {
+                if (frm.ShowDialog(this) != DialogResult.OK) return false;
+                DataTable dt = DBServiceHelper.businessDbHelper.Fill("select Id from tRoom where isnull(DeletionStateCode,0)=0 and (SText=@No or Id=@No)", new Dictionary<string, object> { { "@No", frm.inputText } });
+                if (dt.Rows.Count == 0)
+                {
+                    FrmShowMessage.Show("房间[" + frm.inputText + "]不存在");
+                    return false;
+                }
+                if (frmDate.ShowDialog(this) != DialogResult.OK) return false;
+                string 房间编号 = dt.Rows[0]["Id"].ToString();
+                dt = DBServiceHelper.businessDbHelper.Fill("select Id from tRoomUseInDetail where BillType=0 and RoomID=@Room and BillDate=@Date order by BillDateTime desc", new Dictionary<string, object> { { "@Room", 房间编号 }, { "@Date", frmDate.inputText } });
+                if (dt.Rows.Count == 0)
+                {
+                    FrmShowMessage.Show("房间[" + frm.inputText + "][" + frmDate.inputText + "]没有租金");
+                    return false;
+                }
+                this.房间ID = 房间编号;
+                this.租金ID = dt.Rows[0]["Id"].ToString();
+                return true;
+            }
+        }
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {

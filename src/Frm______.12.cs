@@ -26,6 +26,12 @@ namespace DotNet.WinForm
         {
             try
             {
+                // 从菜单打开时没有交来入住单: 输入房间号或入住单号, 查不到在住的单子则不打开
+                if (string.IsNullOrEmpty(主单单号) && !this.输入入住单号())
+                {
+                    this.Close();
+                    return;
+                }
                 tRoomUseInBookEntity =
                     DBServiceHelper.tRoomUseInBookService.GetEntity(UserInfo, 主单单号);
                 // 入住房号: 这张单子在住的房间, 值为入住计划 (入账时按它取房间)
@@ -42,6 +48,26 @@ namespace DotNet.WinForm
                 // loaded, since posting needs its Id.
                 FrmShowMessage.Show("异常:" + ex.Message);
                 this.DialogResult = DialogResult.Cancel;
+            }
+        }
+
+        /// <summary>
+        /// 输入房间号(在住房间)或入住单号, 得到主单单号; 取消或查不到在住的单子时返回 false
+        /// </summary>
+        private bool 输入入住单号()
+        {
+            using (FrmInputBox frm = new FrmInputBox("请输入房间号或入住单号:"))
+            {
+                if (frm.ShowDialog(this) != DialogResult.OK) return false;
+                System.Data.DataTable dt = DBServiceHelper.businessDbHelper.Fill(@"select tRoomUseInMain from tRoomUsePlan where State = 0 and (tRoomUseInMain = @No
+                    or RoomID in (select Id from tRoom where isnull(DeletionStateCode,0)=0 and (SText = @No or Id = @No)))", new Dictionary<string, object> { { "@No", frm.inputText } });
+                if (dt.Rows.Count == 0)
+                {
+                    FrmShowMessage.Show("房间或入住单[" + frm.inputText + "]没有在住的房间");
+                    return false;
+                }
+                this.主单单号 = dt.Rows[0][0].ToString();
+                return true;
             }
         }
 

@@ -46,6 +46,12 @@ namespace DotNet.WinForm
         {
             try
             {
+                // 从菜单打开时没有交来房间: 输入房间号, 房间不存在则不打开
+                if (this.tRoomEntity == null && !this.输入房间号())
+                {
+                    this.Close();
+                    return;
+                }
                 this.dateTimePicker1.Value = DateTime.Now;
                 dateTimePicker1.Enabled = false;
                 if (申请模式 == 2)
@@ -115,6 +121,25 @@ namespace DotNet.WinForm
                 ListBoxAdd_Value = "异常:" + ex.Message;
                 this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 return;
+            }
+        }
+
+        /// <summary>
+        /// 输入房间号(房间名称或编号), 读出房间作为 tRoomEntity; 取消或房间不存在时返回 false
+        /// </summary>
+        private bool 输入房间号()
+        {
+            using (FrmInputBox frm = new FrmInputBox("请输入房间号:"))
+            {
+                if (frm.ShowDialog(this) != DialogResult.OK) return false;
+                DataTable dt = DBServiceHelper.businessDbHelper.Fill("select * from tRoom where isnull(DeletionStateCode,0)=0 and (SText=@No or Id=@No)", new Dictionary<string, object> { { "@No", frm.inputText } });
+                if (dt.Rows.Count == 0)
+                {
+                    FrmMessageBox.Show("房间[" + frm.inputText + "]不存在");
+                    return false;
+                }
+                this.tRoomEntity = new tRoomEntity(dt.Rows[0]);
+                return true;
             }
         }
 

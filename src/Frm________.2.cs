@@ -38,6 +38,11 @@ namespace DotNet.WinForm
         public string 金额;
         private ComboBox comboBox1;
         private LabelExtend labelExtend4;
+        /// <summary>
+        /// 从菜单打开时输入的在住房间(入住计划), 确定时消费记入它的入住单
+        /// </summary>
+        private tRoomUsePlanEntity 入住计划 = null;
+        private string 入住单号 = "";
        
         public Frm房间消费报损选择()
         {
@@ -49,6 +54,12 @@ namespace DotNet.WinForm
 
             try
             {
+                // 从菜单(非模态)打开时没有调用方读取结果: 输入在住的房间号, 确定时直接入账; 查不到则不打开
+                if (!this.Modal && !this.输入房间号())
+                {
+                    this.Close();
+                    return;
+                }
                 // Defaults the type to rent; the combo box is a drop-down list, so a selection
                 // always exists when OK is pressed.
                 this.comboBox1.SelectedIndex = 0;
@@ -96,12 +107,81 @@ namespace DotNet.WinForm
                 // reordering those items changes the stored code.
                 this.消费类型 = this.comboBox1.SelectedIndex;
                 this.消费类型NM = this.comboBox1.Text;
+                if (this.入住计划 != null && !this.入账())
+                {
+                    return;
+                }
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
             catch (Exception ex)
             {
                 this.ListBoxAdd_Value = "异常:" + ex.Message;
             }
+        }
+
+        /// <summary>
+        /// 输入在住的房间号(房间名称或编号), 读出它在住的入住计划; 取消或房间不在住时返回 false
+        /// </summary>
+        private bool 输入房间号()
+        {
+            using (FrmInputBox frm = new FrmInputBox("请输入在住的房间号:"))
+            {
+                if (frm.ShowDialog(this) != DialogResult.OK) return false;
+                System.Data.DataTable dt = DBServiceHelper.businessDbHelper.Fill("select * from tRoomUsePlan where State = 0 and RoomID in (select Id from tRoom where isnull(DeletionStateCode,0)=0 and (SText = @No or Id = @No))", new Dictionary<string, object> { { "@No", frm.inputText } });
+                if (dt.Rows.Count == 0)
+                {
+                    FrmShowMessage.Show("房间[" + frm.inputText + "]不存在或不在住");
+                    return false;
+                }
+                this.入住计划 = new tRoomUsePlanEntity(dt.Rows[0]);
+                this.入住单号 = dt.Rows[0]["tRoomUseInMain"].ToString();
+                this.Text = this.Text + " - " + this.入住计划.RoomText;
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// 把这笔消费(类型为清单明细类型, 数量 1)记入入住房间的清单明细, 同房间消费报损的入账
+        /// </summary>
+        private bool 入账()
+        {
+            DateTime dtNow = QueryServer.GetServerDateTime2(UserInfo);
+            tRoomUseInDetailEntity detail = new tRoomUseInDetailEntity();
+            detail.Code = StringUtil.GetNewObjId();
+            detail.Id = detail.Code;
+            detail.OrderID = this.入住单号;
+            detail.TRoomUseInMain = this.入住单号;
+            detail.RoomID = this.入住计划.RoomID;
+            detail.RoomText = this.入住计划.RoomText;
+            detail.RoomArea = this.入住计划.RoomArea;
+            detail.MerchantID = this.入住计划.MerchantID;
+            detail.RoomTypeID = this.入住计划.RoomTypeID;
+            detail.BillType = this.消费类型;
+            detail.BillDateTime = dtNow;
+            detail.BillDate = dtNow.ToString("yyyy-MM-dd");
+            detail.PayBillID = "";
+            detail.Orderno = "";
+            detail.Kindno = this.票类ID;
+            detail.Description = this.商品名称;
+            detail.ICount = 1;
+            detail.AllMoney = Convert.ToDecimal(this.金额);
+            detail.Price = detail.AllMoney;
+            detail.PriceType = "普通价格";
+            detail.DefaultPrice = detail.Price;
+            detail.LowPrice = detail.Price;
+            detail.PayState = (int)PayStateEnum.已转账;
+            detail.Enabled = (int)StateEnum.正常;
+            detail.OldBillID = "";
+            string strInfo;
+            string strResult;
+            DBServiceHelper.tRoomUseInDetailService.BatchAdd(BaseSystemInfo.UserInfo, new[] { detail }, out strInfo, out strResult);
+            if (strInfo != StatusCode.OK.ToString())
+            {
+                this.ListBoxAdd_ShowBox = "入账失败：" + strResult;
+                return false;
+            }
+            this.ListBoxAdd_ShowBox = "房间[" + this.入住计划.RoomText + "]" + this.消费类型NM + "入账成功";
+            return true;
         }
 
         private void 取消ToolStripMenuItem_Click(object sender, EventArgs e)
