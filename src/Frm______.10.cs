@@ -546,13 +546,15 @@ namespace DotNet.WinForm
         public override void FormOnLoad()
         {
             edtgys.Tag = "";
-            // 从菜单打开时没有给门店: 先选导入的门店
+            // 从菜单打开时没有给门店: 先选导入的门店, 不选则不打开
             if (this.门店ID == "")
             {
                 using (Frm选择门店 frm门店 = new Frm选择门店())
                 {
                     if (frm门店.ShowDialog() == DialogResult.OK)
                         this.门店ID = frm门店.门店ID;
+                    else
+                        this.Close();
                 }
             }
         }

@@ -34,9 +34,34 @@ namespace DotNet.WinForm
         /// </summary>
         public override void FormOnLoad()
         {
+            // 从菜单打开时没有交来商品: 用票类选择框选分账的商品, 不选则不打开
+            if (票类IDLst.Count == 0 && !选择商品(this, false, 票类IDLst, ref 票类名称))
+            {
+                this.Close();
+                return;
+            }
             textBoxExtend1.Text = 票类名称;
 
             ComboBoxSelect.Get门店分账账户(UserInfo,comboBoxExtend5,"");
+        }
+
+        /// <summary>
+        /// 用票类选择框选商品: 选中的票类ID加入 idList, 名称(逗号分隔)给 names; 取消或未选时返回 false
+        /// </summary>
+        public static bool 选择商品(IWin32Window owner, bool 单选, List<string> idList, ref string names)
+        {
+            using (FrmCardTypeSelect fm = new FrmCardTypeSelect())
+            {
+                fm.b选择 = true;
+                fm.b单选 = 单选;
+                if (fm.ShowDialog(owner) != DialogResult.OK || fm.SelList.Count == 0)
+                {
+                    return false;
+                }
+                idList.AddRange(fm.SelList);
+                names = string.Join(",", fm.Selname);
+                return true;
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -2,6 +2,7 @@ using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using DotNet.WinForm.CommonModule.Utilities.UserControl;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -18,8 +19,19 @@ namespace DotNet.WinForm
         /// </summary>
         public String 票类名称 = "";
         public tShopCountSetEntity 分账配置 = null;
+        /// <summary>
+        /// 从菜单打开时选的商品(票类ID), 确定时它的分账改为这一个账户
+        /// </summary>
+        private List<string> 票类IDLst = new List<string>();
+
         public override void FormOnLoad()
         {
+            // 从菜单(非模态)打开时没有调用方读取结果: 用票类选择框选一个商品, 确定时直接保存它的分账, 不选则不打开
+            if (!this.Modal && !Frm分账账户配置.选择商品(this, true, 票类IDLst, ref 票类名称))
+            {
+                this.Close();
+                return;
+            }
             textBoxExtend1.Text = 票类名称;
             ComboBoxSelect.Get门店分账账户(UserInfo, comboBoxExtend5, "");
         }
@@ -54,6 +66,10 @@ namespace DotNet.WinForm
                 分账配置.CountID = comboBoxExtend5.SelectedValue.ToString();
                 分账配置.CashRate = 比例;
                 分账配置.Description = textBoxExtend3.Text;
+                if (票类IDLst.Count > 0 && !this.保存分账())
+                {
+                    return;
+                }
                 // Setting DialogResult closes a modal dialog; the caller should read 分账配置 only on
                 // OK.
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -66,6 +82,26 @@ namespace DotNet.WinForm
             {
                 panel14.Enabled = true;
             }
+        }
+
+        /// <summary>
+        /// 所选商品的分账改为这一个账户(先删旧的分账配置), 同分账账户配置的保存
+        /// </summary>
+        private bool 保存分账()
+        {
+            ticketkindEntity te = DBServiceHelper.ticketkindService.GetEntity(UserInfo, 票类IDLst[0]);
+            分账配置.KindNO = te.Id;
+            分账配置.KIndType = te.VIPMode;
+            string OperationState = string.Empty;
+            string OperationMsg = string.Empty;
+            DBServiceHelper.ticketkindService.Add分账配置(UserInfo, new List<tShopCountSetEntity> { 分账配置 }, new List<string> { "delete from tShopCountSet where KindNO=" + te.Id + "  " }, out OperationState, out OperationMsg);
+            if (OperationState != StatusCode.OK.ToString())
+            {
+                this.ListBoxAdd("商品[" + 票类名称 + "]添加分账失败", true);
+                return false;
+            }
+            this.ListBoxAdd("商品[" + 票类名称 + "]添加分账成功", true);
+            return true;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
