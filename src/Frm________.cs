@@ -26,8 +26,8 @@ namespace DotNet.WinForm
 
         public override void FormOnLoad()
         {
-            // 从菜单(非模态)打开时没有调用方读取结果: 用票类选择框选一个商品, 确定时直接保存它的分账, 不选则不打开
-            if (!this.Modal && !Frm分账账户配置.选择商品(this, true, 票类IDLst, ref 票类名称))
+            // 从菜单打开时没有调用方交来商品并读取结果: 用票类选择框选一个商品, 确定时直接保存它的分账, 不选则不打开
+            if (string.IsNullOrEmpty(票类名称) && !Frm分账账户配置.选择商品(this, true, 票类IDLst, ref 票类名称))
             {
                 this.Close();
                 return;

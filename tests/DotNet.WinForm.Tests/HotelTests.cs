@@ -279,5 +279,122 @@ namespace DotNet.WinForm.Tests
                 form.Close();
             }
         }
+
+        /// <summary>
+        /// Answers the input box with the given texts in turn; other windows are left to the
+        /// answerer.
+        /// </summary>
+        private static Func<Form, bool> Typing(params string[] texts)
+        {
+            Queue<string> queue = new Queue<string>(texts);
+            return f =>
+            {
+                if (!(f is FrmInputBox))
+                {
+                    return false;
+                }
+                Field<TextBox>(f, "txtInput").Text = queue.Dequeue();
+                Field<Button>(f, "btnOK").PerformClick();
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// Opens a screen from the menu, answering its input box with the texts; returns the
+        /// screen, or null when it closed itself. The answerer's windows go to seen.
+        /// </summary>
+        private static T Open<T>(FrmMain main, List<string> seen, params string[] texts) where T : Form
+        {
+            using (Answerer answerer = new Answerer(Typing(texts)))
+            {
+                main.OpenForm(typeof(T).Name);
+                seen.AddRange(answerer.Seen);
+            }
+            return main.OwnedForms.OfType<T>().SingleOrDefault(f => !f.IsDisposed && f.Visible);
+        }
+
+        [Fact]
+        public void FromTheMenuACheckInRequestAsksTheRoomAndRefusesAnUnknownOne()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new LocalServer(db, LocalServer.HotelDay))
+            using (FrmMain main = new FrmMain())
+            {
+                Setup();
+                main.Show();
+                List<string> seen = new List<string>();
+                Assert.Null(Open<Frm房间入住申请>(main, seen, "R999"));
+                Assert.Contains(seen, s => s.Contains("房间[R999]不存在"));
+
+                Frm房间入住申请 form = Open<Frm房间入住申请>(main, seen, "R101");
+                Assert.Equal("R101:大床房", Field<Control>(form, "EdtNM").Text + ":" + Field<Control>(form, "textBoxExtend1").Text);
+                Field<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2030, 1, 7, 12, 0, 0);
+                Field<DateTimePicker>(form, "dateTimePicker2").Value = new DateTime(2030, 1, 9);
+                using (new Answerer())
+                {
+                    Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(new[] { "R101-7", "R101-8" }, Query("select Id from tRoomUseInDate where LockTerminal='T01' order by Id").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void FromTheMenuARentRefundAsksTheRoomAndNightAndRefusesAnUnknownOne()
+        {
+            using (new TestDatabase())
+            using (FrmMain main = new FrmMain())
+            {
+                Stay();
+                main.Show();
+                List<string> seen = new List<string>();
+                Assert.Null(Open<Frm退租金>(main, seen, "R999"));
+                Assert.Null(Open<Frm退租金>(main, seen, "R101", "2030-01-09"));
+                Assert.Contains(seen, s => s.Contains("房间[R999]不存在"));
+                Assert.Contains(seen, s => s.Contains("房间[R101][2030-01-09]没有租金"));
+
+                Frm退租金 form = Open<Frm退租金>(main, seen, "R101", "2030-01-08");
+                Assert.Equal("D08", Field<Control>(form, "Edt单号").Text);
+                using (new Answerer())
+                {
+                    Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(300m, Convert.ToDecimal(Query("select HotelYuer from BaseStaffNew where Id=1").Rows[0][0]));
+                Assert.NotEqual("", Query("select OldBillID from tRoomUseInDetail where Id='D08'").Rows[0][0].ToString());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void FromTheMenuChargesAskTheStayAndOneChargeIsPostedToItsRoom()
+        {
+            using (new TestDatabase())
+            using (FrmMain main = new FrmMain())
+            {
+                Stay();
+                Exec("insert into tRoom (Id, SText, RoomTypeID, RoomArea, DeletionStateCode) values ('R102', 'R102', '1', '', 0)");
+                main.Show();
+                List<string> seen = new List<string>();
+                Assert.Null(Open<Frm房间消费报损>(main, seen, "R102"));
+                Assert.Contains(seen, s => s.Contains("房间或入住单[R102]没有在住的房间"));
+                Frm房间消费报损 charges = Open<Frm房间消费报损>(main, seen, "R101");
+                Assert.Equal("R101", Field<ComboBox>(charges, "comboBox2").Text);
+                charges.Close();
+
+                Assert.Null(Open<Frm房间消费报损选择>(main, seen, "R102"));
+                Assert.Contains(seen, s => s.Contains("房间[R102]不存在或不在住"));
+                Frm房间消费报损选择 one = Open<Frm房间消费报损选择>(main, seen, "R101");
+                Field<ComboBox>(one, "comboBox1").SelectedIndex = 2;
+                Field<Control>(one, "Edt单号").Text = "毛巾报损";
+                Field<Control>(one, "textBoxExtend2").Text = "15";
+                using (new Answerer())
+                {
+                    Call(one, "toolStripMenuItem1_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(DialogResult.OK, one.DialogResult);
+                Assert.Equal("2:15:1:R101:毛巾报损", Query("select BillType, AllMoney, TRoomUseInMain, RoomID, Description from tRoomUseInDetail where BillType=2").Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0") + ":" + r[2] + ":" + r[3] + ":" + r[4]).Single());
+                one.Close();
+            }
+        }
     }
 }

@@ -615,5 +615,81 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal("T1:1:101|T2:0:102", Scalar(db, "select group_concat(SeatType || ':' || IsSeat || ':' || Kindno, '|') from (select * from tActivitySessionTicketInUse where TActivitySessionID = 'S1' order by SeatType)"));
             }
         }
+
+        /// <summary>
+        /// Answers the ticket-kind picker with the given kinds (ids and names) picked.
+        /// </summary>
+        private static Func<Form, bool> Picking(params string[] kinds)
+        {
+            return f =>
+            {
+                FrmCardTypeSelect picker = f as FrmCardTypeSelect;
+                if (picker == null)
+                {
+                    return false;
+                }
+                foreach (string kind in kinds)
+                {
+                    picker.SelList.Add(kind.Split(':')[0]);
+                    picker.Selname.Add(kind.Split(':')[1]);
+                }
+                f.DialogResult = DialogResult.OK;
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// Split accounts opened from the menu: the products come from the ticket-kind picker (with
+        /// none picked the screen does not open), and the single-account screen saves its account
+        /// for the one product picked, leaving the other product's split as it was.
+        /// </summary>
+        [Fact]
+        public void FromTheMenuSplitAccountsTakeTheirProductsFromThePicker()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (FrmMain main = new FrmMain())
+            {
+                Exec("insert into tShopCount (Id, name, DeletionStateCode) values (1, '景区账户', 0), (2, '商户账户', 0)");
+                Exec("insert into ticket_kind (Id, Code, Name, VIPMode, TicketGroup, Charstart, DeletionStateCode) values (101, 101, '门票', 0, 1, 'AAA', 0), (102, 102, '年卡', 1, 2, 'BBB', 0)");
+                main.Show();
+                using (new Answerer())
+                {
+                    main.OpenForm("Frm分账账户配置");
+                }
+                Assert.DoesNotContain(main.OwnedForms, f => f is Frm分账账户配置 && f.Visible);
+
+                using (new DotNet.WinForm.Tests.Answerer(Picking("101:门票", "102:年卡")))
+                {
+                    main.OpenForm("Frm分账账户配置");
+                }
+                Frm分账账户配置 form = main.OwnedForms.OfType<Frm分账账户配置>().Single(f => f.Visible);
+                Assert.Equal("门票,年卡", Field<TextBox>(form, "textBoxExtend1").Text);
+                Field<ComboBox>(form, "comboBoxExtend5").SelectedIndex = 0;
+                Field<TextBox>(form, "textBoxExtend2").Text = "1";
+                using (new Answerer())
+                {
+                    Call(form, "buttonExtend3_Click", null, EventArgs.Empty);
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal("101:1,102:1", string.Join(",", db.Query("select KindNO, CountID from tShopCountSet order by KindNO").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1])));
+                form.Close();
+
+                using (new DotNet.WinForm.Tests.Answerer(Picking("102:年卡")))
+                {
+                    main.OpenForm("Frm分账账户配置单个");
+                }
+                Frm分账账户配置单个 single = main.OwnedForms.OfType<Frm分账账户配置单个>().Single(f => f.Visible);
+                Assert.Equal("年卡", Field<TextBox>(single, "textBoxExtend1").Text);
+                Field<ComboBox>(single, "comboBoxExtend5").SelectedIndex = 1;
+                Field<TextBox>(single, "textBoxExtend2").Text = "0.5";
+                using (new Answerer())
+                {
+                    Call(single, "btnSave_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(DialogResult.OK, single.DialogResult);
+                Assert.Equal("101:1:1,102:2:0.5", string.Join(",", db.Query("select KindNO, CountID, CashRate from tShopCountSet order by KindNO").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2])));
+                single.Close();
+            }
+        }
     }
 }

@@ -311,5 +311,82 @@ namespace DotNet.WinForm.Tests
                 form.Close();
             }
         }
+
+        /// <summary>
+        /// Answers the input box with the given texts in turn and the store picker with its first
+        /// store; other windows are left to the answerer.
+        /// </summary>
+        private static Func<Form, bool> Typing(params string[] texts)
+        {
+            Queue<string> queue = new Queue<string>(texts);
+            return f =>
+            {
+                if (f is FrmInputBox)
+                {
+                    Field<TextBox>(f, "txtInput").Text = queue.Dequeue();
+                }
+                else if (!(f is Frm选择门店))
+                {
+                    return false;
+                }
+                Field<Button>(f, "btnOK").PerformClick();
+                return true;
+            };
+        }
+
+        [Fact]
+        public void FromTheMenuTablesAreOpenedByCodeTheirBillOrderedAndCheckedOutAndAnUnknownOrBusyTableIsRefused()
+        {
+            using (new TestDatabase())
+            using (FrmMain main = new FrmMain())
+            {
+                Setup();
+                Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, DeletionStateCode) values (99, 'CW', '茶位费', 10, 0)");
+                Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, TicketGroup, IndexValue, DeletionStateCode) values (11, 'C11', '宫保鸡丁', 30, 5, 'GBJD', 0)");
+                Exec("update CanYinTable set Room='大厅', SeatCount=4, SeatFeeKindNo=99");
+                main.Show();
+                using (Answerer answerer = new Answerer(Typing("Z9")))
+                {
+                    main.OpenForm("Frm点餐开单");
+                    Assert.Contains(answerer.Seen, s => s.Contains("桌号[Z9]不存在或非空闲"));
+                }
+                Assert.Empty(main.OwnedForms.OfType<Frm点餐开单>());
+
+                using (new Answerer(Typing("A1,A2")))
+                {
+                    main.OpenForm("Frm点餐开单");
+                }
+                Frm点餐开单 open = main.OwnedForms.OfType<Frm点餐开单>().Single();
+                Assert.Equal("20.00", Field<Control>(open, "textBoxExtend4").Text);
+                using (new Answerer())
+                {
+                    Call(open, "btnPay_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(new[] { "1:茶位费:10", "2:茶位费:10" }, Query("select TableID, Name, WillMoney from CateringDetail order by TableID").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0")));
+                open.Close();
+                using (Answerer answerer = new Answerer(Typing("A1")))
+                {
+                    main.OpenForm("Frm点餐开单");
+                    Assert.Contains(answerer.Seen, s => s.Contains("桌号[A1]不存在或非空闲"));
+                }
+
+                using (new Answerer(Typing("A2")))
+                {
+                    main.OpenForm("Frm点餐点菜");
+                }
+                Frm点餐点菜 order = main.OwnedForms.OfType<Frm点餐点菜>().Single();
+                DataGridView dishes = Field<DataGridView>(order, "GridTicket");
+                Assert.Equal(new[] { "宫保鸡丁" }, dishes.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Col菜品"].Value.ToString()));
+                using (Answerer answerer = new Answerer())
+                {
+                    Call(order, "GridTicket_CellClick", dishes, new DataGridViewCellEventArgs(dishes.Columns["Col购买"].Index, 0));
+                    Call(order, "btnPay_Click", null, EventArgs.Empty);
+                    Call(order, "Btn结账_Click", null, EventArgs.Empty);
+                    Assert.Contains(answerer.Seen, s => s.StartsWith("Frm点餐账单管理"));
+                }
+                Assert.Equal("2:宫保鸡丁:30", Query("select TableID, Name, WillMoney from CateringDetail where SortCode=2").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0")).Single());
+                order.Close();
+            }
+        }
     }
 }

@@ -477,5 +477,35 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(2, ((DataTable)kinds.DataSource).Rows.Count);
             }
         }
+
+        /// <summary>
+        /// 零售商品导入 opened from the menu imports into the store picked in the store picker; with
+        /// none picked it does not open.
+        /// </summary>
+        [Fact]
+        public void FromTheMenuTheImportTakesItsStoreFromThePicker()
+        {
+            using (new TestDatabase())
+            using (new Answerer())
+            using (FrmMain main = new FrmMain())
+            {
+                Setup();
+                main.Show();
+                Answerer.Handlers[nameof(Frm选择门店)] = f => f.DialogResult = DialogResult.Cancel;
+                main.OpenForm(nameof(Frm零售商品导入));
+                Assert.DoesNotContain(main.OwnedForms, f => f is Frm零售商品导入 && f.Visible);
+
+                Answerer.Handlers[nameof(Frm选择门店)] = f =>
+                {
+                    Field<ComboBox>(f, "cb门店").SelectedValue = 2;
+                    Field<Button>(f, "btnOK").PerformClick();
+                };
+                main.OpenForm(nameof(Frm零售商品导入));
+                Answerer.Handlers.Clear();
+                Frm零售商品导入 form = main.OwnedForms.OfType<Frm零售商品导入>().Single(f => f.Visible);
+                Assert.Equal("2", form.门店ID);
+                form.Close();
+            }
+        }
     }
 }
