@@ -133,8 +133,8 @@ namespace DotNet.WinForm
                 }
 
                 Edt单号.Text = 租金ID;
-                // 租金ID must be set by the caller before the form loads; the checks below all apply
-                // to this one charge.
+                // 租金ID is set by the caller before the form loads, or from the room and date typed
+                // when the menu opens it; the checks below all apply to this one charge.
                 tRoomUseInDetailEntity= DBServiceHelper.tRoomUseInDetailService.GetEntity(UserInfo,租金ID);
                 // The checks run in this order: the charge is enabled, not deleted, a rent charge
                 // (BillType 0), and not already refunded. Any failure closes the form before

@@ -24,8 +24,8 @@ namespace DotNet.WinForm
 
         /// <summary>
         /// Copies each chosen table row from the caller's grid into this grid, with the diner count
-        /// starting at 1. 桌子Lst must be filled before the form loads, and each source row must have
-        /// every named column non-null.
+        /// starting at 1. 桌子Lst is filled by the caller before the form loads, or from the table codes
+        /// typed when the menu opens it; each source row must have every named column non-null.
         /// </summary>
         public override void FormOnLoad()
         {
