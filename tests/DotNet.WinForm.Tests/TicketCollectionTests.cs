@@ -375,9 +375,9 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal("请先选择退票票号", form.ListBoxAdd_Value);
 
                 Field<ComboBox>(form, "comboBox1").SelectedValue = 2;
-                // A click on a check box selects that ticket alone (as the mouse does: the grid's content click).
+                // A click on a check box ticks or unticks that ticket (as the mouse does: the grid's content click).
                 int choose = Field<DataGridViewColumn>(form, "Col选择").Index;
-                foreach (int row in new[] { 0, 1 })
+                foreach (int row in new[] { 0, 1, 0 })
                 {
                     grid.CurrentCell = grid.Rows[row].Cells[choose];
                     grid.BeginEdit(false);
