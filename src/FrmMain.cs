@@ -141,6 +141,7 @@ namespace DotNet.WinForm
                 else if (form.DialogResult != DialogResult.None && !Application.OpenForms.Cast<Form>().Any(f => f.Modal))
                 {
                     form.Close();
+                    // 关闭被界面取消时不再反复关闭
                     form.DialogResult = DialogResult.None;
                 }
             };
@@ -149,9 +150,13 @@ namespace DotNet.WinForm
             {
                 form.Show(this);
             }
-            catch (ObjectDisposedException) when (form.IsDisposed)
+            catch (Exception ex)
             {
-                // 界面在加载时自己关闭了(没有给出它要的单据)
+                // 界面在加载时自己关闭了(没有给出它要的单据)时 Show 报已释放; 加载出错时提示, 程序继续
+                if (!form.IsDisposed)
+                {
+                    this.ProcessException(ex);
+                }
             }
         }
     }
