@@ -45,8 +45,8 @@ namespace DotNet.WinForm
         public string PlaceID = "";
         
         /// <summary>
-        /// Both ids are kept as strings and used in every query on this form, so they must be set
-        /// before FormOnLoad runs.
+        /// Both ids are kept as strings and used in every query on this form; given empty (from the
+        /// menu), FormOnLoad asks for the session and takes its venue.
         /// </summary>
         public FrmPlanSeatDesign(string placeid,string ActivitySessionID)
         {

@@ -30,8 +30,8 @@ namespace DotNet.WinForm
 
         /// <summary>
         /// Loads the payment methods flagged with DYDH=1 and not deleted, then fills in the ticket
-        /// kind, fee and lost ticket number. Without a card entity, the dialog result is set to
-        /// Cancel and nothing is loaded.
+        /// kind, fee and lost ticket number. Without a card entity (opened from the menu) it asks
+        /// for the ticket number; an unknown number closes the screen and nothing is loaded.
         /// </summary>
         public override void FormOnLoad()
         {
