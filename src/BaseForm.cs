@@ -669,13 +669,11 @@ namespace DotNet.WinForm
                 return;
             }
             DataGridViewColumn column = grid.Columns[e.ColumnIndex];
-            object before = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-            grid.EndEdit();
             DataGridViewCell cell = grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            // 点击前的值; 点击带起的编辑不提交 (Mono 会把它存成 Boolean)
             object value = cell.Value;
+            grid.CancelEdit();
             bool selected = !(value != null && (value.ToString() == "1" || value.ToString().Equals(bool.TrueString, StringComparison.OrdinalIgnoreCase)));
-            // 复选框在这次点击里已自己切换(提交后值变了): 就按提交后的值
-            selected = Equals(before, value) ? selected : !selected;
             foreach (DataGridViewRow row in grid.Rows)
             {
                 if (!row.IsNewRow && (row.Index == e.RowIndex || single))
