@@ -654,9 +654,10 @@ namespace DotNet.WinForm
                 return;
             }
             DataGridViewColumn column = grid.Columns[e.ColumnIndex];
-            grid.EndEdit();
             DataGridViewCell cell = grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            // 点击前的值; 点击带起的编辑不提交 (Mono 会把它存成 Boolean)
             object value = cell.Value;
+            grid.CancelEdit();
             bool selected = !(value != null && (value.ToString() == "1" || value.ToString().Equals(bool.TrueString, StringComparison.OrdinalIgnoreCase)));
             foreach (DataGridViewRow row in grid.Rows)
             {

@@ -28,6 +28,30 @@ namespace DotNet.WinForm
             pi.SetValue(this, true, null);
         }
         #endregion
+
+        /// <summary>
+        /// 复选框列的值为 TrueValue/FalseValue (如 "1"/"0") 时按它画勾; Mono 的复选框单元格只认 Boolean 值, 否则总画成未勾
+        /// </summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.Handled || e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
+            DataGridViewCheckBoxColumn column = this.Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn;
+            if (column == null || column.TrueValue == null || e.Value == null || e.Value is bool || e.Value is CheckState)
+            {
+                return;
+            }
+            e.PaintBackground(e.ClipBounds, true);
+            System.Drawing.Size size = CheckBoxRenderer.GetGlyphSize(e.Graphics, System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+            System.Drawing.Point point = new System.Drawing.Point(e.CellBounds.X + (e.CellBounds.Width - size.Width) / 2, e.CellBounds.Y + (e.CellBounds.Height - size.Height) / 2);
+            bool isChecked = string.Equals(e.Value.ToString(), column.TrueValue.ToString());
+            CheckBoxRenderer.DrawCheckBox(e.Graphics, point, isChecked ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+            e.Handled = true;
+        }
+
         private void InitializeComponent()
         {
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();

@@ -402,9 +402,9 @@ namespace DotNet.WinForm
                     DBServiceHelper.ticketkindService.Update(UserInfo, nowEntity, out strErr, out strMsg);
                     DBServiceHelper.ticketkindService.Update(UserInfo, nextEntity, out strErr, out strMsg);
 
-                    // Reloads the list and selects the row whose "ColCode" cell matches the moved
+                    // Reloads the list and selects the row whose "编号" cell matches the moved
                     // entity's code, so repeated clicks keep moving the same type.
-                    GetOrganizeList("ColCode", nowEntity.Code.ToString());
+                    GetOrganizeList("编号", nowEntity.Code.ToString());
                 }
                 else
                 {
@@ -422,7 +422,7 @@ namespace DotNet.WinForm
                     DBServiceHelper.ticketkindService.Update(UserInfo, nowEntity, out strErr, out strMsg);
                     DBServiceHelper.ticketkindService.Update(UserInfo, nextEntity, out strErr, out strMsg);
 
-                    GetOrganizeList("ColCode", nowEntity.Code.ToString());
+                    GetOrganizeList("编号", nowEntity.Code.ToString());
                 }
 
 

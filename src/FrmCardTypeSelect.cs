@@ -295,8 +295,8 @@ namespace DotNet.WinForm
                     ckIsSaleOne.Checked = info.IsSaleOne.GetValueOrDefault()==1?true:false;
                     ckIsSaleOneAll.Checked = info.IsSaleOneAll.GetValueOrDefault() == 1 ? true : false;
                     // ZjInputType is stored starting from 1, while combo indexes start from 0. For
-                    // example, a stored 2 selects index 1.
-                    comboBoxExtend3.SelectedIndex = info.ZjInputType.Value -1;
+                    // example, a stored 2 selects index 1. 票类编辑 leaves it unset, which reads as 1.
+                    comboBoxExtend3.SelectedIndex = info.ZjInputType.GetValueOrDefault(1) -1;
 
                     if (info.PictureID != null)
                     {
@@ -592,6 +592,8 @@ namespace DotNet.WinForm
                         break;
                     case (int)CardTypeKind.微信公众号:
                         tab退票规则设置.Parent = tabControl2;
+                        // 租赁产品在检票规则里勾选它的检票租赁项目, 租赁时按该项目计费计损
+                        tab检票规则设置.Parent = tabControl2;
                         tab打印配置.Parent = tabControl2;
                         break;
                     case (int)CardTypeKind.储值卡:
