@@ -615,5 +615,81 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal("T1:1:101|T2:0:102", Scalar(db, "select group_concat(SeatType || ':' || IsSeat || ':' || Kindno, '|') from (select * from tActivitySessionTicketInUse where TActivitySessionID = 'S1' order by SeatType)"));
             }
         }
+
+        /// <summary>
+        /// Clicks the 可检 cell of a check-item row, as a user does.
+        /// </summary>
+        private static void TickItem(Form form, string handler, int row)
+        {
+            DataGridView items = Field<DataGridView>(form, "Grd可消费项目列表");
+            Call(form, handler, items, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(form, "Col选择").Index, row));
+        }
+
+        /// <summary>
+        /// Product editor opened as the menu opens it (no caller hands in the groups): a ticket and a member card, each
+        /// in its own catalogue group, the ticket with two check items ticked one after the other; editing it again
+        /// unticks one. The kind list then moves the clicked row up and opens a double-clicked row in its editor.
+        /// </summary>
+        [Fact]
+        public void ProductsMadeFromTheMenuKeepTheirGroupsAndItemsAndAreReorderedInTheList()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (Answerer answerer = new Answerer())
+            {
+                Exec("insert into CardPosItem (Id, Name, DeletionStateCode) values (1, '正门', 0), (2, '索道', 0)");
+                foreach (KeyValuePair<int, string> kind in new Dictionary<int, string> { { 0, "联票" }, { 1, "年卡" } })
+                {
+                    using (Frm票类编辑 form = new Frm票类编辑())
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        Field<ComboBox>(form, "Edt类型").SelectedValue = kind.Key;
+                        Assert.Equal(kind.Key == 0 ? "普通门票" : "会员卡", Field<ComboBox>(form, "Edt分组").Text);
+                        Field<TextBox>(form, "Edt票类名称").Text = kind.Value;
+                        Field<TextBox>(form, "txt线上产品编号").Text = "ON" + kind.Key;
+                        if (kind.Key == 0)
+                        {
+                            TickItem(form, "Grd可消费项目列表_CellClick_1", 0);
+                            TickItem(form, "Grd可消费项目列表_CellClick_1", 1);
+                        }
+                        form.Save(0);
+                        Assert.True(form.返回ID != "", form.ListBoxAdd_Value);
+                    }
+                }
+                string ticket = Scalar(db, "select Id from ticket_kind where Name = '联票' and VIPMode = 0 and TicketGroup = 1");
+                Assert.Equal("2", Scalar(db, "select TicketGroup from ticket_kind where Name = '年卡' and VIPMode = 1"));
+                Assert.Equal("1,2", Scalar(db, "select group_concat(PosItem) from (select PosItem from sightarea_detail where Kind_no = " + ticket + " order by PosItem)"));
+                using (Frm票类编辑 form = new Frm票类编辑 { 单据ID = ticket })
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    TickItem(form, "Grd可消费项目列表_CellClick_1", 0);
+                    form.Save(0);
+                }
+                Assert.Equal("2", Scalar(db, "select group_concat(PosItem) from sightarea_detail where Kind_no = " + ticket));
+
+                using (FrmCardTypeSelect form = new FrmCardTypeSelect())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    DevExpress.XtraGrid.Views.Grid.GridView list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView5");
+                    DataGridView grid = (DataGridView)list.GetType().GetProperty("Grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list, null);
+                    string first = list.GetRowCellValue(0, "id").ToString();
+                    string second = list.GetRowCellValue(1, "id").ToString();
+                    typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, 1) });
+                    Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
+                    Assert.True(second == list.GetRowCellValue(0, "id").ToString(), form.ListBoxAdd_Value);
+                    Assert.Equal(new[] { 0 }, list.GetSelectedRows());
+                    Call(form, "EdtNM_TextChanged", null, EventArgs.Empty);
+                    Assert.Equal(first, list.GetRowCellValue(1, "id").ToString());
+
+                    typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, 1) });
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Control>(form, "grdOrganize"), new object[] { EventArgs.Empty });
+                    Assert.True(first == Field<TextBox>(form, "EdtID").Text, form.ListBoxAdd_Value);
+                    Assert.True(Field<DataGridView>(form, "Grd可消费项目列表").Rows.Count == 2, form.ListBoxAdd_Value);
+                    Assert.True(Field<ToolStripMenuItem>(form, "btnSave").Visible);
+                }
+            }
+        }
     }
 }

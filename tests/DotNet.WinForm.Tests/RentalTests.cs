@@ -609,5 +609,92 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal("已归还", row["租赁状态"]);
             }
         }
+
+        /// <summary>
+        /// A rental item made in 检票租赁项目 (fixed 10 a rent, damage 12.50) and a product made in the product editor with
+        /// that item ticked, and no charging scheme of its own: the counter rents it on ticket T1 at the item's price, the
+        /// unit carries the item, and 门票退租 returns it charging the item's damage.
+        /// </summary>
+        [Fact]
+        public void RentalItemMadeInTheProgramIsRentedReturnedAndChargedDamage()
+        {
+            using (new TestDatabase())
+            {
+                Frm检票租赁项目 items = new Frm检票租赁项目();
+                items.Show();
+                Call(items, "btnAdd_Click", null, EventArgs.Empty);
+                Field<TextBox>(items, "Edt名称").Text = "雪板";
+                Field<CheckBox>(items, "启用计时").Checked = true;
+                Field<RadioButton>(items, "Edt固定收费").Checked = true;
+                Field<TextBox>(items, "Edt固定收费金额").Text = "10";
+                Field<CheckBox>(items, "Edt启用计损收费").Checked = true;
+                Field<ComboBox>(items, "Edt选择计损收费").SelectedIndex = 1;
+                Field<TextBox>(items, "Edt计损固定金额").Text = "12.5";
+                using (new Answerer())
+                {
+                    Call(items, "btnSave_Click", null, EventArgs.Empty);
+                }
+                items.Close();
+                string item = Query("select Id from CardPosItem where Name='雪板' and ItemUse=1").Rows[0][0].ToString();
+
+                string kind;
+                using (new Answerer())
+                using (Frm票类编辑 editor = new Frm票类编辑())
+                {
+                    editor.Show();
+                    Application.DoEvents();
+                    Field<TextBox>(editor, "Edt票类名称").Text = "雪板租赁";
+                    DataGridView grid = Field<DataGridView>(editor, "Grd可消费项目列表");
+                    Call(editor, "Grd可消费项目列表_CellClick_1", grid, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(editor, "Col选择").Index, 0));
+                    editor.Save(0);
+                    kind = editor.返回ID;
+                }
+                Exec("insert into ticket_kind (Id, Name, DeletionStateCode) values (12, '滑雪票', 0)");
+                Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Yajin, Lastmoney, Orderno, Saletimes) values (1, 'T1', 12, 0, 100, 50, 10, 1)");
+
+                Frm门票租赁新增 counter = new Frm门票租赁新增 { 物品ID = kind };
+                counter.Show();
+                Field<RadioButton>(counter, "radioButton1").Checked = true;
+                Field<ComboBox>(counter, "comboBox1").Text = "1";
+                Field<TextBox>(counter, "Edt金额").Text = "T1";
+                using (new Answerer())
+                {
+                    Call(counter, "收款");
+                }
+                counter.Close();
+                Assert.Equal(item, Query("select PostItem from RentRecordList where CardNo='T1' and State=0").Rows[0][0].ToString());
+                Assert.Equal(40m, Convert.ToDecimal(Query("select Lastmoney from card where Id=1").Rows[0][0]));
+
+                Frm门票退租 form = new Frm门票退租();
+                form.Show();
+                Field<TextBox>(form, "textBoxExtend1").Text = "T1";
+                Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
+                DataGridView open = Field<DataGridView>(form, "dataGridViewExtend1");
+                DataGridView chosen = Field<DataGridView>(form, "dataGridViewExtend2");
+                int back = Field<DataGridViewColumn>(form, "Col归还").Index;
+                open.CurrentCell = open.Rows[0].Cells[back];
+                Call(form, "dataGridViewExtend1_CellClick_1", open, new DataGridViewCellEventArgs(back, 0));
+                int damage = Field<DataGridViewColumn>(form, "Col添加报损").Index;
+                chosen.CurrentCell = chosen.Rows[0].Cells[damage];
+                using (new Answerer(f =>
+                {
+                    if (!(f is Frm门票退租报损))
+                    {
+                        return false;
+                    }
+                    Call(f, "toolStripMenuItem1_Click", null, EventArgs.Empty);
+                    return true;
+                }))
+                {
+                    Call(form, "dataGridViewExtend1_CellClick", chosen, new DataGridViewCellEventArgs(damage, 0));
+                }
+                using (new Answerer())
+                {
+                    Call(form, "btnPay_Click", null, EventArgs.Empty);
+                }
+                form.Close();
+                Assert.Equal(12.5m, Convert.ToDecimal(Query("select RentBadMoney from RentRecordList where CardNo='T1' and State=1").Rows[0][0]));
+            }
+        }
     }
 }
