@@ -375,5 +375,189 @@ namespace DotNet.WinForm.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Today as the range of a report screen opened with <see cref="Open{T}"/>.
+        /// </summary>
+        private static T OpenToday<T>() where T : Form, new()
+        {
+            T form = Open<T>();
+            SetRange(form, DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1));
+            return form;
+        }
+
+        /// <summary>
+        /// A counter sale through 分时售票 (the server stand-in saves it): 2 adult tickets (100.00)
+        /// for the first timed session and 1 child ticket (40.00) for the second, cash 240; then one
+        /// adult ticket refunded in 门票退票. The payment views, the sale/check/refund detail, the
+        /// session report and the visit-date report show them, and a day without data is empty.
+        /// </summary>
+        [Fact]
+        public void CounterSaleOfTwoSessionsAndARefundShowInThePaymentSessionAndRefundViews()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
+            {
+                string today = DateTime.Today.ToString("yyyy-MM-dd");
+                Exec("insert into MerchantInfo (Id, Name, CanSaleAllTicket) values (" + BaseSystemInfo.UserInfo.MerchantID + ", '本店', 1)");
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, Charstart, TicketGroup, SankeValibleCard, Isprint, ZjNum, BackTicketMoneyWay, BackTicketMoneyValue, DeletionStateCode, SortCode) values (11, '成人票', 100, 0, 0, 'A', 0, 1, 0, 0, 0, 1, 0, 1), (12, '儿童票', 40, 0, 0, 'B', 0, 1, 0, 0, 0, 1, 0, 2)");
+                Exec("insert into tActivity (Id, Name, ActivityType, DeletionStateCode, Enabled, isForever) values ('A1', '夜游', 0, 0, 1, 1)");
+                foreach (string session in new[] { "S1,第一场", "S2,第二场" })
+                {
+                    Exec("insert into tActivitySession (Id, ActivityID, ActivityName, Bodate, Name, Noseatnum, NoseatofflinesaleCount, NoseatsaleCount, YuliuCount, YuliusaleCount, YuliuOnlinesaleCount, ShowBeginTime, ShowOverTime, TicketCheckBeginTime, TicketCheckEndTime, TicketSaleBeginTime, TicketSaleEndTime, ActivityType, DeletionStateCode, Enabled, totalCount) values ('"
+                        + session.Split(',')[0] + "', 'A1', '夜游', '" + today + "', '" + session.Split(',')[1] + "', 100, 0, 0, 0, 0, 0, '" + today + " 00:00:00', '" + today + " 23:59:59', '" + today + " 00:00:00', '" + today + " 23:59:59', '" + today + " 00:00:00', '" + today + " 23:59:59', 0, 0, 1, 100)");
+                }
+                Exec("insert into tActivitySessionTicket (ActivityID, kind_no, Enabled, DeletionStateCode) values ('A1', 11, 1, 0), ('A1', 12, 1, 0)");
+
+                FrmSaleTicket_TimeLim_Print sale = Open<FrmSaleTicket_TimeLim_Print>();
+                TreeView tree = Field<TreeView>(sale, "tvOrganize");
+                DataGridView kinds = Field<DataGridView>(sale, "GridTicket");
+                foreach (int session in new[] { 0, 1 })
+                {
+                    tree.SelectedNode = tree.Nodes[1].Nodes[0].Nodes[session];
+                    Call(sale, "LoadData");
+                    kinds.CurrentCell = kinds.Rows[session].Cells[0];
+                    for (int n = session; n < 2; n++)
+                    {
+                        Call(sale, "GridTicketADD", session, 1);
+                    }
+                }
+                using (DotNet.WinForm.Tests.Answerer answerer = new DotNet.WinForm.Tests.Answerer(PayCash))
+                {
+                    Call(sale, "BtnCashRec_Click", null, EventArgs.Empty);
+                }
+                Assert.StartsWith("销售成功", sale.ListBoxAdd_Value);
+                sale.Close();
+                using (DotNet.WinForm.Tests.Answerer answerer = new DotNet.WinForm.Tests.Answerer())
+                using (FrmBackTicket refund = new FrmBackTicket())
+                {
+                    refund.Show();
+                    Application.DoEvents();
+                    refund.HandleCardno(Scalar(db, "select min(Cardno) from card where Kind_no = 11"));
+                    Call(refund, "BtnAction_Click", refund, EventArgs.Empty);
+                    Assert.True("1" == Scalar(db, "select count(*) from tbackticket a join ticketpayway b on b.Orderno = a.OperateID where b.BillType = 1"), answerer.ToString());
+                }
+
+                FrmRptSaleCard sales = OpenToday<FrmRptSaleCard>();
+                Assert.Equal(new[] { "现金:240,-100,140" }, Lines(Search(sales, "按收款方式"), "收款方式", "销售金额", "退货金额", "合计金额"));
+                Assert.Equal(new[] { today + "/现金:240,-100,140" }, Lines(Search(sales, "按日期+收款方式"), "收款日期,收款方式", "销售金额", "退货金额", "合计金额"));
+                Search(sales, "售检退明细");
+                Assert.Equal("3", Footer(Grid(sales), "销售数"));
+                Assert.Equal(new[] { "儿童票/40:1,40,0,0", "成人票/100:2,200,-1,-100" }, Lines(Search(sales, "按产品"), "产品,票价", "销售数", "销售金额", "退货数", "退货金额").OrderBy(l => l, StringComparer.Ordinal).ToArray());
+                SetRange(sales, DateTime.Today.AddDays(1), DateTime.Today.AddDays(2));
+                Assert.Equal(0, Search(sales, "按收款方式").Rows.Count);
+                sales.Close();
+                foreach (Form payments in new Form[] { OpenToday<FrmRptSaleCard3>(), OpenToday<FrmRptUseSaleCard>() })
+                {
+                    Assert.Equal(new[] { "现金:240,-100,140" }, Lines(Search(payments, "按收款方式"), "收款方式", "售票金额", "退票金额", "合计金额"));
+                    SetRange(payments, DateTime.Today.AddDays(1), DateTime.Today.AddDays(2));
+                    Assert.Equal(0, Search(payments, "按收款方式").Rows.Count);
+                    payments.Close();
+                }
+                FrmRptUseTimeData sessions = Open<FrmRptUseTimeData>();
+                SetRange(sessions, DateTime.Today, DateTime.Today);
+                Assert.Equal(new[] { "第一场:1,100", "第二场:1,40" }, Lines(Search(sessions, "日期场次售检汇总"), "场次名称", "售票数", "售票金额"));
+                SetRange(sessions, DateTime.Today.AddDays(1), DateTime.Today.AddDays(1));
+                Assert.Equal(0, Search(sessions, "日期场次售检汇总").Rows.Count);
+                sessions.Close();
+            }
+        }
+
+        /// <summary>
+        /// Two top-ups of a ticket made in 租赁充值 (充值扫票, paid in cash): the top-up report
+        /// lists them with the amount received and the operator, sums them per operator and pay
+        /// way, and is empty on a day without top-ups.
+        /// </summary>
+        [Fact]
+        public void TopUpsMadeAtTheCounterShowInTheTopUpReport()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
+            {
+                Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Lastmoney, Yajin, Orderno, Saletimes) values (1, 'W001', 11, 0, 0, 0, 7, 1)");
+                using (Frm租赁充值 counter = new Frm租赁充值())
+                {
+                    counter.Show();
+                    foreach (string money in new[] { "50", "30" })
+                    {
+                        Field<TextBox>(counter, "Edt金额").Text = money;
+                        using (new DotNet.WinForm.Tests.Answerer(f =>
+                        {
+                            if (f is Frm充值扫票)
+                            {
+                                Field<TextBox>(f, "Edt票号").Text = "W001";
+                                f.BeginInvoke((Action)(() => Call(f, "充值")));
+                                return true;
+                            }
+                            return PayCash(f);
+                        }))
+                        {
+                            Call(counter, "btnCancel_Click", null, EventArgs.Empty);
+                        }
+                    }
+                }
+                FrmRpt_ChongZhi form = OpenToday<FrmRpt_ChongZhi>();
+                string name = BaseSystemInfo.UserInfo.RealName;
+                Assert.Equal(new[] { name + ":30,现金", name + ":50,现金" }, Search(form, "充值加购明细统计", "buttonExtend8_Click").Rows.Cast<DataRow>().Select(r => r["操作员"] + ":" + Convert.ToDecimal(r["收款金额"]).ToString("0.##") + "," + r["收款方式"]).OrderBy(l => l, StringComparer.Ordinal).ToArray());
+                DataTable byPayWay = Search(form, "操作人员+收款方式统计", "buttonExtend8_Click");
+                Assert.Equal(new[] { name + ":80,80" }, Lines(byPayWay, "操作员", "合计金额", "现金"));
+                Assert.Equal("80", Convert.ToDecimal(Footer(Grid(form), "合计金额")).ToString("0.##"));
+                SetRange(form, DateTime.Today.AddDays(1), DateTime.Today.AddDays(2));
+                Assert.Equal(0, Search(form, "充值加购明细统计", "buttonExtend8_Click").Rows.Count);
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// With no printer installed, 打印 in a report's grid preview and in a template report's
+        /// preview saves the pages as PNG files in Print/ beside the program, says so, and the
+        /// report screen stays usable after the preview closes.
+        /// </summary>
+        [Fact]
+        public void PrintFromAReportPreviewSavesPngPagesWhereNoPrinterIsInstalled()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                MakeSales();
+                string folder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Print");
+                Func<int> pages = () => System.IO.Directory.Exists(folder) ? System.IO.Directory.GetFiles(folder, "*.png").Length : 0;
+                Func<Form, bool> print = f =>
+                {
+                    ToolStripItem item = Descendants(f).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Text == "打印");
+                    if (item == null)
+                    {
+                        return false;
+                    }
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        item.PerformClick();
+                        f.Close();
+                    }));
+                    return true;
+                };
+                FrmRptSaleCard form = Open<FrmRptSaleCard>();
+                Field<ComboBox>(form, "comboBoxExtend2").SelectedItem = "按产品";
+                int before = pages();
+                using (DotNet.WinForm.Tests.Answerer answerer = new DotNet.WinForm.Tests.Answerer(print))
+                {
+                    Call(form, "buttonExtend2_Click", Field<Control>(form, "buttonExtend2"), EventArgs.Empty);
+                    Assert.True(answerer.Seen.Any(s => s.Contains("各页已存为图片")), answerer.ToString());
+                }
+                Assert.Equal(before + 1, pages());
+                Assert.True(form.Enabled && form.Visible);
+                form.Close();
+                FrmRptSaleCard2 statistics = Open<FrmRptSaleCard2>();
+                Search(statistics, "按票类");
+                before = pages();
+                using (DotNet.WinForm.Tests.Answerer answerer = new DotNet.WinForm.Tests.Answerer(print))
+                {
+                    Call(statistics, "buttonExtend2_Click", Field<Control>(statistics, "buttonExtend2"), EventArgs.Empty);
+                    Assert.True(answerer.Seen.Any(s => s.Contains("各页已存为图片")), answerer.ToString());
+                }
+                Assert.Equal(before + 1, pages());
+                Assert.True(statistics.Enabled && statistics.Visible);
+                statistics.Close();
+            }
+        }
     }
 }
