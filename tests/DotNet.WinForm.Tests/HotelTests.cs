@@ -364,10 +364,12 @@ namespace DotNet.WinForm.Tests
                         }
                         return false;
                     };
-                    using (new OwnerAnswerer(form, hook))
+                    using (OwnerAnswerer answerer = new OwnerAnswerer(form, hook))
                     {
                         Call(form, "dataGridViewExtend5_CellClick", plans, new DataGridViewCellEventArgs(plans.Columns["Col人员登记"].Index, row));
                         Call(form, "dataGridViewExtend5_CellClick", plans, new DataGridViewCellEventArgs(plans.Columns["Col发房卡"].Index, row));
+                        // the guest named as the booking's contact is found without an error
+                        Assert.DoesNotContain(answerer.Seen, s => s.Contains("异常"));
                     }
                     Assert.Equal(card, plans.Rows[row].Cells["Col房卡"].Value.ToString());
                 }

@@ -342,6 +342,7 @@ namespace DotNet.Business.OneCard
             staff.Name = booking.UserNM;
             staff.Phone = booking.UserPhone;
             staff.IDNumber = booking.IDNumber;
+            staff.IDTypeID = 0;
             staff.HotelYuer = 0;
             staff.Enabled = 1;
             staff.DeletionStateCode = 0;
