@@ -174,10 +174,11 @@ namespace DotNet.WinForm
                     p_商品2.Height = (菜品DT.Rows.Count / 菜品行数 + 1) * (菜品高度 + 菜品Margin);
                 }
                 int 复用数 = 0;
+                int 可复用数 = 菜品Lst.Count;
                 foreach (DataRow dr in 菜品DT.Rows)
                 {
                     bool b新 = true;
-                    if (复用数 < 菜品Lst.Count)
+                    if (复用数 < 可复用数)
                     {
                         ButtonForPos mybutton菜品 = 菜品Lst[复用数++];
                         {

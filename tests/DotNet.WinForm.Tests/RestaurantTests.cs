@@ -322,19 +322,21 @@ namespace DotNet.WinForm.Tests
                 Exec("insert into tGoodsCatalogue (Id, Code, Name, ParentID, SortCode) values (100, '4', '餐饮', 0, 1)");
                 Exec("insert into tGoodsCatalogue (Id, Code, Name, ParentID, SortCode) values (101, '41', '热菜', 100, 1)");
                 Exec("insert into tGoodsCatalogue (Id, Code, Name, ParentID, SortCode) values (102, '42', '凉菜', 100, 2)");
-                foreach (object[] k in new[] { new object[] { 11, "鱼" }, new object[] { 12, "饭" }, new object[] { 13, "汤" } })
+                foreach (object[] k in new[] { new object[] { 11, "鱼", 101 }, new object[] { 12, "饭", 101 }, new object[] { 13, "汤", 101 }, new object[] { 14, "拌菜", 102 } })
                 {
-                    Exec("insert into ticket_kind (Id, Name, TicketPrice, TicketGroup, SortCode, DeletionStateCode) values (" + k[0] + ", '" + k[1] + "', 10, 101, " + k[0] + ", 0)");
+                    Exec("insert into ticket_kind (Id, Name, TicketPrice, TicketGroup, SortCode, DeletionStateCode) values (" + k[0] + ", '" + k[1] + "', 10, " + k[2] + ", " + k[0] + ", 0)");
                     Exec("insert into ticket_kind_Shop (Kindno, ShopID) values (" + k[0] + ", " + shop + ")");
                 }
                 Frm点餐选桌 form = new Frm点餐选桌();
                 form.Show();
                 Func<string> shown = () => string.Join(",", Field<List<ButtonForPos>>(form, "菜品Lst").Where(b => Field<bool>(b, "is_visible")).Select(b => b.Name));
-                // the category is shown again after an empty one: the buttons are reused, one per dish
+                // the screen opens on the last category (one dish); the three dishes of the other take
+                // its button and two new ones, and each category shows all its dishes when chosen again
+                Assert.Equal("拌菜", shown());
                 foreach (string category in new[] { "101", "102", "101" })
                 {
                     Call(form, "显示菜品", category);
-                    Assert.Equal(category == "102" ? "" : "鱼,饭,汤", shown());
+                    Assert.Equal(category == "102" ? "拌菜" : "鱼,饭,汤", shown());
                 }
                 form.Close();
             }
