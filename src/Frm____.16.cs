@@ -187,8 +187,8 @@ namespace DotNet.WinForm
                             mybutton菜品.Code = dr["商品编号"].ToString();
                             mybutton菜品.Name = dr["商品名称"].ToString();
                             mybutton菜品.价格 = dr["商品价格"].ToString();
-                            mybutton菜品.MyText = "￥" + dr["商品价格"].ToString();
-                            mybutton菜品.MyUpText = dr["商品名称"].ToString();
+                            mybutton菜品.MyText = dr["商品名称"].ToString();
+                            mybutton菜品.MyUpText = "￥" + dr["商品价格"].ToString();
                             mybutton菜品.制餐门店ID = dr["制餐门店ID"].ToString();
                             mybutton菜品.Visible = true;
                         }
