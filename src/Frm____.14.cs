@@ -32,7 +32,7 @@ namespace DotNet.WinForm
             try
             {
                 if (this.当前门店 == null) this.当前门店 = this.GetMerchantInfoEntity();
-                if (this.当前门店 == null) this.当前门店 = 选择门店(this);
+                if (this.当前门店.Id == null) this.当前门店 = 选择门店(this);
                 // 从菜单打开时没有选桌界面交来的桌子: 输入要开的桌号, 桌号不存在或非空闲则不打开
                 if (this.当前门店 == null || this.桌子Lst.Count == 0 && !this.输入桌号())
                 {

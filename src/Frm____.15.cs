@@ -29,7 +29,7 @@ namespace DotNet.WinForm
             {
                 this.Cursor = Cursors.WaitCursor;
                 if (this.当前门店 == null) this.当前门店 = this.GetMerchantInfoEntity();
-                if (this.当前门店 == null) this.当前门店 = Frm点餐开单.选择门店(this);
+                if (this.当前门店.Id == null) this.当前门店 = Frm点餐开单.选择门店(this);
                 // The form needs either a bill number or a table ID. Opened from the menu it asks for
                 // the table code (or the bill number); an unknown one closes the form.
                 if (this.当前门店 == null || 单号 == "" && 桌子ID == "" && !this.输入桌号())
@@ -141,6 +141,7 @@ namespace DotNet.WinForm
                 this.Cursor = Cursors.Default;
             }
         }
+
         /// <summary>
         /// 输入在用的桌号或餐饮单号: 桌号得到桌子ID, 否则按单号读单; 取消或都查不到时返回 false
         /// </summary>
