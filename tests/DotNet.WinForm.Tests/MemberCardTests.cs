@@ -357,6 +357,8 @@ namespace DotNet.WinForm.Tests
                 FrmSaleTicket_YearCard_Print form = new FrmSaleTicket_YearCard_Print();
                 form.Show();
                 Application.DoEvents();
+                // The pre-stocked card tab with its reader button is on the screen.
+                Assert.Same(Field<TabControl>(form, "tabControl1"), Field<TabPage>(form, "tabPage4").Parent);
                 DataGridView picker = Field<DataGridView>(form, "GridTicket");
                 DataGridView numbers = Field<DataGridView>(form, "Grid预制票号");
                 Assert.Equal(1, picker.Rows.Count);

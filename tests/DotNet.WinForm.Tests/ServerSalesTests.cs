@@ -313,5 +313,128 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(1, added);
             }
         }
+
+        /// <summary>
+        /// Adds a store in the store editor (门店编辑) and returns its id.
+        /// </summary>
+        private static string Store(TestDatabase db, string name, bool sellsAll)
+        {
+            using (Frm门店编辑 form = new Frm门店编辑())
+            {
+                form.Show();
+                Field<TextBox>(form, "EdtAreaNM").Text = name;
+                Field<CheckBox>(form, "Edt可售所有票类").Checked = sellsAll;
+                Call(form, "Save", 0);
+            }
+            return Scalar(db, "select Id from MerchantInfo where Name = '" + name + "'");
+        }
+
+        /// <summary>
+        /// Registers a ticket PC (设备管理) of a store under a computer name.
+        /// </summary>
+        private static void TicketPC(string code, string store, string computer)
+        {
+            using (FrmEquipmentAdmin form = new FrmEquipmentAdmin())
+            {
+                form.Show();
+                Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                Field<ComboBox>(form, "comboBoxExtend3").SelectedIndex = 3;
+                Field<Control>(form, "EdtEquipCode").Text = code;
+                Field<Control>(form, "textBoxExtend2").Text = "售票电脑" + code;
+                Field<ComboBox>(form, "cbsite").SelectedValue = int.Parse(store);
+                Field<Control>(form, "EdtComputerNM").Text = computer;
+                Call(form, "btnSave_Click", null, EventArgs.Empty);
+            }
+        }
+
+        [Fact]
+        public void TheStoreOfThisComputersTicketPCIsTheStoreThatSells()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new Answerer())
+            {
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, DeletionStateCode, SortCode) values (101, '成人票', 50, 0, 0, 0, 1, 0, 1)");
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, DeletionStateCode, SortCode) values (102, '儿童票', 30, 0, 0, 0, 1, 0, 2)");
+                string east = Store(db, "东门店", false);
+                string west = Store(db, "西门店", true);
+                // The east store's PC is another computer: it is not this one's store.
+                TicketPC("PC01", east, "OTHER-PC");
+                TicketPC("PC02", west, Environment.MachineName);
+                BaseSystemInfo.UserInfo = new DotNet.Business.DotNetService().LogOnService.LogOnByNickName(Guid.NewGuid().ToString("N"), new BaseUserInfo(), "Administrator", "admin-pass", null, true).UserInfo;
+                Assert.Equal(west, BaseSystemInfo.UserInfo.MerchantID.ToString());
+                Assert.Equal("PC02", BaseSystemInfo.UserInfo.EquipCode);
+
+                FrmSaleTicket_TimeLim_Print form = Open<FrmSaleTicket_TimeLim_Print>();
+                TreeView tree = Field<TreeView>(form, "tvOrganize");
+                tree.SelectedNode = tree.Nodes[0];
+                Call(form, "LoadData");
+                Assert.Equal(new[] { "成人票", "儿童票" }, Field<DataGridView>(form, "GridTicket").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ColCardType"].Value.ToString()));
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// A stored-value card keeps its balance (price + bonus) on the card, where rentals and
+        /// top-ups read it, with its money record; a card of a kind with the plain ticket template
+        /// prints it (PNG pages where no printer is installed), one with no template chosen does
+        /// not; a kind that takes an IC card offers the binding after the sale.
+        /// </summary>
+        [Fact]
+        public void StoredValueCardsKeepTheirBalancePrintAndOfferTheICCardBinding()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
+            {
+                Kinds(new object[] { 121, "100元储值卡", 100, 9, "" }, new object[] { 122, "200元储值卡", 200, 9, "" });
+                Exec("update ticket_kind set BuPiaoPrice = 20, NoPrint = 1, Report_ID = '1001' where Id = 121");
+                Exec("update ticket_kind set BuPiaoPrice = 0, NoPrint = 1, Report_ID = '-1', BindICCard = 1, VIPValidays = 105 where Id = 122");
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, DeletionStateCode) values (105, 'IC卡', 0, 0)");
+                foreach (string ic in new[] { "IC001", "IC002" })
+                {
+                    Exec("insert into CardStock (Cardno, Kind_no, Status, LevelUserID) values ('" + ic + "', 105, 0, " + BaseSystemInfo.UserInfo.Id + ")");
+                }
+                string folder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Print");
+                int pages = System.IO.Directory.Exists(folder) ? System.IO.Directory.GetFiles(folder, "*.png").Length : 0;
+                FrmSaleTicket_SVCard_Print form = Open<FrmSaleTicket_SVCard_Print>();
+                DataGridView grid = Field<DataGridView>(form, "GridTicket");
+                int add = Field<DataGridViewColumn>(form, "Col增加").Index;
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Call(form, "GridTicket_CellClick", grid, new DataGridViewCellEventArgs(add, 0));
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                Call(form, "GridTicket_CellClick", grid, new DataGridViewCellEventArgs(add, 1));
+                Call(form, "GridTicket_CellClick", grid, new DataGridViewCellEventArgs(add, 1));
+
+                Func<Form, bool> bind = f =>
+                {
+                    if (!(f is FrmBindOtherMsg_ICCard))
+                    {
+                        return PayCash(f);
+                    }
+                    // The cards are laid on the reader one after the other once the dialog runs.
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Field<Timer>(f, "t_ReadCard").Enabled = false;
+                        foreach (string ic in new[] { "IC001", "IC002" })
+                        {
+                            DeviceDesk.PresentICCard(ic);
+                            Call(f, "t_ReadCard_Tick", null, EventArgs.Empty);
+                        }
+                        DeviceDesk.RemoveICCard();
+                    }));
+                    return true;
+                };
+                using (Answerer answerer = new Answerer(bind))
+                {
+                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                    Assert.Contains(answerer.Seen, s => s.StartsWith("FrmBindOtherMsg_ICCard"));
+                }
+                DataTable cards = db.Query("select Kind_no, Lastmoney, Logiccardno from card order by Kind_no, Cardno");
+                Assert.Equal(new[] { "121:120:", "122:200:IC001", "122:200:IC002" }, cards.Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0") + ":" + r[2]));
+                Assert.Equal(520m, Convert.ToDecimal(db.Query("select sum(LastMoney) from ticketmoneyList where Rectype = 2 and BeforeMoney = 0 and Cardno in (select Cardno from card)").Rows[0][0]));
+                // One ticket page: the 200 cards have no template chosen.
+                Assert.Equal(pages + 1, System.IO.Directory.GetFiles(folder, "*.png").Length);
+                form.Close();
+            }
+        }
     }
 }
