@@ -1146,6 +1146,7 @@ namespace DotNet.WinForm
                             }
 
                             BaseSystemInfo.UserInfo = result1.UserInfo;
+                            this.SetUserStore(result1.UserInfo);
 
                             // Code, CompanyId and CompanyCode must all be non-empty. If any of
                             // them is empty, the application exits.
@@ -1297,6 +1298,18 @@ namespace DotNet.WinForm
                 this.Cursor = cursor;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 本机在设备管理里登记的设备 (按计算机名) 定出登录用户的门店与机号; 没有登记时没有门店
+        /// </summary>
+        private void SetUserStore(BaseUserInfo userInfo)
+        {
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            parameters.Add("@CompterNM", MachineInfo.GetComputerName());
+            System.Data.DataTable device = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill("select MerchantInfoID, Code from tequip_ini where CompterNM = @CompterNM and isnull(DeletionStateCode, 0) = 0 order by Id", parameters);
+            userInfo.MerchantID = device.Rows.Count == 0 ? 0 : ConvertUtil.ToInt(device.Rows[0]["MerchantInfoID"]);
+            userInfo.EquipCode = device.Rows.Count == 0 ? null : device.Rows[0]["Code"].ToString();
         }
 
         private void chkOffLine_CheckedChanged(object sender, EventArgs e)

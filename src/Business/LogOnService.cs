@@ -109,12 +109,6 @@ namespace DotNet.Business
             userInfo.CompanyName = dr["CompanyName"].ToString();
             userInfo.OpenId = openId;
             userInfo.IsAdministrator = ConvertUtil.ToInt(isAdministrator) > 0;
-            // 本机在设备管理里登记的设备 (按计算机名) 定出登录用户的门店与机号
-            parameters.Clear();
-            parameters.Add("@CompterNM", MachineInfo.GetComputerName());
-            DataTable device = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill("select MerchantInfoID, Code from tequip_ini where CompterNM = @CompterNM and isnull(DeletionStateCode, 0) = 0 order by Id", parameters);
-            userInfo.MerchantID = device.Rows.Count == 0 ? 0 : ConvertUtil.ToInt(device.Rows[0]["MerchantInfoID"]);
-            userInfo.EquipCode = device.Rows.Count == 0 ? null : device.Rows[0]["Code"].ToString();
             result.UserInfo = ServiceUtil.CreateSignature(userInfo);
             result.StatusCode = Status.OK.ToString();
             result.StatusMessage = "登录成功。";

@@ -2453,7 +2453,7 @@ UPDATE SystemInfo SET SeatSize = 40, SeatTextSize = 9, SeatUseColor = 4294244348
 
 -- 打印模板: 代码打印时按编号或类别 (FType) 找的各个模板, 内容为空 (按查询出的各列打印)
 -- FType 0 门票 (票类编辑选用; ParentCode 1/2 为门店的餐饮订单/厨打模板), 1 销售单, 2 退票单 (本机配置 OrderPrint/OrderBackPrint),
--- 3 充值加购, 4 结算退卡, 6 零售, 7 零售退款, 9 餐饮结算, 10 餐饮厨打, 13 租赁; 3001/3002 餐饮交班, 3003 腕带
+-- 3 充值加购, 4 结算退卡, 6 零售, 7 零售退款, 9 餐饮结算, 10 餐饮厨打, 13 租赁 (餐饮交班 3001/3002 与腕带 3003 由其界面的模板菜单建立)
 INSERT INTO tReportInfo (Code, Name, FType, ParentCode, FSys, IVersion, AutoPrint, PrinterNM, Enabled, DeletionStateCode) VALUES
 ('1001', '门票', '0', 0, 0, 0, 0, '', 1, 0),
 ('1002', '销售小票', '1', 0, 0, 0, 0, '', 1, 0),
@@ -2466,10 +2466,7 @@ INSERT INTO tReportInfo (Code, Name, FType, ParentCode, FSys, IVersion, AutoPrin
 ('1010', '餐饮厨打小票', '10', 0, 0, 0, 0, '', 1, 0),
 ('1011', '餐饮订单小票', '0', 1, 0, 0, 0, '', 1, 0),
 ('1012', '餐饮厨房小票', '0', 2, 0, 0, 0, '', 1, 0),
-('1013', '租赁小票', '13', 0, 0, 0, 0, '', 1, 0),
-('3001', '餐饮交班打印小票', '0', 0, 0, 0, 0, '', 1, 0),
-('3002', '餐饮交班打印小票_收款', '0', 0, 0, 0, 0, '', 1, 0),
-('3003', '滑雪场腕带模版', '0', 0, 0, 0, 0, '', 1, 0);
+('1013', '租赁小票', '13', 0, 0, 0, 0, '', 1, 0);
 
 -- 产品目录的大类: 每种产品类型一个 (Code 为产品类型, 系统自带不可删除)
 INSERT INTO tGoodsCatalogue (Id, Code, Name, SType, ParentID, SortCode, Description, Enabled, DeletionStateCode) VALUES

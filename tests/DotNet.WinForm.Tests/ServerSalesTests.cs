@@ -360,7 +360,13 @@ namespace DotNet.WinForm.Tests
                 // The east store's PC is another computer: it is not this one's store.
                 TicketPC("PC01", east, "OTHER-PC");
                 TicketPC("PC02", west, Environment.MachineName);
-                BaseSystemInfo.UserInfo = new DotNet.Business.DotNetService().LogOnService.LogOnByNickName(Guid.NewGuid().ToString("N"), new BaseUserInfo(), "Administrator", "admin-pass", null, true).UserInfo;
+                // Logged on again (offline) through the logon screen.
+                using (FrmLogOn logOn = new FrmLogOn())
+                {
+                    Field<TextBox>(logOn, "txtUserName").Text = "Administrator";
+                    Field<TextBox>(logOn, "txtPassword").Text = "admin-pass";
+                    Assert.True((bool)Call(logOn, "LogOn", DotNet.WinForm.CommonModule.LogOn.LogonTypeEnum.Password));
+                }
                 Assert.Equal(west, BaseSystemInfo.UserInfo.MerchantID.ToString());
                 Assert.Equal("PC02", BaseSystemInfo.UserInfo.EquipCode);
 
