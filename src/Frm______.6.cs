@@ -46,7 +46,7 @@ namespace DotNet.WinForm
                 L押金余额.Text = cardEntity.Yajin.Value.ToString("N2");
                 L充值余额.Text = cardEntity.Lastmoney.Value.ToString("N2");
                 string searchWorld = "select  1 as 选择归还,a.id as 租赁单号,  b.name as 物品,a.BeginTime as 租赁时间 ,a.RentMoney2 as 租赁价格,"
-                    + "\r\ncase a.State when 0 then '租赁中' when 1 then '已归还' when 2 then '已撤销' else ''  end as 状态,a.Kindno,b.PostArea_no as 方案ID"
+                    + "\r\ncase a.State when 0 then '租赁中' when 1 then '已归还' when 2 then '已撤销' else ''  end as 状态,a.Kindno,b.PostArea_no as 方案ID,a.PostItem"
                 + "\r\n                                from RentRecordList a   "
                 + "\r\n                                left join ticket_kind b on a.Kindno=b.id "
                 + "\r\n                                where   a.CardNo= '" + ToSqlText(cardEntity.Cardno) + "'  and  a.State=0";
@@ -64,12 +64,15 @@ namespace DotNet.WinForm
                         dgvr.Cells[Col租赁时长.Name].Value = ts.Hours + "时" + ts.Minutes + "分";
                     else
                         dgvr.Cells[Col租赁时长.Name].Value = ts.Minutes + "分";
-                    // Rent is worked out only for rows whose plan id is a positive number. Rows
-                    // without a plan show 0 rent and an empty breakdown.
-                    if (dgvr.Cells[Col方案ID.Name].Value != null && !string.IsNullOrEmpty(dgvr.Cells[Col方案ID.Name].Value.ToString())
-                        && ConvertUtil.ToInt(dgvr.Cells[Col方案ID.Name].Value.ToString()) > 0)
+                    // Rent is worked out for rows whose plan id is a positive number, or whose unit
+                    // carries its rental item (PostItem, 检票租赁项目): an item without a plan of its
+                    // own is charged by that item's settings, as the counter rented it. Other rows
+                    // show 0 rent and an empty breakdown.
+                    CardPosItemEntity 项目 = DBServiceHelper.CardPosItemService.GetEntity(UserInfo, ((DataRowView)dgvr.DataBoundItem)["PostItem"].ToString());
+                    if (ConvertUtil.ToInt(Convert.ToString(dgvr.Cells[Col方案ID.Name].Value)) > 0 || (项目.Id ?? 0) > 0)
                     {
-                        TimeCountPayEntity TimeCountPayEntity = DBServiceHelper.TimeCountPayService.GetEntity(UserInfo, dgvr.Cells[Col方案ID.Name].Value.ToString());
+                        TimeCountPayEntity TimeCountPayEntity = ConvertUtil.ToInt(Convert.ToString(dgvr.Cells[Col方案ID.Name].Value)) > 0 ? DBServiceHelper.TimeCountPayService.GetEntity(UserInfo, dgvr.Cells[Col方案ID.Name].Value.ToString())
+                            : new TimeCountPayEntity { Id = 项目.Id, CountType = 项目.CountType, DCMoney = 项目.DCMoney, FreeTimeMinute = 项目.FreeTimeHour, FirstMinute = 项目.FirstHour, FirstMoney = 项目.FirstMoney, SecondMinute = 项目.SecondHour, SecondeMoney = 项目.SecondeMoney, SecondHourLimit = 项目.SecondHourLimit, UpLimite = 项目.UpLimite };
                         string msg = "";
                         decimal tsMondey = 计算租金((int)ts.TotalMinutes, TimeCountPayEntity, out msg);
                         dgvr.Cells[Col租金金额.Name].Value = tsMondey.ToString("N2");
@@ -407,6 +410,8 @@ namespace DotNet.WinForm
                 //要处理的单位
                 List<String> sqllist= new List<string>();
                 List<ticketmoneyListEntity> ticketmoneyListEntitys = new List<ticketmoneyListEntity>();
+                // 卡上余额与押金逐件扣减, 下一件从扣后的余额起算
+                decimal 余额 = cardEntity.Lastmoney ?? 0, 押金 = cardEntity.Yajin ?? 0;
                 foreach (DataGridViewRow dgvr in this.Grd可消费项目列表.Rows)
                 {
                     if (dgvr.Cells[Col选择归还.Name].Value.ToString() == "1")
@@ -437,7 +442,7 @@ namespace DotNet.WinForm
                         // Splits the charge. Example: Lastmoney 3.00 and charge 5.00 give 3.00
                         // from the balance and 2.00 from the deposit. When the balance covers it,
                         // YajinMoney is 0 and no deposit entry is written.
-                        decimal RentMoney = cardEntity.Lastmoney ?? 0;
+                        decimal RentMoney = 余额;
                         if(RentMoney> ToMoney )
                         {
                             RentMoney = ToMoney;
@@ -472,9 +477,9 @@ namespace DotNet.WinForm
                               ticketmoneyListEntity.CardSerialno = 1;
                             ticketmoneyListEntity.Kind_no = kindno;
                             ticketmoneyListEntity.PosItemType = 0;
-                            ticketmoneyListEntity.BeforeMoney = cardEntity.Lastmoney;
+                            ticketmoneyListEntity.BeforeMoney = 余额;
                             ticketmoneyListEntity.Rec_money = -1* RentMoney;
-                            ticketmoneyListEntity.LastMoney = cardEntity.Lastmoney-RentMoney;
+                            ticketmoneyListEntity.LastMoney = 余额 - RentMoney;
                             ticketmoneyListEntity.IsWrite = 0;
                             ticketmoneyListEntity.DeletionStateCode = 0;
                             ticketmoneyListEntity.Enabled = 0;
@@ -533,9 +538,9 @@ namespace DotNet.WinForm
                             ticketmoneyListEntity.CardSerialno = 1;
                             ticketmoneyListEntity.Kind_no = kindno;
                             ticketmoneyListEntity.PosItemType = 0;
-                            ticketmoneyListEntity.BeforeMoney = cardEntity.Yajin;
+                            ticketmoneyListEntity.BeforeMoney = 押金;
                             ticketmoneyListEntity.Rec_money = -1 * YajinMoney;
-                            ticketmoneyListEntity.LastMoney = cardEntity.Yajin - YajinMoney;
+                            ticketmoneyListEntity.LastMoney = 押金 - YajinMoney;
                             ticketmoneyListEntity.IsWrite = 0;
                             ticketmoneyListEntity.DeletionStateCode = 0;
                             ticketmoneyListEntity.Enabled = 0;
@@ -571,6 +576,8 @@ namespace DotNet.WinForm
                             ticketmoneyListEntity.Rebate = 1;
 
                         }
+                        余额 -= RentMoney;
+                        押金 -= YajinMoney;
                     }
                 }
                 if (rentList.Count > 0)
@@ -594,6 +601,7 @@ namespace DotNet.WinForm
                     {
                         // Reloads so the grid drops the returned rows and the totals show the new
                         // balances.
+                        cardEntity = DBServiceHelper.cardService.GetEntity(UserInfo, cardEntity.Id.ToString());
                         LoadData();//继续退租
                     }
                     else

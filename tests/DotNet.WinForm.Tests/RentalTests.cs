@@ -794,5 +794,90 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(12.5m, Convert.ToDecimal(Query("select RentBadMoney from RentRecordList where CardNo='T1' and State=1").Rows[0][0]));
             }
         }
+
+        /// <summary>
+        /// A timed rental item made in 检票租赁项目 (first 30 minutes 3, then 2 an hour) and a product ticking it, with no
+        /// charging scheme of its own: two rented on wristband 8001 (balance 25, 5 after the rents; deposit 50) and kept 90 minutes are returned
+        /// at 门票退租退款 at 5 rent each by the item, one with damage 5; the 15 is taken from the balance (5 left) and then
+        /// the deposit, row after row.
+        /// </summary>
+        [Fact]
+        public void TimedRentalItemWithoutASchemeIsChargedByItsItemAtTheWristbandReturn()
+        {
+            using (new TestDatabase())
+            {
+                Frm检票租赁项目 items = new Frm检票租赁项目();
+                items.Show();
+                Call(items, "btnAdd_Click", null, EventArgs.Empty);
+                Field<TextBox>(items, "Edt名称").Text = "雪板";
+                Field<CheckBox>(items, "启用计时").Checked = true;
+                Field<RadioButton>(items, "Edt计时收费").Checked = true;
+                Field<TextBox>(items, "Edt固定收费金额").Text = "10";
+                Field<TextBox>(items, "Edt起始免费时长").Text = "0";
+                Field<TextBox>(items, "Edt定额收费时长").Text = "30";
+                Field<TextBox>(items, "Edt定额收费金额").Text = "3";
+                Field<TextBox>(items, "Edt单位收费时长").Text = "60";
+                Field<TextBox>(items, "Edt单位收费金额").Text = "2";
+                using (new Answerer())
+                {
+                    Call(items, "btnSave_Click", null, EventArgs.Empty);
+                }
+                items.Close();
+
+                string kind;
+                using (new Answerer())
+                using (Frm票类编辑 editor = new Frm票类编辑())
+                {
+                    editor.Show();
+                    Application.DoEvents();
+                    Field<TextBox>(editor, "Edt票类名称").Text = "雪板租赁";
+                    DataGridView grid = Field<DataGridView>(editor, "Grd可消费项目列表");
+                    Call(editor, "Grd可消费项目列表_CellClick_1", grid, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(editor, "Col选择").Index, 0));
+                    editor.Save(0);
+                    kind = editor.返回ID;
+                }
+                Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Yajin, Lastmoney, Orderno, Saletimes) values (1, '8001', 1, 0, 50, 25, 10, 5)");
+                Frm门票租赁新增 counter = new Frm门票租赁新增 { 物品ID = kind };
+                counter.Show();
+                Field<RadioButton>(counter, "radioButton1").Checked = true;
+                Field<ComboBox>(counter, "comboBox1").Text = "2";
+                Field<TextBox>(counter, "Edt金额").Text = "8001";
+                using (new Answerer())
+                {
+                    Call(counter, "收款");
+                }
+                counter.Close();
+                Exec("update RentRecordList set BeginTime = '" + DateTime.Now.AddMinutes(-90).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+
+                Frm门票退租退款 form = new Frm门票退租退款();
+                form.Show();
+                Field<TextBox>(form, "Edt金额").Text = "8001";
+                using (new Answerer())
+                {
+                    Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                }
+                DataGridView rows = Field<DataGridView>(form, "Grd可消费项目列表");
+                Assert.Equal(new[] { "5.00", "5.00" }, rows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Col租金金额"].Value.ToString()));
+                using (new Answerer(f =>
+                {
+                    if (!(f is Frm报损))
+                    {
+                        return false;
+                    }
+                    Field<TextBox>(f, "textBoxExtend1").Text = "5";
+                    Call(f, "租赁ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    return true;
+                }))
+                {
+                    Call(form, "Grd可消费项目列表_CellClick", rows, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(form, "Col添加报损").Index, 0));
+                    Call(form, "btnCancel_Click", null, EventArgs.Empty);
+                }
+                form.Close();
+                Assert.Equal(2, Query("select * from RentRecordList where State=1 and RentMoney=5").Rows.Count);
+                DataRow card = Query("select Lastmoney, Yajin from card where Id=1").Rows[0];
+                Assert.Equal(0m, Convert.ToDecimal(card["Lastmoney"]));
+                Assert.Equal(40m, Convert.ToDecimal(card["Yajin"]));
+            }
+        }
     }
 }
