@@ -57,6 +57,12 @@ namespace DotNet.WinForm
         public bool needphone = false;
 
         /// <summary>
+        /// 确定后录入的证件, 售票界面按列位取用: 0 票类ID, 1 折扣方案ID, 2 人员ID, 3 票类, 4 时段场次, 5 价格分组, 6 是否有座,
+        /// 7 证件姓名, 8 证件号码, 9 手机号码, 10 证件规则, 11 证件类型, 12 时段场次主键, 13 价格分组主键
+        /// </summary>
+        public new DataGridView GridSFZ = new DataGridView { AllowUserToAddRows = false, ColumnCount = 14 };
+
+        /// <summary>
         /// 售票界面打开本窗口时的购票数量 (确定时 购票数量 改为录入证件所需的票数)
         /// </summary>
         private int 原购票数量 = 0;
@@ -88,6 +94,7 @@ namespace DotNet.WinForm
                     e.Cancel = true;
                     return;
                 }
+                this.GridSFZ.Rows.Clear();
                 foreach (IdnoInfo id in this.idlist)
                 {
                     if (this.ticketkindEntity != null)
@@ -100,6 +107,7 @@ namespace DotNet.WinForm
                     id.Pricearea = this.Pricearea;
                     id.Priceareaid = this.Priceareaid;
                     id.IsSeat = this.IsSeat;
+                    this.GridSFZ.Rows.Add(Array.ConvertAll(new object[] { id.kindno, id.zjid, id.staffid, id.kindname, id.TimeLim, id.Pricearea, id.IsSeat, id.idname, id.idno, id.phone, id.zjguize, id.zjtype, id.TimeLimID, id.Priceareaid }, v => (object)Convert.ToString(v)));
                 }
                 int perTicket = this.ticketkindEntity == null ? 1 : Math.Max(1, this.ticketkindEntity.ZjNum.GetValueOrDefault());
                 int needTickets = (this.idlist.Count + perTicket - 1) / perTicket;
