@@ -879,5 +879,49 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(40m, Convert.ToDecimal(card["Yajin"]));
             }
         }
+
+        /// <summary>
+        /// 退租 from the menu, order R1 taken through its picker: the return count typed into a row
+        /// stays in edit while the mouse is on the cell (Mono reports the edit box coming up under
+        /// the mouse as the cell's mouse leave), is taken when the mouse leaves it, and the part
+        /// return of that one unit is saved.
+        /// </summary>
+        [Fact]
+        public void ReturnCountTypedFromTheMenuIsKeptUntilTheMouseLeavesTheCell()
+        {
+            using (new TestDatabase())
+            using (FrmMain main = new FrmMain())
+            {
+                SetupOrder();
+                main.Show();
+                main.OpenForm("Frm退租");
+                Frm退租 form = main.OwnedForms.OfType<Frm退租>().Single(f => !f.IsDisposed);
+                using (new Answerer(f => f is Frm租赁记录 && Call(f, "btnOK_Click", null, EventArgs.Empty) == null))
+                {
+                    Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
+                }
+                DataGridView grid = Field<DataGridView>(form, "dataGridViewExtend1");
+                grid.CurrentCell = grid.Rows[0].Cells["Col此次退租"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "1";
+                int column = grid.CurrentCell.ColumnIndex;
+                Rectangle cell = grid.GetCellDisplayRectangle(column, 0, false);
+                MethodInfo leave = typeof(DataGridView).GetMethod("OnCellMouseLeave", BindingFlags.NonPublic | BindingFlags.Instance);
+                Cursor.Position = grid.PointToScreen(new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+                leave.Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, 0) });
+                Assert.True(grid.IsCurrentCellInEditMode);
+                Cursor.Position = grid.PointToScreen(new Point(cell.X + cell.Width / 2, grid.Height + 50));
+                leave.Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, 0) });
+                Assert.Equal("1", grid.Rows[0].Cells["Col此次退租"].Value.ToString());
+                using (new Answerer())
+                {
+                    Call(form, "btnPay_Click", null, EventArgs.Empty);
+                }
+                form.Close();
+
+                Assert.Equal(1, Query("select * from RentRecordList where State=1").Rows.Count);
+                Assert.Equal(1, Convert.ToInt32(Query("select BackCount from RentRecordDetail where Id='D1'").Rows[0][0]));
+            }
+        }
     }
 }
