@@ -354,10 +354,11 @@ namespace DotNet.WinForm.Tests
         public void TheStoreOfThisComputersTicketPCIsTheStoreThatSells()
         {
             using (TestDatabase db = new TestDatabase())
-            using (new Answerer())
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             {
-                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, DeletionStateCode, SortCode) values (101, '成人票', 50, 0, 0, 0, 1, 0, 1)");
-                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, DeletionStateCode, SortCode) values (102, '儿童票', 30, 0, 0, 0, 1, 0, 2)");
+                Answerer messages = new Answerer();
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, Isprint, ZjNum, DeletionStateCode, SortCode) values (101, '成人票', 50, 0, 0, 0, 1, 0, 0, 0, 1)");
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, Isprint, ZjNum, DeletionStateCode, SortCode) values (102, '儿童票', 30, 0, 0, 0, 1, 0, 0, 0, 2)");
                 string east = Store(db, "东门店", false);
                 string west = Store(db, "西门店", true);
                 // The east store's PC is another computer: it is not this one's store.
@@ -378,6 +379,40 @@ namespace DotNet.WinForm.Tests
                 tree.SelectedNode = tree.Nodes[0];
                 Call(form, "LoadData");
                 Assert.Equal(new[] { "成人票", "儿童票" }, Field<DataGridView>(form, "GridTicket").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ColCardType"].Value.ToString()));
+                form.Close();
+                messages.Dispose();
+
+                // A timed-session sale there is the store's sale (tickets, sale and payment, as the
+                // store views of the reports read them), and each session counts its sold tickets.
+                string today = DateTime.Today.ToString("yyyy-MM-dd");
+                Exec("insert into tActivity (Id, Name, ActivityType, DeletionStateCode, Enabled, isForever) values ('A1', '夜游', 0, 0, 1, 1)");
+                foreach (string session in new[] { "S1,第一场", "S2,第二场" })
+                {
+                    Exec("insert into tActivitySession (Id, ActivityID, ActivityName, Bodate, Name, Noseatnum, NoseatofflinesaleCount, NoseatsaleCount, ShowBeginTime, ShowOverTime, TicketCheckBeginTime, TicketCheckEndTime, TicketSaleBeginTime, TicketSaleEndTime, ActivityType, DeletionStateCode, Enabled, totalCount) values ('"
+                        + session.Split(',')[0] + "', 'A1', '夜游', '" + today + "', '" + session.Split(',')[1] + "', 10, 0, 0, '" + today + " 00:00:00', '" + today + " 23:59:59', '" + today + " 00:00:00', '" + today + " 23:59:59', '" + today + " 00:00:00', '" + today + " 23:59:59', 0, 0, 1, 10)");
+                }
+                Exec("insert into tActivitySessionTicket (ActivityID, kind_no, Enabled, DeletionStateCode) values ('A1', 101, 1, 0), ('A1', 102, 1, 0)");
+                form = Open<FrmSaleTicket_TimeLim_Print>();
+                tree = Field<TreeView>(form, "tvOrganize");
+                DataGridView kinds = Field<DataGridView>(form, "GridTicket");
+                foreach (int session in new[] { 0, 1 })
+                {
+                    tree.SelectedNode = tree.Nodes[1].Nodes[0].Nodes[session];
+                    Call(form, "LoadData");
+                    kinds.CurrentCell = kinds.Rows[session].Cells[0];
+                    for (int n = session; n < 2; n++)
+                    {
+                        Call(form, "GridTicketADD", session, 1);
+                    }
+                }
+                string orderno = Pay(db, form, 130m);
+                Assert.Equal(new[] { west, west, west }, db.Query("select MerchantInfoID from card where Orderno = " + orderno).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+                Assert.Equal(west, Scalar(db, "select MerchantInfoID from ticketpayway where Orderno = " + orderno));
+                Assert.Equal(west, Scalar(db, "select MerchantInfoID from tpaidfor_main where Id = " + orderno));
+                Assert.Equal(new[] { "S1:2", "S2:1" }, db.Query("select Id, NoseatofflinesaleCount from tActivitySession order by Id").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]));
+                tree.SelectedNode = tree.Nodes[1].Nodes[0].Nodes[0];
+                Call(form, "LoadData");
+                Assert.Equal("8", Field<TextBox>(form, "Edt剩余库存").Text);
                 form.Close();
             }
         }
