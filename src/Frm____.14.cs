@@ -32,9 +32,8 @@ namespace DotNet.WinForm
             try
             {
                 if (this.当前门店 == null) this.当前门店 = this.GetMerchantInfoEntity();
-                if (this.当前门店.Id == null) this.当前门店 = 选择门店(this);
                 // 从菜单打开时没有选桌界面交来的桌子: 输入要开的桌号, 桌号不存在或非空闲则不打开
-                if (this.当前门店 == null || this.桌子Lst.Count == 0 && !this.输入桌号())
+                if (this.桌子Lst.Count == 0 && !this.输入桌号())
                 {
                     this.Close();
                     return;
@@ -67,18 +66,6 @@ namespace DotNet.WinForm
             catch (System.Exception ex)
             {
                 ListBoxAdd_Value = ex.Message;
-            }
-        }
-
-        /// <summary>
-        /// 登录用户没有门店时用门店选择框选餐厅所在的门店; 取消时返回 null
-        /// </summary>
-        internal static MerchantInfoEntity 选择门店(IWin32Window owner)
-        {
-            using (Frm选择门店 frm门店 = new Frm选择门店())
-            {
-                if (frm门店.ShowDialog(owner) != DialogResult.OK) return null;
-                return DBServiceHelper.MerchantInfoService.GetEntity(BaseSystemInfo.UserInfo, frm门店.门店ID);
             }
         }
 

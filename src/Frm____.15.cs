@@ -29,10 +29,9 @@ namespace DotNet.WinForm
             {
                 this.Cursor = Cursors.WaitCursor;
                 if (this.当前门店 == null) this.当前门店 = this.GetMerchantInfoEntity();
-                if (this.当前门店.Id == null) this.当前门店 = Frm点餐开单.选择门店(this);
                 // The form needs either a bill number or a table ID. Opened from the menu it asks for
                 // the table code (or the bill number); an unknown one closes the form.
-                if (this.当前门店 == null || 单号 == "" && 桌子ID == "" && !this.输入桌号())
+                if (单号 == "" && 桌子ID == "" && !this.输入桌号())
                 {
                     this.Close();
                     return;

@@ -343,8 +343,8 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
-        /// Answers the input box with the given texts in turn and the store picker with its first
-        /// store; other windows are left to the answerer.
+        /// Answers the input box with the given texts in turn; other windows are left to the
+        /// answerer.
         /// </summary>
         private static Func<Form, bool> Typing(params string[] texts)
         {
@@ -355,7 +355,7 @@ namespace DotNet.WinForm.Tests
                 {
                     Field<TextBox>(f, "txtInput").Text = queue.Dequeue();
                 }
-                else if (!(f is Frm选择门店))
+                else
                 {
                     return false;
                 }
@@ -374,6 +374,12 @@ namespace DotNet.WinForm.Tests
                 Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, DeletionStateCode) values (99, 'CW', '茶位费', 10, 0)");
                 Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, TicketGroup, IndexValue, DeletionStateCode) values (11, 'C11', '宫保鸡丁', 30, 5, 'GBJD', 0)");
                 Exec("update CanYinTable set Room='大厅', SeatCount=4, SeatFeeKindNo=99");
+                // this computer is the store's ticket PC: the logon makes the store the user's
+                Exec("insert into tequip_ini (Code, CompterNM, MerchantInfoID, DeletionStateCode) values ('T01', '" + MachineInfo.GetComputerName() + "', 1, 0)");
+                using (FrmLogOn logOn = new FrmLogOn())
+                {
+                    Call(logOn, "SetUserStore", BaseSystemInfo.UserInfo);
+                }
                 main.Show();
                 using (Answerer answerer = new Answerer(Typing("Z9")))
                 {
