@@ -394,6 +394,8 @@ namespace DotNet.WinForm.Tests
                 string orderno = paid.Rows[0]["Id"].ToString();
                 Assert.Equal(new[] { "IC0001", "IC0003" }, db.Query("select Cardno from card where Orderno = " + orderno + " order by Cardno").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
                 Assert.Equal(2, Int(db, "select count(*) from CardStock where Status = 1 and SaleDate is not null and Cardno in ('IC0001', 'IC0003')"));
+                // No deposit was taken: the tickets hold 0, which 门票退租 settles against.
+                Assert.Equal(2, Int(db, "select count(*) from card where Yajin = 0 and Orderno = " + orderno));
                 Assert.Equal(0, Int(db, "select Status from CardStock where Cardno = 'IC0002'"));
                 Assert.Equal(2, Int(db, "select count(*) from tVIPMemberCard where LastOrderno = '" + orderno + "' and Cardno in ('IC0001', 'IC0003')"));
                 Assert.Equal(0, numbers.Rows.Count);

@@ -45,6 +45,8 @@ namespace DotNet.Business.OneCard
                     payInfo.SetValue("Orderno", orderNo);
                     OneCardHelper.Save(userInfo, DBServiceHelper.tPayInfoService, payInfo);
                 }
+                // 售出时没收押金的票押金记为 0 (门票退租按票的押金结算)
+                cards?.ForEach(card => card.Yajin = card.Yajin ?? 0);
                 OneCardHelper.InsertAll(userInfo, DBServiceHelper.cardService, cards, orderNo);
                 if (posItems != null)
                 {
