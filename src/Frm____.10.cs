@@ -39,6 +39,18 @@ namespace DotNet.WinForm
             //门店分账账户.
             ComboBoxSelect.Get门店分账账户(UserInfo, this.Edt入账金额提现至账户, "");
 
+            // 从菜单打开时没有给门店: 已有门店时先选要修改的门店, 取消则新建门店
+            if (单据ID == "" && DBServiceHelper.businessDbHelper.Fill(UserInfo, "select id from MerchantInfo where isnull(DeletionStateCode,0) <> 1").Rows.Count > 0)
+            {
+                using (Frm选择门店 frm门店 = new Frm选择门店())
+                {
+                    if (frm门店.ShowDialog() == DialogResult.OK)
+                    {
+                        单据ID = frm门店.门店ID;
+                    }
+                }
+            }
+
             try
             {
                 this.comboBoxExtend1.SelectedIndex = 0;
@@ -51,7 +63,7 @@ namespace DotNet.WinForm
                 this.edtonlineCode.Text = "";
                 this.edtPerson.Text = "";
                 this.comboBoxExtend2.Text = "";
-                // An empty 单据ID means a new shop. The caller sets it before the form loads, and a
+                // An empty 单据ID means a new shop. The store picked above sets it before this, and a
                 // non-empty value loads that record for editing.
                 if (单据ID != "")
                 {

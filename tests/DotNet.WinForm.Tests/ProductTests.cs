@@ -48,6 +48,13 @@ namespace DotNet.WinForm.Tests
                             Field<Button>(form, "btnOK").PerformClick();
                             continue;
                         }
+                        if (form is Frm选择门店 && this.Input != string.Empty)
+                        {
+                            ComboBox stores = Field<ComboBox>(form, "cb门店");
+                            stores.SelectedIndex = stores.FindStringExact(this.Input);
+                            Field<Button>(form, "btnOK").PerformClick();
+                            continue;
+                        }
                         form.DialogResult = DialogResult.OK;
                     }
                 };
@@ -343,8 +350,8 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
-        /// Store editor (Frm门店编辑): two stores added, one edited; an empty name, a duplicate name
-        /// and a revenue share above 1 are refused.
+        /// Store editor (Frm门店编辑): two stores added, one picked at opening and edited (its name and
+        /// its catering mode); an empty name, a duplicate name and a revenue share above 1 are refused.
         /// </summary>
         [Fact]
         public void StoreEditorAddsEditsAndRefusesBadInput()
@@ -368,10 +375,12 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal((before + 2).ToString(), Scalar(db, "select count(*) from MerchantInfo"));
                 Assert.Equal("0.8", Scalar(db, "select FenZhanRate from MerchantInfo where Name = '东门售票处'"));
                 string id = Scalar(db, "select Id from MerchantInfo where Name = '东门售票处'");
-                using (Frm门店编辑 form = new Frm门店编辑 { 单据ID = id })
+                answerer.Input = "东门售票处";
+                using (Frm门店编辑 form = new Frm门店编辑())
                 {
                     form.Show();
                     Assert.Equal("东门售票处", Field<TextBox>(form, "EdtAreaNM").Text);
+                    Field<ComboBox>(form, "comboBoxExtend3").SelectedIndex = 1;
                     Field<TextBox>(form, "EdtAreaNM").Text = "西门售票处";
                     Call(form, "Save", 0);
                     Assert.Equal("门店名称已存在,请重新填写", form.ListBoxAdd_Value);
@@ -385,7 +394,7 @@ namespace DotNet.WinForm.Tests
                     Call(form, "Save", 0);
                     Assert.Equal("请填写门店站点名称", form.ListBoxAdd_Value);
                 }
-                Assert.Equal("东门总店", Scalar(db, "select Name from MerchantInfo where Id = " + id));
+                Assert.Equal("东门总店 1", Scalar(db, "select Name || ' ' || ActModel from MerchantInfo where Id = " + id));
             }
         }
 
