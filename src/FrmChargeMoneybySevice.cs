@@ -286,7 +286,7 @@ namespace DotNet.WinForm
         public bool b支付成功 = false;
 
         /// <summary>
-        /// 下单成功后排云打印
+        /// 下单成功后打印: 同餐桌下单, 由 Frm重打 存下打印记录、下发并跟踪 (没有云打印机的在本机打印)
         /// </summary>
         protected override bool AfterCollect()
         {
@@ -297,8 +297,7 @@ namespace DotNet.WinForm
             this.b支付成功 = true;
             if (this.PrintMsgLst != null && this.PrintMsgLst.Count > 0)
             {
-                string message;
-                bool ok = DBServiceHelper.Run(() =>
+                using (Frm重打 frm打印 = new Frm重打())
                 {
                     foreach (PrintMsg item in this.PrintMsgLst)
                     {
@@ -311,13 +310,15 @@ namespace DotNet.WinForm
                         record.Printmsg = JsonConvert.SerializeObject(item);
                         record.Printmsg2 = string.Empty;
                         record.Printstate = 0;
-                        record.Enabled = 0;
+                        // 小票上的下单号码取自打印记录的 Enabled
+                        record.Enabled = this.tMobileBillMainEntity_成功.Id;
                         record.Printid = string.Empty;
                         record.Description = string.Empty;
-                        DBServiceHelper.CloudPrintRecordService.Insert(this.UserInfo, record);
+                        frm打印.CloudPrintRecordEntityLst.Add(record);
                     }
-                }, out message);
-                this.ListBoxAdd(ok ? "已提交打印" : "提交打印失败:" + message, true);
+                    frm打印.PrintMsgLst = this.PrintMsgLst;
+                    frm打印.ShowDialog();
+                }
             }
             return true;
         }

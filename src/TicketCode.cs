@@ -386,7 +386,7 @@ namespace DotNet.WinForm
 
 
                 //原数据源
-                string oldData = " select  '" + SqlText(PrintMsg.Seat) + "'  as 桌号, '" + SqlText(PrintMsg.下单号码) + "'  as 下单单号, '" + SqlText(PrintMsg.小票描述) + "' as 描述," + PrintMsg.就餐人数 + " as 就餐人数,'" + SqlText(PrintMsg.下单时间) + "'  as 下单时间, '" + SqlText(PrintMsg.下单设备) + "' as 下单设备, " + PrintMsg.AllMoney + "  as 合计应收,convert(varchar(200),GETDATE(),120) as 打印时间, '" + SqlText(PrintMsg.所属门店) + "'  as 下单门店";
+                string oldData = " select  '" + SqlText(PrintMsg.Seat) + "'  as 桌号, '" + SqlText(PrintMsg.下单号码) + "'  as 下单单号, '" + SqlText(PrintMsg.小票描述) + "' as 描述," + ConvertUtil.ToInt(PrintMsg.就餐人数) + " as 就餐人数,'" + SqlText(PrintMsg.下单时间) + "'  as 下单时间, '" + SqlText(PrintMsg.下单设备) + "' as 下单设备, " + PrintMsg.AllMoney + "  as 合计应收,convert(varchar(200),GETDATE(),120) as 打印时间, '" + SqlText(PrintMsg.所属门店) + "'  as 下单门店";
 
                 string newDataSql = "";
                 int name_zf_len = 17;

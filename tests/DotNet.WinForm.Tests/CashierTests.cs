@@ -74,11 +74,12 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
-        /// Leaves the order dialog open while it stores and sends the print tasks, then returns.
+        /// Leaves the print dialog (after an order or a payment) open while it stores and sends the
+        /// print tasks, then returns.
         /// </summary>
         private static bool WaitPrinting(Form dialog)
         {
-            if (!(dialog is Frm下单打印))
+            if (!(dialog is Frm重打))
             {
                 return false;
             }
@@ -187,7 +188,7 @@ namespace DotNet.WinForm.Tests
                         f.BeginInvoke((Action)(() => ((Button)f.Controls.Find("btn结账", true)[0]).PerformClick()));
                         return true;
                     }
-                    return PayCash(f);
+                    return WaitPrinting(f) || PayCash(f);
                 };
                 using (OwnerAnswerer answerer = new OwnerAnswerer(form, checkout))
                 {
@@ -220,14 +221,17 @@ namespace DotNet.WinForm.Tests
                 Dishes(form, 1, 2, 1);
                 Field<TextBox>(form, "Edt折扣").Text = "8";
                 Assert.Equal("41.60", Field<Label>(form, "Edt金额").Text);
-                using (new OwnerAnswerer(form, PayCash))
+                using (new OwnerAnswerer(form, f => WaitPrinting(f) || PayCash(f)))
                 {
                     Call(form, "buttonForPos6_Click", null, EventArgs.Empty);
                 }
                 DataRow paid = db.Query("select * from tpaidfor_main").Rows.Cast<DataRow>().Single();
                 Assert.Equal(41.6m, Convert.ToDecimal(paid["Totalmoney"]));
-                // the receipt is queued with the discounted lines; back to table ordering
-                Assert.Contains("\"Price\":\"30.40\"", db.Query("select Printmsg from CloudPrintRecord").Rows[0][0].ToString());
+                // the receipt (discounted lines, the bill's number) is printed here, there being no
+                // cloud printer; back to table ordering
+                DataRow receipt = db.Query("select * from CloudPrintRecord where PrintType = 0").Rows.Cast<DataRow>().Single();
+                Assert.Contains("\"Price\":\"30.40\"", receipt["Printmsg"].ToString());
+                Assert.Equal("1 " + Scalar(db, "select Id from tMobileBillMain"), receipt["Printstate"] + " " + receipt["Enabled"]);
                 Assert.Equal("下单+", Field<ButtonForPos>(form, "buttonForPos6").MyText);
                 Assert.Empty(Field<DataGridView>(form, "dataGridView1").Rows);
                 Assert.Equal(0, Count(db, "select count(*) from CanYinTable where State = 1"));
