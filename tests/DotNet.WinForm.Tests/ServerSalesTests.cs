@@ -413,6 +413,15 @@ namespace DotNet.WinForm.Tests
                 tree.SelectedNode = tree.Nodes[1].Nodes[0].Nodes[0];
                 Call(form, "LoadData");
                 Assert.Equal("8", Field<TextBox>(form, "Edt剩余库存").Text);
+                // A ticket of the session refunded in 门票退票 gives its place back.
+                using (new Answerer())
+                using (FrmBackTicket back = Open<FrmBackTicket>())
+                {
+                    back.HandleCardno(Scalar(db, "select min(Cardno) from card where ActivitySessionID = 'S1'"));
+                    Call(back, "BtnAction_Click", back, EventArgs.Empty);
+                }
+                Call(form, "LoadData");
+                Assert.Equal("9", Field<TextBox>(form, "Edt剩余库存").Text);
                 form.Close();
             }
         }

@@ -100,7 +100,7 @@ namespace DotNet.Business.OneCard
         }
 
         /// <summary>
-        /// 门票退票: 退票单、退款 (线上退款请求挂到退款记录与退票单上)、票的状态、退票记录、负数分账、权益、会员卡、分账记录;
+        /// 门票退票: 退票单、退款 (线上退款请求挂到退款记录与退票单上)、票的状态、退票记录、负数分账、权益、会员卡、分账记录, 分时场次票退回场次库存;
         /// 失败时 orderno 为 "ERROR"
         /// </summary>
         public string BackTicket(BaseUserInfo userInfo, tpaidformainEntity paidMain, Dictionary<ticketpaywayEntity, tPayInfoEntity> payways, List<cardEntity> cards, List<tbackticketEntity> backTickets, List<tCardFTInPosItemEntity> posItems, List<tCardResCountEntity> resCounts, object saleOrder, object saleOrderLines, List<tVIPMemberCardEntity> vipCards, object unused1, object unused2, object unused3, object unused4, object unused5, object unused6, List<tShopCountRecordEntity> shopCountRecords, List<分账账户变更> shopCountChanges, ref string orderno, ref string message)
@@ -110,6 +110,14 @@ namespace DotNet.Business.OneCard
             bool ok = DBServiceHelper.Run(() =>
             {
                 backId = this.SaveBackTicket(userInfo, paidMain, payways, cards, backTickets, posItems, resCounts, null, null);
+                // 退票后库存回增: 退掉的分时场次票从场次的窗口售出数里减去
+                foreach (tbackticketEntity backTicket in backTickets ?? new List<tbackticketEntity>())
+                {
+                    if (!string.IsNullOrEmpty(backTicket.ActivitySessionID))
+                    {
+                        OneCardHelper.Execute("update tActivitySession set NoseatofflinesaleCount = isnull(NoseatofflinesaleCount, 0) - @Count where Id = @Id and isnull(NoseatofflinesaleCount, 0) >= @Count", "@Count", backTicket.Saletimes.GetValueOrDefault(), "@Id", backTicket.ActivitySessionID);
+                    }
+                }
                 if (vipCards != null)
                 {
                     foreach (tVIPMemberCardEntity vipCard in vipCards)
