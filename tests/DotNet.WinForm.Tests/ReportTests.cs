@@ -466,7 +466,7 @@ namespace DotNet.WinForm.Tests
         /// <summary>
         /// Two top-ups of a ticket made in 租赁充值 (充值扫票, paid in cash): the top-up report
         /// lists them with the amount received and the operator, sums them per operator and pay
-        /// way, and is empty on a day without top-ups.
+        /// way, and is empty on a day without top-ups; 销售报表's 按收款方式 counts them as received.
         /// </summary>
         [Fact]
         public void TopUpsMadeAtTheCounterShowInTheTopUpReport()
@@ -505,6 +505,7 @@ namespace DotNet.WinForm.Tests
                 SetRange(form, DateTime.Today.AddDays(1), DateTime.Today.AddDays(2));
                 Assert.Equal(0, Search(form, "充值加购明细统计", "buttonExtend8_Click").Rows.Count);
                 form.Close();
+                Assert.Equal(new[] { "现金:80,0,80" }, Lines(Search(OpenToday<FrmRptSaleCard>(), "按收款方式"), "收款方式", "销售金额", "退货金额", "合计金额"));
             }
         }
 
