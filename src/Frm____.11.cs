@@ -227,7 +227,7 @@ namespace DotNet.WinForm
                     wherestr += ",'" + dr.Cells[this.Col明细ID.Name].Value.ToString().Replace("'", "''") + "'";
                 }
                 wherestr += ")";
-                string sqlstr = @"select  a.id as 明细ID,b.id as 项目ID,  b.name  as 物品名称,  a.BeginTime as 租赁时间  , a.YJMoney as 暂扣押金
+                string sqlstr = @"select  a.id as 明细ID,b.id as 项目ID,  b.name  as 物品名称,  a.BeginTime as 租赁时间  , a.YJMoney as 暂扣押金, a.RentMoney2 as 已付固定租金
                                         from RentRecordList(nolock) a 
                                        left join CardPosItem b on a.PostItem = b.id
                                         where  a.State =0 and   a.CardNo = '" + (cardEntity.Cardno ?? "").Replace("'", "''") + "'  and a.Orderno=" + cardEntity.Orderno + " and a.id not in  " + wherestr;
@@ -272,7 +272,7 @@ namespace DotNet.WinForm
                     drow.Cells[this.Col租赁时长.Index].Value = (int)ts.TotalMinutes;
                     drow.Cells[this.Col暂扣押金.Index].Value = this.dataGridViewExtend1.CurrentRow.Cells[Col暂扣押金2.Name].Value.ToString();
                     string MSg = "";
-                    decimal jg = 计算租金((int)ts.TotalMinutes, this.dataGridViewExtend1.CurrentRow.Cells[Col项目ID2.Name].Value.ToString(), out MSg);
+                    decimal jg = 计算租金((int)ts.TotalMinutes, this.dataGridViewExtend1.CurrentRow.Cells[Col项目ID2.Name].Value.ToString(), out MSg, ConvertUtil.ToDecimal(((DataRowView)this.dataGridViewExtend1.CurrentRow.DataBoundItem)["已付固定租金"]));
                     drow.Cells[this.Col租金金额.Index].Value = jg.ToString("N2");
                     drow.Cells[this.Col报损金额.Index].Value = "0";
                     drow.Cells[this.Col合计费用.Index].Value = jg.ToString("N2");
@@ -359,9 +359,10 @@ namespace DotNet.WinForm
         /// Works out the rent for one returned item from its rate plan, identified by 方案ID, for a
         /// rental of ts minutes. MSg receives a readable breakdown that is stored with the record
         /// and shown under 租金计算明细. A plan whose CountMoneyLog is not exactly 1 is never charged and
-        /// returns 0 with an empty breakdown.
+        /// returns 0 with an empty breakdown. A fixed charge is due less 已付固定租金, the fixed rent
+        /// the rental counter already took (RentMoney2).
         /// </summary>
-        public decimal 计算租金(int ts, string 方案ID, out string MSg)
+        public decimal 计算租金(int ts, string 方案ID, out string MSg, decimal 已付固定租金 = 0)
         {
             MSg = "";
             CardPosItemEntity aa = DBServiceHelper.CardPosItemService.GetEntity(UserInfo, 方案ID);
@@ -447,8 +448,9 @@ namespace DotNet.WinForm
             }
             else //按次计算
             {
-                MSg = "收费模式是固定金额收费，退租租金" + aa.DCMoney.Value.ToString("N2") + "元";
-                return aa.DCMoney.Value;
+                decimal 租金 = Math.Max(aa.DCMoney.Value - 已付固定租金, 0);
+                MSg = "收费模式是固定金额收费，退租租金" + 租金.ToString("N2") + "元";
+                return 租金;
             }
         }
 
@@ -503,7 +505,7 @@ namespace DotNet.WinForm
                             TimeSpan ts = DotNet.Utilities.ConvertUtil.ToDateTime(fm.选取时间) - DotNet.Utilities.ConvertUtil.ToDateTime(dr.Cells[this.Col租赁时间.Name].Value.ToString());
                             dr.Cells[this.Col租赁时长.Name].Value = (int)ts.TotalMinutes;
                             string MSg = "";
-                            decimal jg = 计算租金((int)ts.TotalMinutes, dr.Cells[this.Col项目ID.Name].Value.ToString(), out MSg);
+                            decimal jg = 计算租金((int)ts.TotalMinutes, dr.Cells[this.Col项目ID.Name].Value.ToString(), out MSg, DBServiceHelper.RentRecordListService.GetEntity(UserInfo, dr.Cells[this.Col明细ID.Name].Value.ToString()).RentMoney2 ?? 0);
                             dr.Cells[this.Col租金金额.Name].Value = jg.ToString("N2");
                             dr.Cells[this.Col租金费用内容.Name].Value = MSg;
                             dr.Cells[this.Col合计费用.Name].Value = DotNet.Utilities.ConvertUtil.ToDecimal(dr.Cells[this.Col报损金额.Name].Value.ToString()) + DotNet.Utilities.ConvertUtil.ToDecimal(dr.Cells[this.Col租金金额.Name].Value.ToString());

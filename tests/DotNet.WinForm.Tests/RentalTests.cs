@@ -711,7 +711,7 @@ namespace DotNet.WinForm.Tests
         /// <summary>
         /// A rental item made in 检票租赁项目 (fixed 10 a rent, damage 12.50) and a product made in the product editor with
         /// that item ticked, and no charging scheme of its own: the counter rents it on ticket T1 at the item's price, the
-        /// unit carries the item, and 门票退租 returns it charging the item's damage.
+        /// unit carries the item, and 门票退租 returns it charging the item's damage but not the fixed 10 again.
         /// </summary>
         [Fact]
         public void RentalItemMadeInTheProgramIsRentedReturnedAndChargedDamage()
@@ -792,6 +792,8 @@ namespace DotNet.WinForm.Tests
                 }
                 form.Close();
                 Assert.Equal(12.5m, Convert.ToDecimal(Query("select RentBadMoney from RentRecordList where CardNo='T1' and State=1").Rows[0][0]));
+                // the fixed 10 was taken at the counter: only the damage comes off the deposit
+                Assert.Equal(87.5m, Convert.ToDecimal(Query("select Yajin from card where Id=1").Rows[0][0]));
             }
         }
 
