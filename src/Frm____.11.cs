@@ -227,7 +227,7 @@ namespace DotNet.WinForm
                     wherestr += ",'" + dr.Cells[this.Col明细ID.Name].Value.ToString().Replace("'", "''") + "'";
                 }
                 wherestr += ")";
-                string sqlstr = @"select  a.id as 明细ID,b.id as 项目ID,  b.name  as 物品名称,  a.BeginTime as 租赁时间  , a.YJMoney as 暂扣押金, a.RentMoney2 as 已付固定租金
+                string sqlstr = @"select  a.id as 明细ID,b.id as 项目ID,  b.name  as 物品名称,  a.BeginTime as 租赁时间  , a.YJMoney as 暂扣押金
                                         from RentRecordList(nolock) a 
                                        left join CardPosItem b on a.PostItem = b.id
                                         where  a.State =0 and   a.CardNo = '" + (cardEntity.Cardno ?? "").Replace("'", "''") + "'  and a.Orderno=" + cardEntity.Orderno + " and a.id not in  " + wherestr;
@@ -272,7 +272,7 @@ namespace DotNet.WinForm
                     drow.Cells[this.Col租赁时长.Index].Value = (int)ts.TotalMinutes;
                     drow.Cells[this.Col暂扣押金.Index].Value = this.dataGridViewExtend1.CurrentRow.Cells[Col暂扣押金2.Name].Value.ToString();
                     string MSg = "";
-                    decimal jg = 计算租金((int)ts.TotalMinutes, this.dataGridViewExtend1.CurrentRow.Cells[Col项目ID2.Name].Value.ToString(), out MSg, ConvertUtil.ToDecimal(((DataRowView)this.dataGridViewExtend1.CurrentRow.DataBoundItem)["已付固定租金"]));
+                    decimal jg = 计算租金((int)ts.TotalMinutes, this.dataGridViewExtend1.CurrentRow.Cells[Col项目ID2.Name].Value.ToString(), out MSg, DBServiceHelper.RentRecordListService.GetEntity(UserInfo, this.dataGridViewExtend1.CurrentRow.Cells[Col明细ID2.Name].Value.ToString()).RentMoney2 ?? 0);
                     drow.Cells[this.Col租金金额.Index].Value = jg.ToString("N2");
                     drow.Cells[this.Col报损金额.Index].Value = "0";
                     drow.Cells[this.Col合计费用.Index].Value = jg.ToString("N2");
