@@ -466,7 +466,8 @@ namespace DotNet.WinForm.Tests
         /// <summary>
         /// Two top-ups of a ticket made in 租赁充值 (充值扫票, paid in cash): the top-up report
         /// lists them with the amount received and the operator, sums them per operator and pay
-        /// way, and is empty on a day without top-ups; 销售报表's 按收款方式 counts them as received.
+        /// way, and is empty on a day without top-ups; 销售报表's 按收款方式 counts them as received, and
+        /// its 售检退明细 counts no entry for the ticket topped up (only check rows are entries).
         /// </summary>
         [Fact]
         public void TopUpsMadeAtTheCounterShowInTheTopUpReport()
@@ -474,7 +475,7 @@ namespace DotNet.WinForm.Tests
             using (TestDatabase db = new TestDatabase())
             using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             {
-                Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Lastmoney, Yajin, Orderno, Saletimes) values (1, 'W001', 11, 0, 0, 0, 7, 1)");
+                Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Lastmoney, Yajin, Orderno, Saletimes, Makedate) values (1, 'W001', 11, 0, 0, 0, 7, 1, '" + DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss") + "')");
                 using (Frm租赁充值 counter = new Frm租赁充值())
                 {
                     counter.Show();
@@ -505,7 +506,9 @@ namespace DotNet.WinForm.Tests
                 SetRange(form, DateTime.Today.AddDays(1), DateTime.Today.AddDays(2));
                 Assert.Equal(0, Search(form, "充值加购明细统计", "buttonExtend8_Click").Rows.Count);
                 form.Close();
-                Assert.Equal(new[] { "现金:80,0,80" }, Lines(Search(OpenToday<FrmRptSaleCard>(), "按收款方式"), "收款方式", "销售金额", "退货金额", "合计金额"));
+                FrmRptSaleCard sales = OpenToday<FrmRptSaleCard>();
+                Assert.Equal(new[] { "现金:80,0,80" }, Lines(Search(sales, "按收款方式"), "收款方式", "销售金额", "退货金额", "合计金额"));
+                Assert.Equal(new[] { "7:1,0" }, Lines(Search(sales, "售检退明细"), "销售单号", "销售数", "入园人数"));
             }
         }
 

@@ -197,7 +197,7 @@ namespace DotNet.Business.OneCard
         }
 
         /// <summary>
-        /// 售检退明细: 时间段内售出的单, 各产品、收款方式的售出、入园 (Passdt1~Passdt2 内检票的人次) 与退货
+        /// 售检退明细: 时间段内售出的单, 各产品、收款方式的售出、入园 (Passdt1~Passdt2 内检票的人次, 流水 rectype 1) 与退货
         /// </summary>
         private static string GetSaleCheckBackSQL(Dictionary<string, string> parms)
         {
@@ -208,7 +208,7 @@ namespace DotNet.Business.OneCard
             sql += " insert into #Tmp_SaleCardRpt select max(d.Name),max(b.Name),isnull(max(w.Name),'未知'),a.orderno,max(pm.Out_trade_no),sum(a.saletimes),cast(sum(a.rec_money) as decimal(10,2)),"
                 + "0,0,0,sum(a.saletimes),cast(sum(a.rec_money) as decimal(10,2)) from card(nolock) a " + joins + GetSaleWhere(parms) + " group by a.orderno,a.kind_no ";
             sql += " insert into #Tmp_SaleCardRpt select max(d.Name),max(b.Name),isnull(max(w.Name),'未知'),a.orderno,max(pm.Out_trade_no),0,0,count(*),0,0,0,0 from card(nolock) a "
-                + joins + " inner join ticketmoneyList(nolock) t on t.cardno = a.cardno " + GetSaleWhere(parms)
+                + joins + " inner join ticketmoneyList(nolock) t on t.cardno = a.cardno and t.rectype = 1 " + GetSaleWhere(parms)
                 + " and t.Passdt >= " + Quote(Get(parms, "Passdt1")) + " and t.Passdt <= " + Quote(Get(parms, "Passdt2")) + " group by a.orderno,a.kind_no ";
             sql += " insert into #Tmp_SaleCardRpt select max(d.Name),max(b.Name),isnull(max(w.Name),'未知'),a.orderno,max(pm.Out_trade_no),0,0,0,-1*sum(a.saletimes),-1*cast(sum(a.backmoney) as decimal(10,2)),"
                 + "-1*sum(a.saletimes),-1*cast(sum(a.backmoney) as decimal(10,2)) from tbackticket(nolock) a " + joins + GetBackWhere(parms) + " group by a.orderno,a.kind_no ";
