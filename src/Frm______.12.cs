@@ -114,6 +114,8 @@ namespace DotNet.WinForm
                         OneRoomUseInDetailEntity.Code = StringUtil.GetNewObjId();
                         OneRoomUseInDetailEntity.Id = OneRoomUseInDetailEntity.Code;
                         OneRoomUseInDetailEntity.OrderID = tRoomUseInBookEntity.Id;
+                        // 消费记入入住房号所在的入住单 (同房间消费报损选择)
+                        OneRoomUseInDetailEntity.TRoomUseInMain = 主单单号;
                         OneRoomUseInDetailEntity.RoomID = OnetRoomUsePlanEntity.RoomID;
                         OneRoomUseInDetailEntity.RoomText = OnetRoomUsePlanEntity.RoomText;
                         OneRoomUseInDetailEntity.RoomArea = OnetRoomUsePlanEntity.RoomArea;

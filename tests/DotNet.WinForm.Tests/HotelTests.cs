@@ -275,7 +275,7 @@ namespace DotNet.WinForm.Tests
                     Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty);
                 }
                 Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Equal(new[] { "50:2:3:6", "51:1:20:20" }, Query("select Kindno, ICount, Price, AllMoney from tRoomUseInDetail where BillType=2 and OrderID='1' and RoomID='R101' order by Kindno").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0") + ":" + Convert.ToDecimal(r[3]).ToString("0")));
+                Assert.Equal(new[] { "50:2:3:6", "51:1:20:20" }, Query("select Kindno, ICount, Price, AllMoney from tRoomUseInDetail where BillType=2 and TRoomUseInMain='1' and RoomID='R101' order by Kindno").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0") + ":" + Convert.ToDecimal(r[3]).ToString("0")));
                 form.Close();
             }
         }
