@@ -140,6 +140,8 @@ namespace DotNet.WinForm
                 }
                 else if (form.DialogResult != DialogResult.None && !Application.OpenForms.Cast<Form>().Any(f => f.Modal))
                 {
+                    // Mono 不关闭禁用的窗口 (界面收款成功后仍禁用着)
+                    form.Enabled = true;
                     form.Close();
                     // 关闭被界面取消时不再反复关闭
                     form.DialogResult = DialogResult.None;

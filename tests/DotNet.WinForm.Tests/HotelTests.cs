@@ -300,9 +300,10 @@ namespace DotNet.WinForm.Tests
                     }
                 }
 
-                // two rooms booked for two nights from today and paid in full
-                Frm预订房间 book = new Frm预订房间();
-                book.Show();
+                // two rooms booked for two nights from today and paid in full, in the screen the menu opens
+                FrmMain main = new FrmMain();
+                main.OpenForm("Frm预订房间");
+                Frm预订房间 book = main.OwnedForms.OfType<Frm预订房间>().Single();
                 Field<Control>(book, "Edt联系人姓名").Text = "张三";
                 Field<Control>(book, "Edt联系人手机").Text = "13800000000";
                 Hold(book, "101", "2", days[0], days[2]);
@@ -311,7 +312,10 @@ namespace DotNet.WinForm.Tests
                     Call(book, "toolStripMenuItem1_Click", null, EventArgs.Empty);
                 }
                 Assert.Equal(DialogResult.OK, book.DialogResult);
-                book.Close();
+                // the paid screen is closed, and the nights' rents carry the payment (退租金 refunds from it)
+                Application.RaiseIdle(EventArgs.Empty);
+                Assert.True(book.IsDisposed);
+                Assert.Equal("4", Scalar(db, "select count(*) from tRoomUseInDetail where BillType = 0 and Orderno = (select Id from tpaidfor_main)"));
 
                 Frm预订入住 form = new Frm预订入住();
                 form.Show();

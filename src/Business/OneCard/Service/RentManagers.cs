@@ -293,7 +293,7 @@ namespace DotNet.Business.OneCard
         }
 
         /// <summary>
-        /// 收款下单后办酒店业务 (JobType 3, 在调用方的事务里), 按 RoomOperType 存 OtherData, 缴费记录记上收款单号, 最后执行随带的语句:
+        /// 收款下单后办酒店业务 (JobType 3, 在调用方的事务里), 按 RoomOperType 存 OtherData, 缴费记录 (预订时还有租金清单) 记上收款单号, 最后执行随带的语句:
         /// 1 预订 (HotelBook): 预订主单、租金清单、各房型预订行; 0 入住 (HotelLogin): 预存金额记入开房账户的余额,
         /// 入住主表 (State 0)、登记人员、房卡、入住计划、清单明细 (已有的更新)、房间日历
         /// </summary>
@@ -308,7 +308,7 @@ namespace DotNet.Business.OneCard
                 DBServiceHelper.tRoomUseInBookService.Insert(userInfo, book.tRoomUseInBookEntity);
                 OneCardHelper.InsertAll(userInfo, payBillService, book.缴费记录, orderNo);
                 this.PlanBooking(userInfo, book);
-                OneCardHelper.InsertAll(userInfo, DBServiceHelper.tRoomUseInDetailService, book.tRoomUseInDetailEntityLst, null);
+                OneCardHelper.InsertAll(userInfo, DBServiceHelper.tRoomUseInDetailService, book.tRoomUseInDetailEntityLst, orderNo);
                 OneCardHelper.InsertAll(userInfo, new BaseOneCardService<tRoomUseInBookLstEntity>(tRoomUseInBookLstEntity.TableName), book.tRoomUseInBookLstEntityLst, null);
                 sqlList = book.批量更新;
             }
