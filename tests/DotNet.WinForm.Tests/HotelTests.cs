@@ -275,7 +275,7 @@ namespace DotNet.WinForm.Tests
                     Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty);
                 }
                 Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Equal(new[] { "50:2:3:6", "51:1:20:20" }, Query("select Kindno, ICount, Price, AllMoney from tRoomUseInDetail where BillType=2 and OrderID='1' and RoomID='R101' order by Kindno").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0") + ":" + Convert.ToDecimal(r[3]).ToString("0")));
+                Assert.Equal(new[] { "50:2:3:6", "51:1:20:20" }, Query("select Kindno, ICount, Price, AllMoney from tRoomUseInDetail where BillType=2 and TRoomUseInMain='1' and RoomID='R101' order by Kindno").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0") + ":" + Convert.ToDecimal(r[3]).ToString("0")));
                 form.Close();
             }
         }
@@ -300,9 +300,10 @@ namespace DotNet.WinForm.Tests
                     }
                 }
 
-                // two rooms booked for two nights from today and paid in full
-                Frm预订房间 book = new Frm预订房间();
-                book.Show();
+                // two rooms booked for two nights from today and paid in full, in the screen the menu opens
+                FrmMain main = new FrmMain();
+                main.OpenForm("Frm预订房间");
+                Frm预订房间 book = main.OwnedForms.OfType<Frm预订房间>().Single();
                 Field<Control>(book, "Edt联系人姓名").Text = "张三";
                 Field<Control>(book, "Edt联系人手机").Text = "13800000000";
                 Hold(book, "101", "2", days[0], days[2]);
@@ -311,7 +312,10 @@ namespace DotNet.WinForm.Tests
                     Call(book, "toolStripMenuItem1_Click", null, EventArgs.Empty);
                 }
                 Assert.Equal(DialogResult.OK, book.DialogResult);
-                book.Close();
+                // the paid screen is closed, and the nights' rents carry the payment (退租金 refunds from it)
+                Application.RaiseIdle(EventArgs.Empty);
+                Assert.True(book.IsDisposed);
+                Assert.Equal("4", Scalar(db, "select count(*) from tRoomUseInDetail where BillType = 0 and Orderno = (select Id from tpaidfor_main)"));
 
                 Frm预订入住 form = new Frm预订入住();
                 form.Show();
