@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
@@ -394,11 +396,24 @@ namespace DotNet.WinForm.Tests
                 }
                 Frm点餐开单 open = main.OwnedForms.OfType<Frm点餐开单>().Single();
                 Assert.Equal("20.00", Field<Control>(open, "textBoxExtend4").Text);
+                // 3 diners typed at A1 stay in edit while the mouse is on the grid (Mono reports the
+                // edit box coming up under the mouse as the grid's mouse leave), taken when it leaves
+                DataGridView tables = Field<DataGridView>(open, "Grd开桌");
+                tables.CurrentCell = tables.Rows[0].Cells["Col就餐人数"];
+                tables.BeginEdit(true);
+                tables.EditingControl.Text = "3";
+                MethodInfo leave = typeof(Control).GetMethod("OnMouseLeave", BindingFlags.NonPublic | BindingFlags.Instance);
+                Cursor.Position = tables.PointToScreen(new Point(10, 10));
+                leave.Invoke(tables, new object[] { EventArgs.Empty });
+                Assert.True(tables.IsCurrentCellInEditMode);
+                Cursor.Position = tables.PointToScreen(new Point(10, tables.Height + 50));
+                leave.Invoke(tables, new object[] { EventArgs.Empty });
+                Assert.Equal("40.00", Field<Control>(open, "textBoxExtend4").Text);
                 using (new Answerer())
                 {
                     Call(open, "btnPay_Click", null, EventArgs.Empty);
                 }
-                Assert.Equal(new[] { "1:茶位费:10", "2:茶位费:10" }, Query("select TableID, Name, WillMoney from CateringDetail order by TableID").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0")));
+                Assert.Equal(new[] { "1:茶位费:30", "2:茶位费:10" }, Query("select TableID, Name, WillMoney from CateringDetail order by TableID").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0")));
                 open.Close();
                 using (Answerer answerer = new Answerer(Typing("A1")))
                 {
