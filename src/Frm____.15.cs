@@ -570,10 +570,9 @@ namespace DotNet.WinForm
                             // SortCode 2 marks rows created here. The kitchen-ticket queries
                             // exclude SortCode 1 only.
                             CateringDetailEntity.SortCode = 2;
-                            // The packing checkbox stores "1" or "0" through its True and False
-                            // values. An unchecked cell reads as "0", because the row was created
-                            // with 0.
-                            CateringDetailEntity.BillState = row.Cells[Col打包.Name].Value.ToString() == "1" ? 1 : 0;
+                            // The packing checkbox is read as it shows (a ticked cell may hold "1"
+                            // or true); a row created with 0 and left unticked reads unchecked.
+                            CateringDetailEntity.BillState = Convert.ToBoolean(row.Cells[Col打包.Name].FormattedValue) ? 1 : 0;
                             CateringDetailEntityLst.Add(CateringDetailEntity);
                         }
                     }

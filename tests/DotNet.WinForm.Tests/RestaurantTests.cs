@@ -431,11 +431,16 @@ namespace DotNet.WinForm.Tests
                 using (Answerer answerer = new Answerer())
                 {
                     Call(order, "GridTicket_CellClick", dishes, new DataGridViewCellEventArgs(dishes.Columns["Col购买"].Index, 0));
+                    // 打包 ticked as a click does, then the mouse leaves the order list
+                    DataGridView lines = Field<DataGridView>(order, "dataGridViewExtend1");
+                    lines.CurrentCell = lines.Rows[0].Cells["Col打包"];
+                    typeof(DataGridViewCheckBoxCell).GetMethod("OnContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lines.CurrentCell, new object[] { new DataGridViewCellEventArgs(lines.CurrentCell.ColumnIndex, 0) });
+                    leave.Invoke(lines, new object[] { EventArgs.Empty });
                     Call(order, "btnPay_Click", null, EventArgs.Empty);
                     Call(order, "Btn结账_Click", null, EventArgs.Empty);
                     Assert.Contains(answerer.Seen, s => s.StartsWith("Frm点餐账单管理"));
                 }
-                Assert.Equal("2:宫保鸡丁:30", Query("select TableID, Name, WillMoney from CateringDetail where SortCode=2").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0")).Single());
+                Assert.Equal("2:宫保鸡丁:30:1", Query("select TableID, Name, WillMoney, BillState from CateringDetail where SortCode=2").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0") + ":" + r[3]).Single());
                 order.Close();
             }
         }
