@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DotNet.Business.OneCard;
 using DotNet.Utilities;
@@ -394,11 +396,24 @@ namespace DotNet.WinForm.Tests
                 }
                 Frm点餐开单 open = main.OwnedForms.OfType<Frm点餐开单>().Single();
                 Assert.Equal("20.00", Field<Control>(open, "textBoxExtend4").Text);
+                // 3 diners typed at A1 stay in edit while the mouse is on the grid (Mono reports the
+                // edit box coming up under the mouse as the grid's mouse leave), taken when it leaves
+                DataGridView tables = Field<DataGridView>(open, "Grd开桌");
+                tables.CurrentCell = tables.Rows[0].Cells["Col就餐人数"];
+                tables.BeginEdit(true);
+                tables.EditingControl.Text = "3";
+                MethodInfo leave = typeof(Control).GetMethod("OnMouseLeave", BindingFlags.NonPublic | BindingFlags.Instance);
+                Cursor.Position = tables.PointToScreen(new Point(10, 10));
+                leave.Invoke(tables, new object[] { EventArgs.Empty });
+                Assert.True(tables.IsCurrentCellInEditMode);
+                Cursor.Position = tables.PointToScreen(new Point(10, tables.Height + 50));
+                leave.Invoke(tables, new object[] { EventArgs.Empty });
+                Assert.Equal("40.00", Field<Control>(open, "textBoxExtend4").Text);
                 using (new Answerer())
                 {
                     Call(open, "btnPay_Click", null, EventArgs.Empty);
                 }
-                Assert.Equal(new[] { "1:茶位费:10", "2:茶位费:10" }, Query("select TableID, Name, WillMoney from CateringDetail order by TableID").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0")));
+                Assert.Equal(new[] { "1:茶位费:30", "2:茶位费:10" }, Query("select TableID, Name, WillMoney from CateringDetail order by TableID").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0")));
                 open.Close();
                 using (Answerer answerer = new Answerer(Typing("A1")))
                 {
@@ -416,11 +431,16 @@ namespace DotNet.WinForm.Tests
                 using (Answerer answerer = new Answerer())
                 {
                     Call(order, "GridTicket_CellClick", dishes, new DataGridViewCellEventArgs(dishes.Columns["Col购买"].Index, 0));
+                    // 打包 ticked as a click does, then the mouse leaves the order list
+                    DataGridView lines = Field<DataGridView>(order, "dataGridViewExtend1");
+                    lines.CurrentCell = lines.Rows[0].Cells["Col打包"];
+                    typeof(DataGridViewCheckBoxCell).GetMethod("OnContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lines.CurrentCell, new object[] { new DataGridViewCellEventArgs(lines.CurrentCell.ColumnIndex, 0) });
+                    leave.Invoke(lines, new object[] { EventArgs.Empty });
                     Call(order, "btnPay_Click", null, EventArgs.Empty);
                     Call(order, "Btn结账_Click", null, EventArgs.Empty);
                     Assert.Contains(answerer.Seen, s => s.StartsWith("Frm点餐账单管理"));
                 }
-                Assert.Equal("2:宫保鸡丁:30", Query("select TableID, Name, WillMoney from CateringDetail where SortCode=2").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0")).Single());
+                Assert.Equal("2:宫保鸡丁:30:1", Query("select TableID, Name, WillMoney, BillState from CateringDetail where SortCode=2").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0") + ":" + r[3]).Single());
                 order.Close();
             }
         }
