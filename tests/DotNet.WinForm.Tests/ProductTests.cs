@@ -777,5 +777,34 @@ namespace DotNet.WinForm.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The rental counter (门票租赁) of a product with a rental item ticked: its price label keeps its designed
+        /// height, so its 50-pixel text shows, and Enter in the wristband box rents the item.
+        /// </summary>
+        [Fact]
+        public void RentalCounterShowsThePriceAndRentsOnEnter()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new Answerer())
+            {
+                Exec("insert into CardPosItem (Id, Name, ItemUse, CountMoneyLog, CountType, DCMoney, DeletionStateCode) values (1, '雪板', 1, 1, 1, 20, 0)");
+                Exec("insert into ticket_kind (Id, Name, VIPMode, DeletionStateCode) values (20, '雪具租赁', 3, 0), (21, '成人票', 0, 0)");
+                Exec("insert into sightarea_detail (Kind_no, PosItem, DeletionStateCode) values (20, 1, 0)");
+                Exec("insert into card (Id, Cardno, Kind_no, CardStatus, Yajin, Lastmoney, Orderno, Saletimes) values (2, 'T1', 21, 0, 100, 50, 10, 1)");
+                using (Frm门票租赁新增 counter = new Frm门票租赁新增 { 物品ID = "20" })
+                {
+                    counter.Show();
+                    Application.DoEvents();
+                    Label price = Field<Label>(counter, "labelExtend4");
+                    Assert.Equal("20.00", price.Text);
+                    Assert.True(price.Height >= 65, "price label cut to " + price.Height);
+                    TextBox wristband = Field<TextBox>(counter, "Edt金额");
+                    wristband.Text = "2";
+                    typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(wristband, new object[] { Message.Create(wristband.Handle, 0x0100, (IntPtr)Keys.Return, IntPtr.Zero) });
+                }
+                Assert.Equal("1", Scalar(db, "select PostItem from RentRecordList where CardNo = 'T1'"));
+            }
+        }
     }
 }
