@@ -338,6 +338,7 @@ namespace DotNet.WinForm
                         }
                         payInfo = frmOnline.tPayInfoEntity;
                         frmOnline.ticketpaywayEntity.PayType = 0;
+                        frmOnline.ticketpaywayEntity.BillType = 0;
                         payways.Add(frmOnline.ticketpaywayEntity);
                     }
                 }
@@ -365,6 +366,8 @@ namespace DotNet.WinForm
                     payway.TPayWayid = ConvertUtil.ToInt(uc.PayWayID);
                     payway.OperateOrder = 1;
                     payway.PayType = 0;
+                    // 收款记录 (BillType 0), 报表按收款方式读它
+                    payway.BillType = 0;
                     payways.Add(payway);
                 }
                 this.ListBoxAdd(uc.PayWayText + "支付金额[" + uc.PayMoney + "]成功", true);
@@ -396,7 +399,6 @@ namespace DotNet.WinForm
                     payway.SocialNM = order.Socialname;
                     payway.Bodate = order.Bodate ?? payway.Bodate;
                     payway.Paidtype = 0;
-                    payway.BillType = 0;
                     // 扫码支付的收款记录已由 FrmOnlineChargeMoneyNew 存下, 只改它
                     if (payway.Id.GetValueOrDefault() > 0)
                     {

@@ -222,7 +222,7 @@ namespace DotNet.Business.OneCard
         }
 
         /// <summary>
-        /// 收款下单后办租赁业务 (JobType 4, 在调用方的事务里): 记收款单 (单号即返回值) 与收款记录 (BillType 0 收款), 再按 RoomOperType 存 OtherData:
+        /// 收款下单后办租赁业务 (JobType 4, 在调用方的事务里): 记收款单 (单号即返回值) 与收款记录, 再按 RoomOperType 存 OtherData:
         /// 1 整单退租 (Rent_Back), 2 租赁充值与 4 缴押金 (List&lt;Rent_YaJinBill&gt;: 新出押金/充值票并绑定到票上, 记入票的余额/押金),
         /// 3 门票退租补款 (Rent_Back2: 物品已还, 押金用尽)
         /// </summary>
@@ -255,7 +255,6 @@ namespace DotNet.Business.OneCard
                 foreach (ticketpaywayEntity payway in payways)
                 {
                     payway.SetValue("Orderno", orderNo);
-                    payway.BillType = 0;
                     OneCardHelper.StampPayway(payway, now);
                     string paywayId = OneCardHelper.Save(userInfo, DBServiceHelper.ticketpaywayService, payway);
                     if (payInfo != null && payInfo.Id != null && payway == payways[0])
