@@ -52,6 +52,31 @@ namespace DotNet.WinForm
             e.Handled = true;
         }
 
+        /// <summary>
+        /// Mono 在单元格进入编辑、编辑框出现在鼠标下时报告鼠标离开表格; 鼠标仍在表格内时不算离开
+        /// </summary>
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            if (this.IsCurrentCellInEditMode && this.ClientRectangle.Contains(this.PointToClient(Control.MousePosition)))
+            {
+                return;
+            }
+            base.OnMouseLeave(e);
+        }
+
+        /// <summary>
+        /// 同上: 鼠标仍在该单元格内 (在它的编辑框上) 时不算离开单元格
+        /// </summary>
+        protected override void OnCellMouseLeave(DataGridViewCellEventArgs e)
+        {
+            if (this.IsCurrentCellInEditMode && e.RowIndex >= 0 && e.ColumnIndex >= 0
+                && this.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).Contains(this.PointToClient(Control.MousePosition)))
+            {
+                return;
+            }
+            base.OnCellMouseLeave(e);
+        }
+
         private void InitializeComponent()
         {
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();

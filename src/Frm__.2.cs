@@ -626,9 +626,7 @@ case when isnull(a.Enabled,0)=0 then '计时收费' else '固定金额收费' en
 
                 if (this.dataGridViewExtend1.Columns[e.ColumnIndex] == this.Col此次退租)
                 {
-                    // The mouse passes onto the cell's own edit box when the edit begins; that is no leave.
-                    if (this.dataGridViewExtend1.CurrentCell != null && this.dataGridViewExtend1.CurrentCell.IsInEditMode
-                        && !this.dataGridViewExtend1.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).Contains(this.dataGridViewExtend1.PointToClient(Control.MousePosition)))
+                    if (this.dataGridViewExtend1.CurrentCell != null && this.dataGridViewExtend1.CurrentCell.IsInEditMode)
                     {
                         this.dataGridViewExtend1.CurrentCell = null;
                     }

@@ -329,9 +329,7 @@ namespace DotNet.WinForm
             {
                 // Ending edit mode when the mouse leaves the grid commits the typed diner count.
                 // That raises CellValueChanged, which refreshes the totals before 下单 is pressed.
-                // The mouse passes onto the cell's own edit box when the edit begins; that is no leave.
-                if (Grd开桌.CurrentCell != null && Grd开桌.CurrentCell.IsInEditMode
-                    && !Grd开桌.ClientRectangle.Contains(Grd开桌.PointToClient(Control.MousePosition)))
+                if (Grd开桌.CurrentCell != null && Grd开桌.CurrentCell.IsInEditMode)
                 {
                     Grd开桌.CurrentCell = null;
                 }
