@@ -220,9 +220,8 @@ namespace DotNet.WinForm
                                 #endregion
                             }
                             this.textBoxExtend1.Text = usecnt.ToString();
-                            // Free count is the total minus status-1 rows, so locked lockers are
-                            // counted as free here.
-                            this.textBoxExtend2.Text =  (LockerTable.Rows.Count-usecnt).ToString();
+                            // Free count is the total minus rented (status 1) and locked (status 2) rows.
+                            this.textBoxExtend2.Text =  (LockerTable.Rows.Count-usecnt-LockerTable.Select("status=2").Length).ToString();
                         
                     }
                     catch (Exception ex)
@@ -285,7 +284,7 @@ namespace DotNet.WinForm
                                 }
                             }
                             this.textBoxExtend1.Text = usecnt.ToString();
-                            this.textBoxExtend2.Text =(LockerTable.Rows.Count-usecnt).ToString();
+                            this.textBoxExtend2.Text =(LockerTable.Rows.Count-usecnt-LockerTable.Select("status=2").Length).ToString();
                     }
                     catch (Exception ex)
                     {

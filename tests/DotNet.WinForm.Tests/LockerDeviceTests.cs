@@ -120,6 +120,10 @@ namespace DotNet.WinForm.Tests
                 Exec("update tequip_detail set Status=1, Cardno='T9' where Id=11");
                 Exec("update tequip_detail set Status=2 where Id=12");
                 FrmLockerRent form = RentScreen();
+                // the locked door is neither rented nor free, on loading and on refreshing
+                Assert.Equal("1", Field<Control>(form, "textBoxExtend2").Text);
+                Call(form, "timer1_Tick", null, EventArgs.Empty);
+                Assert.Equal("1", Field<Control>(form, "textBoxExtend2").Text);
                 Assert.Contains("已被租赁", ClickDoor(form, 11, "T0002"));
                 Assert.Contains("已被锁定", ClickDoor(form, 12, "T0002"));
                 // the dialog refuses an empty card number; cancelling it hands the door back
