@@ -105,12 +105,24 @@ namespace DotNet.WinForm.Tests
                 Assert.Contains("退房日期必须大于入住日期", form.ListBoxAdd_Value);
                 Hold(form, type, "两", "2030-01-07", "2030-01-09");
                 Assert.StartsWith("异常:", form.ListBoxAdd_Value);
+                // a night held by a check-in request (房间入住申请) is taken
+                Frm房间入住申请 request = new Frm房间入住申请 { 申请模式 = 0, tRoomEntity = DBServiceHelper.tRoomService.GetEntity(BaseSystemInfo.UserInfo, "R102") };
+                request.Show();
+                Field<DateTimePicker>(request, "dateTimePicker1").Value = new DateTime(2030, 1, 9, 12, 0, 0);
+                Field<DateTimePicker>(request, "dateTimePicker2").Value = new DateTime(2030, 1, 10);
+                using (new Answerer())
+                {
+                    Call(request, "buttonExtend2_Click", null, EventArgs.Empty);
+                }
+                Hold(form, type, "2", "2030-01-09", "2030-01-10");
+                Assert.Contains("[2030-01-09]剩余房间不足2间", form.ListBoxAdd_Value);
                 Hold(form, type, "2", "2030-01-07", "2030-01-09");
                 Hold(form, type, "1", "2030-01-08", "2030-01-10");
                 Assert.Equal(1, Field<DataGridView>(form, "grdOrganize").Rows.Count);
                 Assert.Single(Query("select * from tRoomUseApplyRecord").Rows);
                 Assert.Equal("2", Query("select UseCount from tRoomTypeUseInDate where UseDate='2030-01-08'").Rows[0][0].ToString());
                 form.Close();
+                request.Close();
             }
         }
 

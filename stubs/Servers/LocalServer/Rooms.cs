@@ -1,11 +1,13 @@
 // Stand-in for the ticket server's hotel room actions (POSAction doApplyRoom2 / doLockRoom), done on
 // the business SQLite file named by --db:
 //   doApplyRoom2  holds RoomCount rooms of a room type for every night bDate..eDate (eDate is the last
-//                 night): a night has as many rooms as the type has calendar rows (tRoomUseInDate) that
-//                 day, less those already held (tRoomTypeUseInDate.UseCount). The hold raises UseCount
-//                 and UseCount2 (booked, not yet in) and is recorded in tRoomUseApplyRecord (Enabled 0)
-//                 under OperateID. With a RoomText the room's own calendar days are locked too (State 1,
-//                 LockTerminal = OperateID), as an early check-in needs them free.
+//                 night): a night has as many rooms as the type has free calendar rows (tRoomUseInDate
+//                 State 0, or held by such a request) that day, less those booked and not yet in
+//                 (tRoomTypeUseInDate.UseCount2): a night in house or held by a terminal is taken.
+//                 The hold raises UseCount and UseCount2 (booked, not yet in) and is recorded in
+//                 tRoomUseApplyRecord (Enabled 0) under OperateID. With a RoomText the room's own
+//                 calendar days are locked too (State 1, LockTerminal = OperateID), as an early
+//                 check-in needs them free.
 //   doLockRoom    locks free calendar days (tRoomUseInDate ids) for a terminal: State 1 at the front
 //                 desk (OperType 0), 3 for self-service (OperType 1), LockTerminal = Terminal.
 // Either all of a request is done or nothing (one transaction); a refusal is answered with code 1001.
@@ -127,8 +129,8 @@ namespace LocalServer
                 for (DateTime day = begin.Date; day <= end.Date; day = day.AddDays(1))
                 {
                     string date = day.ToString("yyyy-MM-dd");
-                    long rooms = (long)Scalar(connection, "select count(*) from tRoomUseInDate where MerchantID=@m and RoomTypeID=@t and UseDate=@d", "@m", merchant, "@t", roomType, "@d", date);
-                    object used = Scalar(connection, "select ifnull(UseCount,0) from tRoomTypeUseInDate where MerchantID=@m and RoomTypeID=@t and UseDate=@d", "@m", merchant, "@t", roomType, "@d", date);
+                    long rooms = (long)Scalar(connection, "select count(*) from tRoomUseInDate where MerchantID=@m and RoomTypeID=@t and UseDate=@d and (ifnull(State,0)=0 or LockTerminal in (select OperateID from tRoomUseApplyRecord where Enabled=0))", "@m", merchant, "@t", roomType, "@d", date);
+                    object used = Scalar(connection, "select ifnull(UseCount2,0) from tRoomTypeUseInDate where MerchantID=@m and RoomTypeID=@t and UseDate=@d", "@m", merchant, "@t", roomType, "@d", date);
                     if (rooms - Convert.ToInt64(used ?? 0L) < count)
                     {
                         return "[" + date + "]剩余房间不足" + count + "间";
