@@ -340,6 +340,7 @@ namespace DotNet.WinForm.Tests
                 phone.Text = "13800000000";
                 Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "R101", "R102" }, plans.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Col房号"].Value.ToString()));
+                Assert.Equal("入住中", Field<Control>(form, "textBoxExtend5").Text);
 
                 string[] guests = { "张三:11010519491231002X", "李四:110101199001011237" };
                 for (int row = 0; row < 2; row++)

@@ -344,7 +344,7 @@ namespace DotNet.Business.OneCard
             staff.Enabled = 1;
             staff.DeletionStateCode = 0;
             string staffId = DBServiceHelper.BaseStaffNewService.Insert(userInfo, staff);
-            OneCardHelper.Execute("insert into tRoomUseInMain (UserNM, State, Enabled, LoginDate, Description) values (@Staff, 1, 1, @LoginDate, @Des)", "@Staff", staffId, "@LoginDate", booking.LoginDate, "@Des", booking.Des);
+            OneCardHelper.Execute("insert into tRoomUseInMain (UserNM, State, Enabled, LoginDate, Description) values (@Staff, 0, 1, @LoginDate, @Des)", "@Staff", staffId, "@LoginDate", booking.LoginDate, "@Des", booking.Des);
             string mainId = Convert.ToString(DBServiceHelper.businessDbHelper.ExecuteScalar("select max(Id) from tRoomUseInMain", new Dictionary<string, object>()));
             OneCardHelper.Execute("update tRoomUseInMain set Code = @Id where Id = @Id", "@Id", mainId);
             OneCardHelper.Execute("update BaseStaffNew set HotelBillID = @Main where Id = @Id", "@Main", mainId, "@Id", staffId);
