@@ -319,6 +319,7 @@ namespace DotNet.WinForm
                 pentity.TicketCount = colCount;
                 pentity.Socialno = entity.Socialno;
                 pentity.SocialNM = entity.SocialNM;
+                pentity.JobType = 3;
 
 
 

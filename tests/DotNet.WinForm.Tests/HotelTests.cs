@@ -240,6 +240,7 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal("", Query("select OldBillID from tRoomUseInDetail where Id='D07'").Rows[0][0].ToString());
                 Assert.Equal(-200m, Convert.ToDecimal(Query("select AllMoney from tRoomUseInPayBill where BillType=5").Rows[0][0]));
                 Assert.Equal(-200m, Convert.ToDecimal(Query("select Totalmoney from tpaidfor_main where BillType=1").Rows[0][0]));
+                Assert.Equal("3", Query("select JobType from tpaidfor_main where BillType=1").Rows[0][0].ToString());
                 Assert.Equal("2", Query("select CardStatus from card where Id=1").Rows[0][0].ToString());
 
                 Frm退租金 again = new Frm退租金 { 房间ID = "R101", 租金ID = "D08" };
