@@ -87,6 +87,10 @@ namespace DotNet.WinForm.Tests
 
                 string orderno = Pay(db, form, 130m);
                 Assert.Equal(new Dictionary<string, int> { { "成人票", 2 }, { "儿童票", 1 } }, Tickets(db, orderno));
+                // the operator and unit as the program's own sales write them (the report views by seller and unit read them)
+                Assert.Equal("系统管理员:散客", Scalar(db, "select CreateBy || ':' || SocialNM from tpaidfor_main"));
+                Assert.Equal("Administrator:散客", Scalar(db, "select CreateBy || ':' || SocialNM from ticketpayway"));
+                Assert.Equal("3", Scalar(db, "select count(*) from card where SocialNM = '散客'"));
                 Assert.Equal(0, Field<DataGridView>(form, "Grid售票汇总").Rows.Count);
                 form.Close();
             }

@@ -294,7 +294,8 @@ namespace LocalServer
         /// the program's own sale does (tpaidformainService.SaveNew2): the sale (tpaidfor_main),
         /// its payments (ticketpayway), one ticket per item or one for the line when oneout is 1
         /// (card, number = kind prefix + yyMMdd + 6-digit serial, with the timed session chosen for it,
-        /// counted in that session's sold tickets), all under the store of the ordering device,
+        /// counted in that session's sold tickets), all under the store of the ordering device and
+        /// with the operator (of the order's token) and unit written as the program's sale writes them,
         /// its entitlements per scenic spot (t_Card_ResCount) and sale records (t_card_saled), a
         /// stored-value card's balance (VIPMode 9: price + bonus, in card.Lastmoney and
         /// ticketmoneyList), all in one transaction. The
@@ -306,7 +307,6 @@ namespace LocalServer
             orderno = null;
             string[] token = ((string)buy["token"] ?? "").Split('#');
             string userId = token[0];
-            string userName = token.Length > 1 ? token[1] : "";
             DateTime now = DateTime.Now;
             DateTime end = now.Date.AddDays(1).AddSeconds(-1);
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + dbFile))
@@ -329,15 +329,20 @@ namespace LocalServer
                     decimal paymoney2 = (decimal?)buy["paymoney2"] ?? 0;
                     // 售出的门店: 下单设备 (设备管理里登记的机号) 所属的门店
                     object store = run("select MerchantInfoID from tequip_ini where Code = @device and ifnull(DeletionStateCode, 0) = 0", new object[] { "@device", deviceno });
-                    run("insert into tpaidfor_main (Code, Name, Userid, Dt, Totalmoney, Totalmoney2, Addtotalmoney, Givetotalmoney, Paidtype, BillType, JobType, Socialno, People, Phone, SaleCount, TerminalNum, Windowsno, PayDetail, CreateOn, CreateBy, CreateUserId, Enabled, DeletionStateCode, MerchantInfoID) values (@code, @name, @user, @now, @total, @total, 0, 0, @paidtype, 0, @job, @social, @buyer, @phone, @count, @device, '0', '', @now, @userName, @user, 1, 0, @store)",
-                        new object[] { "@store", store, "@code", (string)buy["operateid"], "@name", string.IsNullOrEmpty((string)buy["remark"]) ? "服务端售票" : (string)buy["remark"], "@user", userId, "@now", now, "@total", paymoney + paymoney2, "@paidtype", (int?)buy["paidtype"] ?? 0, "@job", (int?)buy["JobType"] ?? 0, "@social", (string)buy["SocialNO"], "@buyer", (string)buy["Buyer"], "@phone", (string)buy["BuyerPhone"], "@count", (int?)buy["totalnum"] ?? 0, "@device", deviceno, "@userName", userName });
+                    // 售票员与售票单位, 如程序自己的售票: 售票单记令牌 (用户Id#编号) 里用户的姓名, 收款记其用户名;
+                    // 单位名称取自单位表 (散客 SK 没有登记时为 散客)
+                    object userName = run("select RealName from BaseUser where Id = @user", new object[] { "@user", userId });
+                    object payUser = run("select UserName from BaseUser where Id = @user", new object[] { "@user", userId });
+                    object unit = run("select ifnull((select Name from social_ini where Code = @social and ifnull(DeletionStateCode, 0) = 0), case when @social = 'SK' then '散客' end)", new object[] { "@social", (string)buy["SocialNO"] });
+                    run("insert into tpaidfor_main (Code, Name, Userid, Dt, Totalmoney, Totalmoney2, Addtotalmoney, Givetotalmoney, Paidtype, BillType, JobType, Socialno, SocialNM, People, Phone, SaleCount, TerminalNum, Windowsno, PayDetail, CreateOn, CreateBy, CreateUserId, Enabled, DeletionStateCode, MerchantInfoID) values (@code, @name, @user, @now, @total, @total, 0, 0, @paidtype, 0, @job, @social, @unit, @buyer, @phone, @count, @device, '0', '', @now, @userName, @user, 1, 0, @store)",
+                        new object[] { "@store", store, "@code", (string)buy["operateid"], "@name", string.IsNullOrEmpty((string)buy["remark"]) ? "服务端售票" : (string)buy["remark"], "@user", userId, "@now", now, "@total", paymoney + paymoney2, "@paidtype", (int?)buy["paidtype"] ?? 0, "@job", (int?)buy["JobType"] ?? 0, "@social", (string)buy["SocialNO"], "@buyer", (string)buy["Buyer"], "@phone", (string)buy["BuyerPhone"], "@count", (int?)buy["totalnum"] ?? 0, "@device", deviceno, "@userName", userName, "@unit", unit });
                     orderno = run("select last_insert_rowid()", new object[0]).ToString();
                     foreach (string[] pay in new[] { new[] { (string)buy["payid"], paymoney.ToString() }, new[] { (string)buy["payid2"], paymoney2.ToString() } })
                     {
                         if (pay[0] != null && pay[0] != "0" && decimal.Parse(pay[1]) != 0)
                         {
-                            run("insert into ticketpayway (Orderno, TPayWayid, Rec_money, JieSuanMoney, Paidtype, BillType, PayType, OperateOrder, Add_date, Bodate, SaleDate, UseDate, Userid, TerminalNum, Windowsno, Enabled, DeletionStateCode, MerchantInfoID) values (@order, @pay, @money, @money, @paidtype, 0, 0, 1, @now, @today, @now, @now, @user, @device, '0', 1, 0, @store)",
-                                new object[] { "@store", store, "@order", orderno, "@pay", pay[0], "@money", decimal.Parse(pay[1]), "@paidtype", (int?)buy["paidtype"] ?? 0, "@now", now, "@today", now.Date, "@user", userId, "@device", deviceno });
+                            run("insert into ticketpayway (Orderno, TPayWayid, Rec_money, JieSuanMoney, Paidtype, BillType, PayType, OperateOrder, Add_date, Bodate, SaleDate, UseDate, Userid, SaleUser, CreateUserId, CreateBy, Socialno, SocialNM, TerminalNum, Windowsno, Enabled, DeletionStateCode, MerchantInfoID) values (@order, @pay, @money, @money, @paidtype, 0, 0, 1, @now, @today, @now, @now, @user, @user, @user, @payUser, @social, @unit, @device, '0', 1, 0, @store)",
+                                new object[] { "@payUser", payUser, "@social", (string)buy["SocialNO"], "@unit", unit, "@store", store, "@order", orderno, "@pay", pay[0], "@money", decimal.Parse(pay[1]), "@paidtype", (int?)buy["paidtype"] ?? 0, "@now", now, "@today", now.Date, "@user", userId, "@device", deviceno });
                         }
                     }
                     JArray tickets = new JArray();
@@ -389,8 +394,8 @@ namespace LocalServer
                                     return "场次[" + session + "]剩余库存不足";
                                 }
                             }
-                            run("insert into card (Cardno, Labno, Logiccardno, Kind_no, KindName, Orderno, Name, Subject, Price, Price2, Orgprice, Saletimes, Rec_money, Will_money, YouHuiMoney, Yajin, Backmoney, Makedate, BuildDate, Premakedate, Usedate, Bodate, Starttime, Endtime, Makeuser, CardStatus, Condition, Paidtype, BillType, Socialno, Idnolist, Idnamelist, IDCount, VIPMode, MediumType, Enabled, DeletionStateCode, CreateOn, CreateUserId, Lastmoney, ActivitySessionID, MerchantInfoID) values (@card, @card, '', @kind, @kindName, @order, '售票', @subject, @price, @price, @price, @times, @money, @money, 0, @yajin, 0, @now, @now, @now, @now, @today, @now, @end, @user, 0, 0, @paidtype, 0, @social, @idno, @idname, @idcount, @vip, 1, 1, 0, @now, @user, @balance, @session, @store)",
-                                new object[] { "@store", store, "@balance", balance * times, "@session", string.IsNullOrEmpty(session) ? null : session, "@card", cardno, "@kind", kindId, "@kindName", kindName, "@order", orderno, "@subject", (string)line["Subject"], "@price", price, "@times", times, "@money", price * times, "@yajin", (decimal?)line["yajin"] ?? 0, "@now", now, "@today", now.Date, "@end", end, "@user", userId, "@paidtype", (int?)buy["paidtype"] ?? 0, "@social", (string)buy["SocialNO"], "@idno", idno, "@idname", idname, "@idcount", oneout == 1 ? ids.Count : (id == null ? 0 : 1), "@vip", vipMode });
+                            run("insert into card (Cardno, Labno, Logiccardno, Kind_no, KindName, Orderno, Name, Subject, Price, Price2, Orgprice, Saletimes, Rec_money, Will_money, YouHuiMoney, Yajin, Backmoney, Makedate, BuildDate, Premakedate, Usedate, Bodate, Starttime, Endtime, Makeuser, CardStatus, Condition, Paidtype, BillType, Socialno, SocialNM, Idnolist, Idnamelist, IDCount, VIPMode, MediumType, Enabled, DeletionStateCode, CreateOn, CreateUserId, Lastmoney, ActivitySessionID, MerchantInfoID) values (@card, @card, '', @kind, @kindName, @order, '售票', @subject, @price, @price, @price, @times, @money, @money, 0, @yajin, 0, @now, @now, @now, @now, @today, @now, @end, @user, 0, 0, @paidtype, 0, @social, @unit, @idno, @idname, @idcount, @vip, 1, 1, 0, @now, @user, @balance, @session, @store)",
+                                new object[] { "@unit", unit, "@store", store, "@balance", balance * times, "@session", string.IsNullOrEmpty(session) ? null : session, "@card", cardno, "@kind", kindId, "@kindName", kindName, "@order", orderno, "@subject", (string)line["Subject"], "@price", price, "@times", times, "@money", price * times, "@yajin", (decimal?)line["yajin"] ?? 0, "@now", now, "@today", now.Date, "@end", end, "@user", userId, "@paidtype", (int?)buy["paidtype"] ?? 0, "@social", (string)buy["SocialNO"], "@idno", idno, "@idname", idname, "@idcount", oneout == 1 ? ids.Count : (id == null ? 0 : 1), "@vip", vipMode });
                             string cardId = run("select last_insert_rowid()", new object[0]).ToString();
                             run("insert into t_Card_ResCount (Cardno, KindNo, CardPosItemID, AllowTimes1, AllowTimes2, AllowTimesNinOne, AllowMoney1, AllowMoney2, DayConsumeTimes, T_AccountID, Voucher, ValidDateTimeBegin, ValidDateTimeEnd, CardStatus, Orderno) select @card, @kind, PosItem, ifnull(Allowtimes, 0) * @times, ifnull(Allowtimes, 0) * @times, NInOne, 0, 0, 0, 0, '', @now, @end, 0, @order from sightarea_detail where kind_no = @kind and ifnull(DeletionStateCode, 0) = 0",
                                 new object[] { "@card", cardno, "@kind", kindId, "@times", times, "@now", now, "@end", end, "@order", orderno });
