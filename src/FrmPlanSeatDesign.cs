@@ -411,12 +411,12 @@ namespace DotNet.WinForm
                 if (ListBoxAdd(tishi, AppMessage.MSG0000, ShowMessageButton.OKCancel) == System.Windows.Forms.DialogResult.OK)
                 {
                     List<SeatDesignValidMsg> SeatDesignValidMsgLst = seatDesign1.GetSeatDesignValidMsg();
-                    // Starting with "0" keeps the IN list non-empty when the grid has no seats,
-                    // e.g. "0" or "0,a,b".
-                    string strid = "0";
+                    // Starting with '0' keeps the IN list non-empty when the grid has no seats,
+                    // e.g. '0' or '0','a','b'.
+                    string strid = "'0'";
                     foreach (SeatDesignValidMsg roww in SeatDesignValidMsgLst)
                     {
-                        strid = strid + "," + roww.ID;
+                        strid = strid + ",'" + SqlText(roww.ID) + "'";
                     }
                     // Soft delete in both seat tables by the same ids. After this the grid is
                     // cleared and the dimension controls are unlocked so the grid can be rebuilt.

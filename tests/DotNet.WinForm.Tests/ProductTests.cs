@@ -510,8 +510,9 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
-        /// Session seats (FrmPlanSeatDesign): two areas added, a seat disabled while editing, an
-        /// area copied and one deleted; an area with no seats is refused.
+        /// Session seats (FrmPlanSeatDesign): the area picker shows in its menu strip; two areas
+        /// added, a seat disabled while editing, an area copied, its seats deleted and one area
+        /// deleted; an area with no seats is refused.
         /// </summary>
         [Fact]
         public void SessionSeatAreasAreAddedEditedCopiedAndDeleted()
@@ -521,6 +522,8 @@ namespace DotNet.WinForm.Tests
             {
                 SessionSetup();
                 FrmPlanSeatDesign form = OpeningTests.Open<FrmPlanSeatDesign>();
+                ToolStripComboBox areas = Field<ToolStripComboBox>(form, "cbarea");
+                Assert.Equal(ToolStripItemPlacement.Main, areas.Placement);
                 answerer.Input = "C区";
                 foreach (string area in new[] { "A区", "B区" })
                 {
@@ -540,7 +543,6 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal("6", Scalar(db, "select count(*) from tActivitySessionSeat where PlaceAreaID = '" + areaA + "' and Priceareaid = 'G2' and DeletionStateCode = 0"));
                 Assert.Equal("6", Scalar(db, "select count(*) from tActivitySessionSeatAll a join tActivitySessionSeat b on a.Id = b.Id where a.PlaceAreaID = '" + areaA + "'"));
 
-                ToolStripComboBox areas = Field<ToolStripComboBox>(form, "cbarea");
                 areas.SelectedIndex = 0;
                 Call(form, "btnedit_Click", null, EventArgs.Empty);
                 SeatDesign_Grid grid = Field<SeatDesign_Grid>(form, "seatDesign1");
@@ -554,6 +556,10 @@ namespace DotNet.WinForm.Tests
                 Call(form, "复制区域ToolStripMenuItem_Click", null, EventArgs.Empty);
                 string areaC = Scalar(db, "select Id from tActivitySessionArea where Name = 'C区'");
                 Assert.Equal("6", Scalar(db, "select count(*) from tActivitySessionSeatAll where PlaceAreaID = '" + areaC + "' and DeletionStateCode = 0"));
+                Call(form, "btnedit_Click", null, EventArgs.Empty);
+                Call(form, "buttonExtend3_Click", null, EventArgs.Empty);
+                Assert.Equal("0", Scalar(db, "select count(*) from tActivitySessionSeat where PlaceAreaID = '" + areaA + "' and DeletionStateCode = 0"));
+                Call(form, "取消ToolStripMenuItem_Click", null, EventArgs.Empty);
 
                 areas.SelectedIndex = areas.Items.Cast<ComboboxItem>().ToList().FindIndex(i => i.Text == "B区");
                 Call(form, "btndelete_Click", null, EventArgs.Empty);
@@ -573,32 +579,21 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
-        /// New session area from seat types (FrmPlanSeatAreaNew): seats of the default type plus
-        /// standing places, with one ticket-in-use row per seat type; a standing count with no
-        /// standing type is refused.
+        /// New session area from seat types (FrmPlanSeatAreaNew), opened from the menu for a session:
+        /// seats of the default type plus standing places, with one ticket-in-use row per seat
+        /// type; a standing count with no standing type is refused.
         /// </summary>
         [Fact]
         public void SessionAreaFromSeatTypesAddsStandingPlaces()
         {
             using (TestDatabase db = new TestDatabase())
-            using (Answerer answerer = new Answerer())
+            using (Answerer answerer = new Answerer { Input = "S1" })
             {
                 SessionSetup();
                 Exec("insert into tPlaceSeatType (Id, Name, PlaceID, Enabled, IsUseSeat, IColor, DeletionStateCode) values ('T1', '普通座', 'P1', 1, 1, 0, 0)");
                 Exec("insert into tPlaceSeatTypeTicket (Kind_no, SeatTypeID, PlaceID, DeletionStateCode) values ('101', 'T1', 'P1', 0), ('102', 'T2', 'P1', 0)");
-                FrmPlanSeatAreaNew NewForm()
+                using (FrmPlanSeatAreaNew form = OpeningTests.Open<FrmPlanSeatAreaNew>())
                 {
-                    return new FrmPlanSeatAreaNew
-                    {
-                        场次单号 = "S1",
-                        场次日期 = new DateTime(2027, 1, 1),
-                        所属活动 = new tActivityEntity(db.Query("select * from tActivity where Id = 'A1'").Rows[0]),
-                        所选场馆 = DBServiceHelper.tPlaceAdminService.GetEntity(null, "P1")
-                    };
-                }
-                using (FrmPlanSeatAreaNew form = NewForm())
-                {
-                    form.Show();
                     Field<TextBox>(form, "Edt区域名称").Text = "楼座";
                     Field<TextBox>(form, "Edt创建行数").Text = "2";
                     Field<TextBox>(form, "Edt创建列数").Text = "2";
@@ -608,9 +603,8 @@ namespace DotNet.WinForm.Tests
                     Assert.Contains(answerer.Seen, m => m.Contains("请在场馆的坐席类型里创建无座类型"));
                 }
                 Exec("insert into tPlaceSeatType (Id, Name, PlaceID, Enabled, IsUseSeat, IColor, DeletionStateCode) values ('T2', '站票', 'P1', 0, 0, 0, 0)");
-                using (FrmPlanSeatAreaNew form = NewForm())
+                using (FrmPlanSeatAreaNew form = OpeningTests.Open<FrmPlanSeatAreaNew>())
                 {
-                    form.Show();
                     Field<TextBox>(form, "Edt区域名称").Text = "楼座";
                     Field<TextBox>(form, "Edt创建行数").Text = "2";
                     Field<TextBox>(form, "Edt创建列数").Text = "2";
