@@ -43,6 +43,22 @@ namespace DotNet.WinForm
 
         public override void FormOnLoad()
         {
+            // 菜单打开时没有场次: 按编号选一个场次, 场馆、活动与日期取它的; 没有这个场次时关闭
+            if (所选场馆 == null)
+            {
+                FrmInputBox input = new FrmInputBox("请输入场次编号:");
+                Business.OneCard.tActivitySessionEntity session = input.ShowDialog() == DialogResult.OK ? Business.OneCard.DBServiceHelper.tActivitySessionService.GetEntity(UserInfo, input.inputText) : null;
+                if (session == null || session.Id == null)
+                {
+                    ListBoxAdd("没有这个场次", true);
+                    this.Close();
+                    return;
+                }
+                场次单号 = session.Id;
+                场次日期 = session.Bodate.GetValueOrDefault();
+                所属活动 = new Business.OneCard.BaseOneCardService<Business.OneCard.tActivityEntity>(Business.OneCard.tActivityEntity.TableName).GetEntity(UserInfo, session.ActivityID);
+                所选场馆 = Business.OneCard.DBServiceHelper.tPlaceAdminService.GetEntity(UserInfo, session.PlaceID);
+            }
             try
             {
                 // For system code "slh", the area name label reads as carriage name instead.

@@ -44,6 +44,7 @@ namespace DotNet.WinForm.Tests
         [InlineData("FrmSeatArea", "请先选择已创建场馆")]
         [InlineData("FrmPlaceArea", "请先选择已创建场馆")]
         [InlineData("FrmPlanSeatDesign", "没有这个场次")]
+        [InlineData("FrmPlanSeatAreaNew", "没有这个场次")]
         [InlineData("FrmOnlineCancelOrderBuildOfflineMsg", "没有这个订单")]
         [InlineData("FrmTicketBuPiao", "没有这张门票")]
         [InlineData("FrmBindOtherMsg", "没有这张销售单")]
