@@ -1110,7 +1110,7 @@ namespace DotNet.WinForm
             // FrmPlanSeatAreaNew
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 20F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1182, 680);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel3);
