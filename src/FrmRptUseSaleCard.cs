@@ -18,8 +18,8 @@ namespace DotNet.WinForm
             try
             {
                 string StrSql = "";
-                string StrCheckSql = "select distinct orderno,kind_no,case when usedate is null then 0 else 1 end ischeck from card  where 1=1  ";
-                string StrBackCheckSql = "select distinct OperateID,kind_no,case when usedate is null then 0 else 1 end ischeck from  tbackticket  where 1=1  ";
+                string StrCheckSql = "select orderno,kind_no,case when usedate is null then 0 else 1 end ischeck,sum(rec_money) rec_money,(select sum(rec_money) from card t where t.orderno=card.orderno) total from card  where 1=1  ";
+                string StrBackCheckSql = "select OperateID,kind_no,case when usedate is null then 0 else 1 end ischeck,sum(backmoney) rec_money,(select sum(backmoney) from tbackticket t where t.OperateID=tbackticket.OperateID) total from  tbackticket  where 1=1  ";
                 string cond = "";
                 string StrTmpid = "";
                 for (int i = 0; i < Edt售票人员.Items.Count; i++)
@@ -98,6 +98,8 @@ namespace DotNet.WinForm
                     StrCheckSql = StrCheckSql + " and kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
                     StrBackCheckSql = StrBackCheckSql + " and kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
                 }
+                StrCheckSql = StrCheckSql + " group by orderno,kind_no,case when usedate is null then 0 else 1 end";
+                StrBackCheckSql = StrBackCheckSql + " group by OperateID,kind_no,case when usedate is null then 0 else 1 end";
                 #region 查询条件
 
                 if (Grd.SelectedTab == tabPage2)
@@ -562,7 +564,7 @@ namespace DotNet.WinForm
                 else if (Grd.SelectedTab == tabPage14)
                 {
                     StrSql = "create Table #Tmp_SaleCardRpt(票类 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(票类,收款方式,结算金额) \r\n                                            select isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(票类,收款方式,结算金额) \r\n                                            select isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrCheckSql + ") e on e.orderno =a.orderno \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id\r\n                                            where a.BillType  =0  and ISNULL(a.orderno,0) > 0   and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -585,7 +587,7 @@ namespace DotNet.WinForm
                     }
                     if (Edt票类名称.Text != "") StrSql = StrSql + " and e.kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
 
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(票类,收款方式,结算金额) \r\n                                            select isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(票类,收款方式,结算金额) \r\n                                            select isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrBackCheckSql + ") e on e.OperateID =a.orderno \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id     \r\n                                            where a.BillType  =1  and ISNULL(a.orderno,0) > 0      and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -622,8 +624,8 @@ namespace DotNet.WinForm
 
                 else if (Grd.SelectedTab == tabPage15)
                 {
-                    StrSql = "create Table #Tmp_SaleCardRpt(售票单位 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票单位,收款方式,结算金额) \r\n                                            select isnull(a.SocialNM,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = "create Table #Tmp_SaleCardRpt(流水单号 int,售票单位 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(流水单号,售票单位,收款方式,结算金额) \r\n                                            select distinct a.id,isnull(a.SocialNM,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrCheckSql + ") e on e.orderno =a.orderno \r\n                                            where a.BillType  =0  and ISNULL(a.orderno,0) > 0   and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -646,7 +648,7 @@ namespace DotNet.WinForm
                     }
                     if (Edt票类名称.Text != "") StrSql = StrSql + " and e.kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
 
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票单位,收款方式,结算金额) \r\n                                            select isnull(a.SocialNM,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(流水单号,售票单位,收款方式,结算金额) \r\n                                            select distinct a.id,isnull(a.SocialNM,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrBackCheckSql + ") e on e.OperateID =a.orderno  \r\n                                            where a.BillType  =1  and ISNULL(a.orderno,0) > 0      and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -684,7 +686,7 @@ namespace DotNet.WinForm
                 else if (Grd.SelectedTab == tabPage16)
                 {
                     StrSql = "create Table #Tmp_SaleCardRpt(售票单位 varchar(200),票类 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票单位,票类,收款方式,结算金额) \r\n                                            select isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票单位,票类,收款方式,结算金额) \r\n                                            select isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrCheckSql + ") e on e.orderno =a.orderno  \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id     \r\n                                            where a.BillType  =0  and ISNULL(a.orderno,0) > 0   and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -706,7 +708,7 @@ namespace DotNet.WinForm
                     }
                     if (StrTmpid != "") StrSql = StrSql + " and a.userid  in " + StrTmpid;
                     if (Edt票类名称.Text != "") StrSql = StrSql + " and e.kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票单位,票类,收款方式,结算金额) \r\n                                            select isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票单位,票类,收款方式,结算金额) \r\n                                            select isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrBackCheckSql + ") e on e.OperateID =a.orderno \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id     \r\n                                            where a.BillType  =1  and ISNULL(a.orderno,0) > 0      and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -743,8 +745,8 @@ namespace DotNet.WinForm
 
                 else if (Grd.SelectedTab == Tab按票类_收款方式)
                 {
-                    StrSql = "create Table #Tmp_SaleCardRpt(售票渠道 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = "create Table #Tmp_SaleCardRpt(流水单号 int,售票渠道 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(流水单号,售票渠道,收款方式,结算金额) \r\n                                            select distinct a.id,isnull(d.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "  left join (" + StrCheckSql + ") e on e.orderno =a.orderno  \r\n                                            where a.BillType  =0  and ISNULL(a.orderno,0) > 0   and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -767,7 +769,7 @@ namespace DotNet.WinForm
                     }
                     if (Edt票类名称.Text != "") StrSql = StrSql + " and e.kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
 
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(流水单号,售票渠道,收款方式,结算金额) \r\n                                            select distinct a.id,isnull(d.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrBackCheckSql + ") e on e.OperateID =a.orderno \r\n                                            where a.BillType  =1  and ISNULL(a.orderno,0) > 0      and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -804,7 +806,7 @@ namespace DotNet.WinForm
                 else if (Grd.SelectedTab == tabPage5)
                 {
                     StrSql = "create Table #Tmp_SaleCardRpt(售票渠道 varchar(200),票类 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,票类,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,票类,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrCheckSql + ") e on e.orderno =a.orderno  \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id\r\n                                            where a.BillType  =0  and ISNULL(a.orderno,0) > 0   and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -827,7 +829,7 @@ namespace DotNet.WinForm
                     }
                     if (Edt票类名称.Text != "") StrSql = StrSql + " and e.kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
 
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,票类,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,票类,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrBackCheckSql + ") e on e.OperateID =a.orderno \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id\r\n                                            where a.BillType  =1  and ISNULL(a.orderno,0) > 0      and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -863,8 +865,8 @@ namespace DotNet.WinForm
 
                 else if (Grd.SelectedTab == tabPage17)
                 {
-                    StrSql = "create Table #Tmp_SaleCardRpt(售票渠道 varchar(200),售票单位 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,售票单位,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = "create Table #Tmp_SaleCardRpt(流水单号 int,售票渠道 varchar(200),售票单位 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(流水单号,售票渠道,售票单位,收款方式,结算金额) \r\n                                            select distinct a.id,isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrCheckSql + ") e on e.orderno =a.orderno    \r\n                                            where a.BillType  =0  and ISNULL(a.orderno,0) > 0   and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -887,7 +889,7 @@ namespace DotNet.WinForm
                     }
                     if (Edt票类名称.Text != "") StrSql = StrSql + " and e.kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
 
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,售票单位,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(流水单号,售票渠道,售票单位,收款方式,结算金额) \r\n                                            select distinct a.id,isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrBackCheckSql + ") e on e.OperateID =a.orderno  \r\n                                            where a.BillType  =1  and ISNULL(a.orderno,0) > 0      and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -925,7 +927,7 @@ namespace DotNet.WinForm
                 else if (Grd.SelectedTab == tabPage19)
                 {
                     StrSql = "create Table #Tmp_SaleCardRpt(售票渠道 varchar(200),售票单位 varchar(200),票类 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,售票单位,票类,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,售票单位,票类,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrCheckSql + ") e on e.orderno =a.orderno   \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id\r\n                                            where a.BillType  =0  and ISNULL(a.orderno,0) > 0   and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -948,7 +950,7 @@ namespace DotNet.WinForm
                     }
                     if (Edt票类名称.Text != "") StrSql = StrSql + " and e.kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
 
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,售票单位,票类,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票渠道,售票单位,票类,收款方式,结算金额) \r\n                                            select isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrBackCheckSql + ") e on e.OperateID =a.orderno \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id\r\n                                            where a.BillType  =1  and ISNULL(a.orderno,0) > 0      and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -986,7 +988,7 @@ namespace DotNet.WinForm
                 else if (Grd.SelectedTab == tabPage20)
                 {
                     StrSql = "create Table #Tmp_SaleCardRpt(日期 varchar(200),售票渠道 varchar(200),售票单位 varchar(200),票类 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(日期,售票渠道,售票单位,票类,收款方式,结算金额) \r\n                                            select CONVERT(varchar(10),a.bodate,120),isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(日期,售票渠道,售票单位,票类,收款方式,结算金额) \r\n                                            select CONVERT(varchar(10),a.bodate,120),isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrCheckSql + ") e on e.orderno =a.orderno   \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id\r\n                                            where a.BillType  =0  and ISNULL(a.orderno,0) > 0   and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -1009,7 +1011,7 @@ namespace DotNet.WinForm
                     }
                     if (Edt票类名称.Text != "") StrSql = StrSql + " and e.kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
 
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(日期,售票渠道,售票单位,票类,收款方式,结算金额) \r\n                                            select CONVERT(varchar(10),a.bodate,120),isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(日期,售票渠道,售票单位,票类,收款方式,结算金额) \r\n                                            select CONVERT(varchar(10),a.bodate,120),isnull(d.Name,'未知'),isnull(a.SocialNM,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join tSaleType(nolock)   d on a.paidtype = d.Code\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrBackCheckSql + ") e on e.OperateID =a.orderno \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id\r\n                                            where a.BillType  =1  and ISNULL(a.orderno,0) > 0      and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -1046,7 +1048,7 @@ namespace DotNet.WinForm
                 else if (Grd.SelectedTab == tabPage21)
                 {
                     StrSql = "create Table #Tmp_SaleCardRpt(售票员 varchar(200),票类 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票员,票类,收款方式,结算金额) \r\n                                            select isnull(c.Realname,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票员,票类,收款方式,结算金额) \r\n                                            select isnull(c.Realname,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join BaseUser c on a.userid=c.id\r\n                                            left join (" + StrCheckSql + ") e on e.orderno =a.orderno  \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id " +
                         "                                            where a.BillType  =0  and ISNULL(a.orderno,0) > 0   and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
@@ -1070,7 +1072,7 @@ namespace DotNet.WinForm
                     }
                     if (Edt票类名称.Text != "") StrSql = StrSql + " and e.kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
 
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票员,票类,收款方式,结算金额) \r\n                                            select isnull(c.Realname,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join BaseUser c on a.userid=c.id\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票员,票类,收款方式,结算金额) \r\n                                            select isnull(c.Realname,'未知'),isnull(f.Name,'未知'),isnull(b.Name,'未知'),isnull(cast(a.rec_money*e.rec_money/nullif(e.total,0) as decimal(10,2)),isnull(a.rec_money,0))\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join BaseUser c on a.userid=c.id\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrBackCheckSql + ") e on e.OperateID =a.orderno \r\n                                            left join ticket_kind(nolock)   f on e.kind_no = f.id     \r\n                                            where a.BillType  =1  and ISNULL(a.orderno,0) > 0      and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -1106,8 +1108,8 @@ namespace DotNet.WinForm
 
                 else if (Grd.SelectedTab == tabPage22)
                 {
-                    StrSql = "create Table #Tmp_SaleCardRpt(售票员 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票员,收款方式,结算金额) \r\n                                            select isnull(c.Realname,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join BaseUser c on a.userid=c.id\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = "create Table #Tmp_SaleCardRpt(流水单号 int,售票员 varchar(200),收款方式 varchar(200),结算金额 decimal(10,2))  ";
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(流水单号,售票员,收款方式,结算金额) \r\n                                            select distinct a.id,isnull(c.Realname,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join BaseUser c on a.userid=c.id\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrCheckSql + ") e on e.orderno =a.orderno  \r\n                                            where a.BillType  =0  and ISNULL(a.orderno,0) > 0   and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 
@@ -1130,7 +1132,7 @@ namespace DotNet.WinForm
                     }
                     if (Edt票类名称.Text != "") StrSql = StrSql + " and e.kind_no  in (select id from   ticket_kind(nolock)  where name like '%" + StrKindName + "%')";
 
-                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(售票员,收款方式,结算金额) \r\n                                            select isnull(c.Realname,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join BaseUser c on a.userid=c.id\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
+                    StrSql = StrSql + "   insert into #Tmp_SaleCardRpt(流水单号,售票员,收款方式,结算金额) \r\n                                            select distinct a.id,isnull(c.Realname,'未知'),isnull(b.Name,'未知'),isnull(a.rec_money,0)\r\n                                            from  ticketpayway(nolock)   a\r\n                                            left join BaseUser c on a.userid=c.id\r\n                                            left join t_PayWay(nolock)   b on a.tPayWayid = b.id " +
                         "   left join (" + StrBackCheckSql + ") e on e.OperateID =a.orderno   \r\n                                            where a.BillType  =1  and ISNULL(a.orderno,0) > 0      and  a.bodate>= '" + makedatetime + "'" +
 " and a.bodate<= '" + makedate + "'";
 

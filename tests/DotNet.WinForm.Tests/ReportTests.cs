@@ -563,5 +563,27 @@ namespace DotNet.WinForm.Tests
                 statistics.Close();
             }
         }
+
+        /// <summary>
+        /// 检票报表's ten "+收款方式" views count the 微信 order of an adult and a child ticket once,
+        /// each kind its part of it; every view totals 180, and an empty range shows no row.
+        /// </summary>
+        [Fact]
+        public void UseReportPayWayViewsCountAnOrderOfTwoKindsOnce()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                MakeSales();
+                FrmRptUseSaleCard form = Open<FrmRptUseSaleCard>();
+                string[] views = Field<TabControl>(form, "Grd").TabPages.Cast<TabPage>().Select(p => p.Text).Where(t => t.Contains("+收款方式")).ToArray();
+                Assert.Equal(10, views.Length);
+                Assert.All(views, v => Assert.Equal(180m, Search(form, v).Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["合计金额"]))));
+                Assert.Equal(new[] { "儿童票:30,0,30", "成人票:150,100,50" }, Lines(Search(form, "按票类+收款方式"), "票类", "合计金额", "现金", "微信").OrderBy(l => l, StringComparer.Ordinal).ToArray());
+                SetRange(form, new DateTime(2026, 4, 1), new DateTime(2026, 4, 2));
+                Assert.All(views, v => Assert.Equal(0, Search(form, v).Rows.Count));
+                form.Close();
+            }
+        }
+
     }
 }
