@@ -7,8 +7,8 @@ namespace DotNet.WinForm
             //
             // gridColumn79
             //
-            this.gridColumn79.Caption = "销售数";
-            this.gridColumn79.FieldName = "销售数";
+            this.gridColumn79.Caption = "销售金额";
+            this.gridColumn79.FieldName = "销售金额";
             this.gridColumn79.MinWidth = 25;
             this.gridColumn79.Name = "gridColumn79";
             this.gridColumn79.OptionsColumn.AllowEdit = false;

@@ -585,5 +585,23 @@ namespace DotNet.WinForm.Tests
             }
         }
 
+        /// <summary>
+        /// 销售报表's 按销售渠道+销售单位 shows one 销售数 column and the 销售金额 column its footer sums.
+        /// </summary>
+        [Fact]
+        public void SalesByChannelAndUnitShowsTheSalesAmountColumn()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                MakeSales();
+                FrmRptSaleCard form = Open<FrmRptSaleCard>();
+                Field<ComboBox>(form, "comboBoxExtend2").SelectedItem = "按销售渠道+销售单位";
+                Application.DoEvents();
+                DevExpress.XtraGrid.GridControl grid = Grid(form);
+                Assert.Single(((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>(), c => c.Visible && c.Caption == "销售数");
+                Assert.Equal("180", Convert.ToDecimal(Footer(grid, "销售金额")).ToString("0.##"));
+                form.Close();
+            }
+        }
     }
 }
