@@ -397,6 +397,10 @@ namespace DotNet.WinForm
                     _PrintCardNoMsg.Cardno = newcardno;//卡号
                     _PrintCardNoMsg.KindNo = ticketkindEntity.Id.ToString();//票种编码
                     _PrintCardNoMsg.ReportID = ticketkindEntity.Report_ID;//报表模板ID
+                    _PrintCardNoMsg.票价 = ConvertUtil.ToDecimal(cardEntity.Price).ToString();
+                    _PrintCardNoMsg.实收金额 = ConvertUtil.ToDecimal(cardEntity.Rec_money).ToString();
+                    _PrintCardNoMsg.优惠金额 = ConvertUtil.ToDecimal(cardEntity.YouHuiMoney).ToString();
+                    _PrintCardNoMsg.包含人次 = ConvertUtil.ToInt(cardEntity.Saletimes).ToString();
 
                     _PrintCardNoMsgLst.Add(_PrintCardNoMsg);
                 }

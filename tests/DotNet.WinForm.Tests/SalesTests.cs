@@ -77,6 +77,38 @@ namespace DotNet.WinForm.Tests
             }
         }
 
+        /// <summary>
+        /// A sold ticket reissued at no fee prints its new number with the sold ticket's price,
+        /// amount and persons (a PNG page where no printer is installed).
+        /// </summary>
+        [Fact]
+        public void ReissuedTicketPrints()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                Setup();
+                Exec("update ticket_kind set BuPiaoPrice = 0, Report_ID = '1001'");
+                using (new Answerer(PayCash))
+                {
+                    FrmSaleTicket_YuZhi sale = OpenWithBasket();
+                    Call(sale, "BtnCashRec_Click", null, EventArgs.Empty);
+                    sale.Close();
+                }
+                string folder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Print");
+                int pages = System.IO.Directory.Exists(folder) ? System.IO.Directory.GetFiles(folder, "*.png").Length : 0;
+                using (Answerer answerer = new Answerer())
+                {
+                    FrmTicketBuPiao form = new FrmTicketBuPiao();
+                    form.cardEntity = DBServiceHelper.cardService.GetEntityBy("Cardno", Scalar(db, "select min(Cardno) from card where Kind_no = 12"));
+                    form.Show();
+                    Application.DoEvents();
+                    Call(form, "BtnCashRec_Click", form, EventArgs.Empty);
+                    form.Close();
+                    Assert.True(pages + 1 == System.IO.Directory.GetFiles(folder, "*.png").Length, answerer.ToString());
+                }
+            }
+        }
+
         [Fact]
         public void SessionStockIsReleasedWhenThePaymentIsCancelledOrTheSaveFails()
         {
