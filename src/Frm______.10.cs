@@ -433,6 +433,8 @@ namespace DotNet.WinForm
                         ticketkindInfo.IsSaleOneAll = 0;
                         ticketkindInfo.ZjInputType = 0;
                         ticketkindInfo.ZjMaxNum = 1;
+                        ticketkindInfo.BuPiaoPrice = 0;
+                        ticketkindInfo.Yajin = 0;
                         ticketkindInfo.Saleover = this.cksaleover.Checked ? 1 : 0;
                         ticketkindInfo.Shoprefundover = this.ckshopover.Checked ? 1 : 0;
 

@@ -158,6 +158,36 @@ namespace DotNet.WinForm.Tests
         }
     
         /// <summary>
+        /// A good made by 零售商品导入 opens in 票类管理's editor as one made there does.
+        /// </summary>
+        [Fact]
+        public void ImportedGoodOpensInTheEditor()
+        {
+            using (new TestDatabase())
+            {
+                string file = RetailStockTests.Workbook(new[] { "矿泉水", "201", "2", "饮料", "6911", "30" });
+                using (new RetailStockTests.Answerer())
+                {
+                    Frm零售商品导入 import = RetailStockTests.Import(file);
+                    Call(import, "btnSave_Click", null, EventArgs.Empty);
+                    import.Close();
+                }
+                System.IO.File.Delete(file);
+                using (new Answerer())
+                using (FrmCardTypeSelect form = new FrmCardTypeSelect())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Call(form, "GetOrganizeList", "", "");
+                    DevExpress.XtraGrid.Views.Grid.GridView list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView5");
+                    Focus(list, Enumerable.Range(0, list.RowCount).First(r => list.GetRowCellValue(r, "名称").ToString() == "矿泉水"));
+                    form.SetStatus(2);
+                    Assert.True(string.IsNullOrEmpty(form.ListBoxAdd_Value), form.ListBoxAdd_Value);
+                }
+            }
+        }
+
+        /// <summary>
         /// Opens the product editor as its list opens it: the catalogue groups handed in, an id to
         /// edit or copy.
         /// </summary>

@@ -24,7 +24,7 @@ namespace DotNet.WinForm.Tests
         /// Answers each modal window that opens while it runs: a window type named in Handlers
         /// gets its handler (a failing handler cancels the window), every other one is closed with OK.
         /// </summary>
-        private sealed class Answerer : IDisposable
+        internal sealed class Answerer : IDisposable
         {
             public static readonly Dictionary<string, Action<Form>> Handlers = new Dictionary<string, Action<Form>>();
             private readonly HashSet<Form> handled = new HashSet<Form>();
@@ -358,7 +358,7 @@ namespace DotNet.WinForm.Tests
         /// <summary>
         /// Writes an Excel file of goods rows (name, code, price, category, barcode, stock).
         /// </summary>
-        private static string Workbook(params string[][] rows)
+        internal static string Workbook(params string[][] rows)
         {
             string file = Path.Combine(Path.GetTempPath(), "retail-" + Guid.NewGuid().ToString("N") + ".xlsx");
             XSSFWorkbook book = new XSSFWorkbook();
@@ -381,7 +381,7 @@ namespace DotNet.WinForm.Tests
             return file;
         }
 
-        private static Frm零售商品导入 Import(string file)
+        internal static Frm零售商品导入 Import(string file)
         {
             Frm零售商品导入 form = new Frm零售商品导入 { 门店ID = "2" };
             form.Show();
