@@ -431,7 +431,9 @@ namespace DotNet.WinForm
                         ListBoxAdd("门票支持录入多个证件，无法使用一票多人", true);
                         return;
                     }
-                    // Toggles the cell between 0 and 1.
+                    // Toggles the cell between 0 and 1. The edit the click began is cancelled, not
+                    // committed: Mono would store it over the value as a Boolean.
+                    Grid售票汇总.CancelEdit();
                     Grid售票汇总.Rows[e.RowIndex].Cells[Col一票多人.Name].Value = Grid售票汇总.Rows[e.RowIndex].Cells[Col一票多人.Name].Value.ToString() == "1" ? 0 : 1;
                     CountAllTicket();
                 }

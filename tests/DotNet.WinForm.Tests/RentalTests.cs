@@ -76,6 +76,48 @@ namespace DotNet.WinForm.Tests
             }
         }
 
+        /// <summary>
+        /// A wristband sold in 分时售票 for two with 一票多人 ticked (as a click ticks it, the edit then
+        /// ends) rents two of an item that counts by persons, and no third.
+        /// </summary>
+        [Fact]
+        public void WristbandSoldForTwoRentsTwoOfAnItem()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
+            {
+                SetupCounter(0);
+                Exec("update ticket_kind set ZjInputType = 1 where Id = 10; update TimeCountPay set DCMoney = 0");
+                Exec("insert into MerchantInfo (Id, Name, CanSaleAllTicket) values (" + BaseSystemInfo.UserInfo.MerchantID + ", '本店', 1)");
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, Isprint, ZjNum, NoPrint, BindICCard, BindHandMsg, DeletionStateCode) values (101, '双人腕带', 50, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0)");
+                FrmSaleTicket_TimeLim_Print form = new FrmSaleTicket_TimeLim_Print();
+                form.Show();
+                Application.DoEvents();
+                TreeView tree = Field<TreeView>(form, "tvOrganize");
+                tree.SelectedNode = tree.Nodes[0];
+                Call(form, "LoadData");
+                Field<DataGridView>(form, "GridTicket").CurrentCell = Field<DataGridView>(form, "GridTicket").Rows[0].Cells[0];
+                Call(form, "GridTicketADD", 0, 1);
+                Call(form, "GridTicketADD", 0, 1);
+                DataGridView basket = Field<DataGridView>(form, "Grid售票汇总");
+                basket.CurrentCell = basket.Rows[0].Cells["Col一票多人"];
+                basket.BeginEdit(false);
+                typeof(DataGridViewCheckBoxCell).GetMethod("OnContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(basket.CurrentCell, new object[] { new DataGridViewCellEventArgs(basket.CurrentCell.ColumnIndex, 0) });
+                Call(form, "GridSelect_CellContentClick", basket, new DataGridViewCellEventArgs(basket.CurrentCell.ColumnIndex, 0));
+                basket.EndEdit();
+                using (new Answerer(PayCash))
+                {
+                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                }
+                form.Close();
+                string band = Scalar(db, "select Cardno from card where Kind_no = 101 and Saletimes = 2");
+                Assert.NotNull(band);
+                Rent(band, 2).Close();
+                Rent(band, 1).Close();
+                Assert.Equal(2, Count(db, "select count(*) from RentRecordList where CardNo = '" + band + "' and State = 0"));
+            }
+        }
+
         [Fact]
         public void RentIsRefusedForAnUnknownWristbandOrATooLowBalance()
         {
