@@ -739,9 +739,7 @@ case when isnull(a.Enabled,0)=0 then '计时收费' else '固定金额收费' en
 
                 //组定金明细表
                 List<RentRecordDetailEntity> list_租赁详细 = new List<RentRecordDetailEntity>();
-                // Only detail rows and unit rows with a deposit (YJMoney > 0) are loaded, so items
-                // without a deposit are never updated here.
-                string sql = "select  a.*  from RentRecordDetail(nolock) a    where  a.MainID = '" + 主表.Id + "'  and a.YJMoney > 0 ";
+                string sql = "select  a.*  from RentRecordDetail(nolock) a    where  a.MainID = '" + 主表.Id + "' ";
                 DataTable dt = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill(UserInfo, sql);
                 foreach (DataRow dr in dt.Rows)
                 {
@@ -751,7 +749,7 @@ case when isnull(a.Enabled,0)=0 then '计时收费' else '固定金额收费' en
 
                 //组定金明细表
                 List<RentRecordListEntity> list_租赁明细 = new List<RentRecordListEntity>();
-                sql = "select  a.*  from RentRecordList(nolock) a    where  a.MainID = '" + 主表.Id + "' and a.YJMoney > 0 ";
+                sql = "select  a.*  from RentRecordList(nolock) a    where  a.MainID = '" + 主表.Id + "' ";
                 DataTable dt表 = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill(UserInfo, sql);
                 foreach (DataRow dr in dt表.Rows)
                 {
