@@ -30,6 +30,7 @@ namespace DotNet.WinForm
         }
 
         bool b加载 = false;
+        decimal 流水租赁扣费 = 0;//流水中的租赁扣费合计
 
         /// <summary>
         /// Fills the three tabs for cardEntity: open rentals with live rent, returned rentals, and
@@ -153,6 +154,7 @@ namespace DotNet.WinForm
                 L押金合计.Text = iZuLin.ToString("N2");
                 L充值合计.Text = iChongZhi.ToString("N2");
                 L租赁扣费.Text = iYajin.ToString("N2");
+                流水租赁扣费 = iYajin;
                 L结算退款.Text = iTuiKuan.ToString("N2");
 
                 CountAll();
@@ -317,8 +319,8 @@ namespace DotNet.WinForm
                 // minus rent and damage.
                 L结算金额.Text = (ConvertUtil.ToDecimal(L押金余额.Text) + ConvertUtil.ToDecimal(L充值余额.Text) - iHeJi).ToString("N2");
 
-                // Adds the ticked rows' rental prices onto whatever the label already holds.
-                L租赁扣费.Text = (ConvertUtil.ToDecimal(L租赁扣费.Text) + iZulin).ToString("N2");
+                // The ledger's 租赁扣费 total plus the ticked rows' rental prices, worked out afresh each time.
+                L租赁扣费.Text = (流水租赁扣费 + iZulin).ToString("N2");
             }
             catch (Exception ex)
             {
