@@ -207,7 +207,7 @@ namespace DotNet.WinForm
             }
             finally
             {
-                Count合计();
+                if (cardEntity != null) Count合计();
             }
         }
 

@@ -77,7 +77,7 @@ namespace DotNet.Business.OneCard
         }
 
         /// <summary>
-        /// 门票退租: 租赁物品记为已还 (费用已由调用方算好), 差额 (可为负) 加到票的押金上; 成功时状态为 RequestOK
+        /// 门票退租: 租赁物品记为已还 (费用已由调用方算好) 并各还一件库存, 差额 (可为负) 加到票的押金上; 成功时状态为 RequestOK
         /// </summary>
         public string RentBack(BaseUserInfo userInfo, cardEntity card, List<RentRecordListEntity> units, decimal tzmoney, out string statusCode, out string statusMessage)
         {
@@ -86,6 +86,7 @@ namespace DotNet.Business.OneCard
                 foreach (RentRecordListEntity unit in units)
                 {
                     DBServiceHelper.RentRecordListService.UpdateEntity(userInfo, unit);
+                    OneCardHelper.Execute("update ticket_kind set Stock = Stock + 1 where Id = @Id", "@Id", unit.Kindno);
                 }
                 if (card != null && tzmoney != 0)
                 {
@@ -224,7 +225,7 @@ namespace DotNet.Business.OneCard
         /// <summary>
         /// 收款下单后办租赁业务 (JobType 4, 在调用方的事务里): 记收款单 (单号即返回值) 与收款记录, 再按 RoomOperType 存 OtherData:
         /// 1 整单退租 (Rent_Back), 2 租赁充值与 4 缴押金 (List&lt;Rent_YaJinBill&gt;: 新出押金/充值票并绑定到票上, 记入票的余额/押金),
-        /// 3 门票退租补款 (Rent_Back2: 物品已还, 押金用尽)
+        /// 3 门票退租补款 (Rent_Back2: 物品已还并各还一件库存, 押金用尽)
         /// </summary>
         public string RentOrderPaid(BaseUserInfo userInfo, csOrderBuy buy, List<ticketpaywayEntity> payways, tPayInfoEntity payInfo)
         {
@@ -284,6 +285,7 @@ namespace DotNet.Business.OneCard
                     foreach (RentRecordListEntity unit in rentBack2.RentRecordListEntityLstUpdate)
                     {
                         DBServiceHelper.RentRecordListService.UpdateEntity(userInfo, unit);
+                        OneCardHelper.Execute("update ticket_kind set Stock = Stock + 1 where Id = @Id", "@Id", unit.Kindno);
                     }
                     OneCardHelper.Execute("update card set Yajin = 0 where Id = @Id", "@Id", rentBack2.cardEntity.Id);
                     break;
