@@ -297,7 +297,8 @@ namespace LocalServer
         /// counted in that session's sold tickets), all under the store of the ordering device,
         /// its entitlements per scenic spot (t_Card_ResCount) and sale records (t_card_saled), a
         /// stored-value card's balance (VIPMode 9: price + bonus, in card.Lastmoney and
-        /// ticketmoneyList), all in one transaction. The
+        /// ticketmoneyList), a ticket's deposit (card.Yajin, and a deposit ticket of the kind Code -105
+        /// in the same sale bound to it in CardBind, OperType 0), all in one transaction. The
         /// order number and the tickets go back in the reply (orderno, TicketList).
         /// Returns null, or why the order is refused.
         /// </summary>
@@ -392,6 +393,14 @@ namespace LocalServer
                             run("insert into card (Cardno, Labno, Logiccardno, Kind_no, KindName, Orderno, Name, Subject, Price, Price2, Orgprice, Saletimes, Rec_money, Will_money, YouHuiMoney, Yajin, Backmoney, Makedate, BuildDate, Premakedate, Usedate, Bodate, Starttime, Endtime, Makeuser, CardStatus, Condition, Paidtype, BillType, Socialno, Idnolist, Idnamelist, IDCount, VIPMode, MediumType, Enabled, DeletionStateCode, CreateOn, CreateUserId, Lastmoney, ActivitySessionID, MerchantInfoID) values (@card, @card, '', @kind, @kindName, @order, '售票', @subject, @price, @price, @price, @times, @money, @money, 0, @yajin, 0, @now, @now, @now, @now, @today, @now, @end, @user, 0, 0, @paidtype, 0, @social, @idno, @idname, @idcount, @vip, 1, 1, 0, @now, @user, @balance, @session, @store)",
                                 new object[] { "@store", store, "@balance", balance * times, "@session", string.IsNullOrEmpty(session) ? null : session, "@card", cardno, "@kind", kindId, "@kindName", kindName, "@order", orderno, "@subject", (string)line["Subject"], "@price", price, "@times", times, "@money", price * times, "@yajin", (decimal?)line["yajin"] ?? 0, "@now", now, "@today", now.Date, "@end", end, "@user", userId, "@paidtype", (int?)buy["paidtype"] ?? 0, "@social", (string)buy["SocialNO"], "@idno", idno, "@idname", idname, "@idcount", oneout == 1 ? ids.Count : (id == null ? 0 : 1), "@vip", vipMode });
                             string cardId = run("select last_insert_rowid()", new object[0]).ToString();
+                            if (((decimal?)line["yajin"] ?? 0) > 0)
+                            {
+                                // 收了押金的票: 同单出一张押金票 (押金票类 Code -105) 绑到票上 (CardBind OperType 0), 如缴押金一样; 退押金按它原路退
+                                run("insert into card (Cardno, Labno, Logiccardno, Kind_no, KindName, Orderno, Name, Price, Price2, Saletimes, Rec_money, Will_money, Yajin, Backmoney, Makedate, Bodate, Makeuser, CardStatus, Paidtype, BillType, Socialno, VIPMode, Enabled, DeletionStateCode, CreateOn, CreateUserId, Lastmoney, MerchantInfoID) select @yj, @yj, '', Id, Name, @order, '押金', @yajin, @yajin, 1, @yajin, @yajin, 0, 0, @now, @today, @user, 0, @paidtype, 0, @social, 0, 1, 0, @now, @user, 0, @store from ticket_kind where Code = '-105' and ifnull(DeletionStateCode, 0) = 0 limit 1",
+                                    new object[] { "@yj", "YJ" + orderno + "-" + cardId, "@order", orderno, "@yajin", (decimal?)line["yajin"], "@now", now, "@today", now.Date, "@user", userId, "@paidtype", (int?)buy["paidtype"] ?? 0, "@social", (string)buy["SocialNO"], "@store", store });
+                                run("insert into CardBind (Id, CardNo, MainCardNo, MainKindno, MainOrderno, Kindno, OperType, Orderno, SortCode, CreateOn, CreateUserId, DeletionStateCode) select @id, Cardno, @card, @kind, @order, Kind_no, 0, @order, 1, @now, @user, 0 from card where Cardno = @yj",
+                                    new object[] { "@id", Guid.NewGuid().ToString("N"), "@yj", "YJ" + orderno + "-" + cardId, "@card", cardno, "@kind", kindId, "@order", orderno, "@now", now, "@user", userId });
+                            }
                             run("insert into t_Card_ResCount (Cardno, KindNo, CardPosItemID, AllowTimes1, AllowTimes2, AllowTimesNinOne, AllowMoney1, AllowMoney2, DayConsumeTimes, T_AccountID, Voucher, ValidDateTimeBegin, ValidDateTimeEnd, CardStatus, Orderno) select @card, @kind, PosItem, ifnull(Allowtimes, 0) * @times, ifnull(Allowtimes, 0) * @times, NInOne, 0, 0, 0, 0, '', @now, @end, 0, @order from sightarea_detail where kind_no = @kind and ifnull(DeletionStateCode, 0) = 0",
                                 new object[] { "@card", cardno, "@kind", kindId, "@times", times, "@now", now, "@end", end, "@order", orderno });
                             run("insert into t_card_saled (Name, Cardno, Logiccardno, Starttime, Endtime, Kind_no, Makeuser, Price, Orderno, SaleDate, Rectype, Enabled, DeletionStateCode) values ('售票', @card, @card, @now, @end, @kind, @user, @price, @order, @now, 0, 1, 0)",
