@@ -925,5 +925,142 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(1, Convert.ToInt32(Query("select BackCount from RentRecordDetail where Id='D1'").Rows[0][0]));
             }
         }
+
+        /// <summary>
+        /// Two wristbands sold in 分时售票 with a deposit of 50 each (through the local server) are refunded at
+        /// 门票租赁退款: the sale's deposit tickets pay the deposits back to the sale's cash.
+        /// </summary>
+        [Fact]
+        public void DepositsOfTwoWristbandsSoldInTheTimedSaleAreRefunded()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
+            {
+                Exec("insert into MerchantInfo (Id, Name, CanSaleAllTicket) values (" + Merchant + ", '本店', 1)");
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, Isprint, ZjNum, DeletionStateCode) values (101, '腕带票', 100, 50, 0, 0, 1, 0, 0, 0)");
+                FrmSaleTicket_TimeLim_Print sale = new FrmSaleTicket_TimeLim_Print();
+                sale.Show();
+                Application.DoEvents();
+                TreeView tree = Field<TreeView>(sale, "tvOrganize");
+                tree.SelectedNode = tree.Nodes[0];
+                Call(sale, "LoadData");
+                Field<DataGridView>(sale, "GridTicket").CurrentCell = Field<DataGridView>(sale, "GridTicket").Rows[0].Cells[0];
+                Call(sale, "GridTicketADD", 0, 2);
+                using (new Answerer(PayCash))
+                {
+                    Call(sale, "BtnCashRec_Click", null, EventArgs.Empty);
+                }
+                sale.Close();
+
+                foreach (DataRow band in Query("select Id from card where Kind_no=101").Rows)
+                {
+                    using (new Answerer())
+                    using (Frm门票租赁退款 form = new Frm门票租赁退款 { cardEntity主 = DBServiceHelper.cardService.GetEntity(BaseSystemInfo.UserInfo, band[0].ToString()) })
+                    {
+                        form.Show();
+                        Assert.Equal(DialogResult.None, form.DialogResult);
+                        Call(form, "btnCancel_Click", null, EventArgs.Empty);
+                    }
+                }
+                Assert.Equal(2, Query("select * from card where Kind_no=101 and Yajin=0").Rows.Count);
+                Assert.Equal(100m, Convert.ToDecimal(Query("select sum(Backmoney) from tbackticket").Rows[0][0]));
+                Assert.Equal(-100m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketpayway where Rec_money < 0").Rows[0][0]));
+            }
+        }
+
+        /// <summary>
+        /// 门票退租 refuses an unknown ticket with its one message, then returns the two 雪板 the counter rented
+        /// on W001 and gives both back to the item's stock.
+        /// </summary>
+        [Fact]
+        public void TicketReturnGivesTheItemsBackToStockAndRefusesAnUnknownTicket()
+        {
+            using (new TestDatabase())
+            {
+                SetupCounter(100);
+                Rent("W001", 2).Close();
+                Frm门票退租 form = new Frm门票退租();
+                form.Show();
+                Field<TextBox>(form, "textBoxExtend1").Text = "NOPE";
+                using (new Answerer())
+                {
+                    Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal("门票票号[NOPE]不存在", form.ListBoxAdd_Value);
+                Field<TextBox>(form, "textBoxExtend1").Text = "W001";
+                Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
+                DataGridView open = Field<DataGridView>(form, "dataGridViewExtend1");
+                int back = Field<DataGridViewColumn>(form, "Col归还").Index;
+                while (open.Rows.Count > 0)
+                {
+                    open.CurrentCell = open.Rows[0].Cells[back];
+                    Call(form, "dataGridViewExtend1_CellClick_1", open, new DataGridViewCellEventArgs(back, 0));
+                }
+                using (new Answerer())
+                {
+                    Call(form, "btnPay_Click", null, EventArgs.Empty);
+                }
+                form.Close();
+                Assert.Equal(2, Query("select * from RentRecordList where State=1").Rows.Count);
+                Assert.Equal(5m, Convert.ToDecimal(Query("select Stock from ticket_kind where Id=10").Rows[0][0]));
+            }
+        }
+
+        /// <summary>
+        /// 门票退租退款's 租赁扣费 is the ledger's -20 for the two 雪板 plus the ticked rows' prices, the same after a
+        /// row is unticked and ticked again.
+        /// </summary>
+        [Fact]
+        public void RentalChargeFigureFollowsTheTickedRows()
+        {
+            using (new TestDatabase())
+            {
+                SetupCounter(100);
+                Rent("W001", 2).Close();
+                Frm门票退租退款 form = new Frm门票退租退款();
+                form.Show();
+                Field<TextBox>(form, "Edt金额").Text = "W001";
+                Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                DataGridViewCell tick = Field<DataGridView>(form, "Grd可消费项目列表").Rows[0].Cells["Col选择归还"];
+                Control figure = Field<Control>(form, "L租赁扣费");
+                Assert.Equal("0.00", figure.Text);
+                tick.Value = "0";
+                Assert.Equal("-10.00", figure.Text);
+                tick.Value = "1";
+                Assert.Equal("0.00", figure.Text);
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// 退租 of order R1 with a 头盔 taken without a deposit beside the two 雪杖: one of each is returned and both
+        /// are saved.
+        /// </summary>
+        [Fact]
+        public void ReturnOfAnItemWithoutADepositIsSaved()
+        {
+            using (new TestDatabase())
+            {
+                SetupOrder();
+                Exec("insert into ticket_kind (Id, Name, Stock, PostArea_no, DeletionStateCode) values (13, '头盔', 5, '2', 0)");
+                Exec("insert into RentRecordDetail (Id, MainID, Kindno, iCount, BackCount, YJMoney, RentMoney, RentBadMoney, BackMoney) values ('D2', 'R1', 13, 1, 0, 0, 0, 0, 0)");
+                Exec("insert into RentRecordList (Id, MainID, DetailID, Kindno, Name, State, YJMoney, RentMoney, RentBadMoney, BeginTime) values ('L3', 'R1', 'D2', 13, '头盔', 0, 0, 0, 0, datetime('now', 'localtime', '-2 hours'))");
+                Frm退租 form = new Frm退租();
+                form.Show();
+                Call(form, "QueryBill", "R1");
+                foreach (DataGridViewRow row in Field<DataGridView>(form, "dataGridViewExtend1").Rows)
+                {
+                    row.Cells["Col此次退租"].Value = "1";
+                }
+                Call(form, "Count退合计");
+                using (new Answerer())
+                {
+                    Call(form, "btnPay_Click", null, EventArgs.Empty);
+                }
+                form.Close();
+                Assert.Equal(2, Query("select * from RentRecordDetail where BackCount=1").Rows.Count);
+                Assert.Equal(new[] { "D1", "D2" }, Query("select DetailID from RentRecordList where State=1 order by DetailID").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            }
+        }
     }
 }
