@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using DotNet.Business;
+using DotNet.Business.OneCard;
 using DotNet.Utilities;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
@@ -931,10 +933,9 @@ namespace DotNet.WinForm
                     return SQLWhere;
                 }
 
-                if (Grd.SelectedTab == tabPage14)//按收款方式+售票渠道汇总
+                if (Grd.SelectedTab == tabPage14)//按票类+收款方式
                 {
-
-                    return SQLWhere;
+                    return ReportHelper.GetReportSQL("按产品+收款方式", this.ReportParms(startime, endtime, UserLst));
                 }
                 if (Grd.SelectedTab == tabPage15)//按售票单位+收款方式汇总
                 {
@@ -1008,10 +1009,9 @@ namespace DotNet.WinForm
                     return SQLWhere;
                 }
 
-                if (Grd.SelectedTab == tabPage16)//按售票渠道+收款方式+售票单位
+                if (Grd.SelectedTab == tabPage16)//按售票单位+票类+收款方式
                 {
-
-                    return SQLWhere;
+                    return ReportHelper.GetReportSQL("按销售单位+产品+收款方式", this.ReportParms(startime, endtime, UserLst));
                 }
 
                 if (Grd.SelectedTab == Tab按票类_收款方式)//按票类+收款方式
@@ -1088,10 +1088,9 @@ namespace DotNet.WinForm
                     return SQLWhere;
                 }
 
-                if (Grd.SelectedTab == tabPage5)//售票渠道+结算金额+收款方式+时间 按售票渠道+收款方式+售票单位
+                if (Grd.SelectedTab == tabPage5)//按售票渠道+票类+收款方式
                 {
-
-                    return SQLWhere;
+                    return ReportHelper.GetReportSQL("按销售渠道+产品+收款方式", this.ReportParms(startime, endtime, UserLst));
                 }
                 
                 if (Grd.SelectedTab == tabPage17)//按售票渠道+售票单位+收款方式
@@ -1168,22 +1167,19 @@ namespace DotNet.WinForm
                     return SQLWhere;
                 }
 
-                if (Grd.SelectedTab == tabPage19)//按收款渠道+售票单位+收款方式
+                if (Grd.SelectedTab == tabPage19)//按售票渠道+售票单位+票类+收款方式
                 {
-
-                    return SQLWhere;
+                    return ReportHelper.GetReportSQL("按销售渠道+销售单位+产品+收款方式", this.ReportParms(startime, endtime, UserLst));
                 }
 
-                if (Grd.SelectedTab == tabPage20)//按收款渠道+收款方式+售票单位
+                if (Grd.SelectedTab == tabPage20)//按日期+售票渠道+售票单位+票类+收款方式
                 {
-
-                    return SQLWhere;
+                    return ReportHelper.GetReportSQL("按日期+销售渠道+销售单位+产品+收款方式", this.ReportParms(startime, endtime, UserLst));
                 }
 
-                if (Grd.SelectedTab == tabPage21)//按售票渠道+售票单位+收款方式+收费项目
+                if (Grd.SelectedTab == tabPage21)//按售票员+票类+收款方式
                 {
-
-                    return SQLWhere;
+                    return ReportHelper.GetReportSQL("按销售员+产品+收款方式", this.ReportParms(startime, endtime, UserLst));
                 }
 
                 if (Grd.SelectedTab == tabPage22)//按售票员+收款方式
@@ -1264,6 +1260,22 @@ namespace DotNet.WinForm
                 this.ListBoxAdd(ert.Message, true);
                 return "";
             }
+        }
+
+        /// <summary>
+        /// 销售报表 (ReportHelper) 的查询条件: 售票时间, 票类, 售票单位, 售票渠道, 门店, 售票人员, 票类名称
+        /// </summary>
+        private Dictionary<string, string> ReportParms(string startime, string endtime, string UserLst)
+        {
+            Dictionary<string, string> parms = new Dictionary<string, string> { { "datetype", "saletime" }, { "makedate1", startime }, { "makedate2", endtime }, { "CreateOn1", startime }, { "CreateOn2", endtime } };
+            if (this.Edt门票票类.Text != "") parms.Add("kind_no", this.Edt门票票类.SelectedValue.ToString());
+            if (this.Edt售票单位.Text != "") parms.Add("Socialno", this.Edt售票单位.SelectedValue.ToString());
+            if (this.Edt销售途径.Text != "") parms.Add("paidtype", this.Edt销售途径.SelectedValue.ToString());
+            if (this.cbsite.Text != "") parms.Add("MerchantInfoID", this.cbsite.SelectedValue.ToString());
+            if (!string.IsNullOrEmpty(UserInfo.MerchantDataLst)) parms.Add("MerchantDataLst", UserInfo.MerchantDataLst);
+            if (UserLst != "") parms.Add("CreateUserId", UserLst);
+            if (this.Edt票类名称.Text != "") parms.Add("kindname", this.Edt票类名称.Text);
+            return parms;
         }
 
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Linq;
@@ -9,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DotNet.Utilities;
 using DotNet.Model;
 using DotNet.Business;
+using DotNet.Business.OneCard;
 using DotNet.WinForm.Tools;
 using DotNet.WinForm.Common;
 using Newtonsoft.Json.Linq;
@@ -814,8 +816,8 @@ namespace DotNet.WinForm
                     StrWhere += "  select 销售单位,产品,票价,sum(销售数) as 销售数,sum(销售金额) as 销售金额,sum(退货数) as 退货数,sum(退货金额) as 退货金额,\r\n                                         sum(合计数量) as 合计数量,sum(合计金额) as 合计金额    " + StrPre + "   from       #Tmp_SaleCardRpt      group by 销售单位,产品,票价 order by  销售单位,产品 ,票价       drop table #Tmp_SaleCardRpt ";
                     return StrWhere;
                 }
-                else
-                    return "";
+                else//收款方式各视图与月/季度/年统计对比: 销售报表的查询
+                    return ReportHelper.GetReportSQL(Grd.SelectedTab.Text, this.ReportParms(strdate1, strdate2, strUserName));
             }
             catch (System.Exception E)
             {
@@ -823,6 +825,22 @@ namespace DotNet.WinForm
                 return "";
             }
 
+        }
+
+        /// <summary>
+        /// 销售报表 (ReportHelper) 的查询条件: 销售时间 (或取票时间), 产品, 销售单位, 销售渠道, 门店, 销售人员, 产品名称
+        /// </summary>
+        private Dictionary<string, string> ReportParms(string strdate1, string strdate2, string strUserName)
+        {
+            Dictionary<string, string> parms = new Dictionary<string, string> { { "datetype", Chk取票时间.Checked ? "usetime" : "saletime" }, { "makedate1", strdate1 }, { "makedate2", strdate2 }, { "usedate1", strdate1 }, { "usedate2", strdate2 }, { "CreateOn1", strdate1 }, { "CreateOn2", strdate2 } };
+            if (Edt门票产品.Text != "") parms.Add("kind_no", Edt门票产品.SelectedValue.ToString());
+            if (Edt销售单位.Text != "") parms.Add("Socialno", Edt销售单位.SelectedValue.ToString());
+            if (Edt销售途径.Text != "") parms.Add("paidtype", Edt销售途径.SelectedValue.ToString());
+            if (cbsite.Text != "") parms.Add("MerchantInfoID", cbsite.SelectedValue.ToString());
+            if (!string.IsNullOrEmpty(UserInfo.MerchantDataLst)) parms.Add("MerchantDataLst", UserInfo.MerchantDataLst);
+            if (strUserName != "") parms.Add("CreateUserId", strUserName);
+            if (Edt产品名称.Text != "") parms.Add("kindname", Edt产品名称.Text);
+            return parms;
         }
     }
 }

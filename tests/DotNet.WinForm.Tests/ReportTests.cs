@@ -563,5 +563,70 @@ namespace DotNet.WinForm.Tests
                 statistics.Close();
             }
         }
+
+        // 门店销售汇总报表 / 销售报表(旧版): the payment views and comparisons they had no query for, and the old store view's footer.
+
+        /// <summary>
+        /// 门店销售汇总报表's six payment views give each kind's sales per pay way (销售报表's query), and nothing outside the range.
+        /// </summary>
+        [Fact]
+        public void StoreSaleReportComputesItsPayWayViews()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                MakeSales();
+                FrmRptSaleCard3 form = Open<FrmRptSaleCard3>();
+                string[] views = { "按票类+收款方式", "按售票单位+票类+收款方式", "按售票渠道+票类+收款方式", "按售票渠道+售票单位+票类+收款方式", "按日期+售票渠道+售票单位+票类+收款方式", "按售票员+票类+收款方式" };
+                foreach (string view in views)
+                {
+                    Assert.Equal(new[] { "儿童票/微信:1,30", "成人票/微信:1,50", "成人票/现金:2,100" }, Lines(Search(form, view), "产品,收款方式", "合计数量", "合计金额").OrderBy(l => l, StringComparer.Ordinal).ToArray());
+                }
+                SetRange(form, new DateTime(2026, 4, 1), new DateTime(2026, 4, 2));
+                Assert.All(views, view => Assert.Equal(0, Search(form, view).Rows.Count));
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// 销售报表(旧版)'s twelve payment views put each pay way's amount in its column, its comparisons sum the period, and both are empty outside the range.
+        /// </summary>
+        [Fact]
+        public void OlderSalesReportComputesItsPayWayAndComparisonViews()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                MakeSales();
+                FrmRptSaleCardold form = Open<FrmRptSaleCardold>();
+                string[] views = { "按产品+收款方式", "按销售单位+收款方式", "按销售单位+产品+收款方式", "按销售渠道+收款方式", "按销售渠道+产品+收款方式", "按销售渠道+销售单位+收款方式", "按销售渠道+销售单位+产品+收款方式", "按销售渠道+销售单位+产品+收款方式+日期", "按销售员+产品+收款方式", "按销售员+收款方式", "按销售单位+销售员+产品+收款方式", "按销售门店+收款方式" };
+                foreach (string view in views)
+                {
+                    DataTable table = Search(form, view);
+                    Assert.Equal("4,180,100,80", string.Join(",", new[] { "合计数量", "合计金额", "现金", "微信" }.Select(c => table.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r[c])).ToString("0.##"))));
+                }
+                Assert.Equal(new[] { "儿童票:1,30,0,30", "成人票:3,150,100,50" }, Lines(Search(form, "按产品+收款方式"), "产品", "合计数量", "合计金额", "现金", "微信").OrderBy(l => l, StringComparer.Ordinal).ToArray());
+                Assert.Equal(new[] { "2026-03:4,180" }, Lines(Search(form, "按月统计对比"), "月份", "售退货数量合计", "售退货金额合计"));
+                Assert.Equal(new[] { "2026年第1季度:4,180" }, Lines(Search(form, "按季度统计对比"), "季度", "售退货数量合计", "售退货金额合计"));
+                Assert.Equal(new[] { "2026:4,180" }, Lines(Search(form, "按年统计对比"), "年份", "售退货数量合计", "售退货金额合计"));
+                SetRange(form, new DateTime(2026, 4, 1), new DateTime(2026, 4, 2));
+                Assert.All(views.Concat(new[] { "按月统计对比", "按年统计对比" }), view => Assert.Equal(0, Search(form, view).Rows.Count));
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// 销售报表(旧版)'s 按销售门店+产品 holds its subtotal and grand total rows, so its footer sums nothing more.
+        /// </summary>
+        [Fact]
+        public void OlderSalesReportStoreViewFooterAddsNoTotalRows()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                MakeSales();
+                FrmRptSaleCardold form = Open<FrmRptSaleCardold>();
+                Search(form, "按销售门店+产品");
+                Assert.Equal("", Footer(Grid(form), "合计数量") + Footer(Grid(form), "合计金额"));
+                form.Close();
+            }
+        }
     }
 }
