@@ -31,7 +31,7 @@ namespace DotNet.WinForm
                     if (grid != null)
                     {
                         GridView view = (GridView)grid.MainView;
-                        if (dataTable.Columns.Contains("收款方式"))
+                        if (dataTable.Columns.Contains("收款方式") && view.Columns["收款方式"] == null)
                         {
                             dataTable = PayWayColumns(dataTable, view);
                         }

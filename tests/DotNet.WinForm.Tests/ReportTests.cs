@@ -603,6 +603,7 @@ namespace DotNet.WinForm.Tests
                     DataTable table = Search(form, view);
                     Assert.Equal("4,180,100,80", string.Join(",", new[] { "合计数量", "合计金额", "现金", "微信" }.Select(c => table.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r[c])).ToString("0.##"))));
                 }
+                Assert.True(Search(form, "按收款方式").Columns.Contains("收款方式"));
                 Assert.Equal(new[] { "儿童票:1,30,0,30", "成人票:3,150,100,50" }, Lines(Search(form, "按产品+收款方式"), "产品", "合计数量", "合计金额", "现金", "微信").OrderBy(l => l, StringComparer.Ordinal).ToArray());
                 Assert.Equal(new[] { "2026-03:4,180" }, Lines(Search(form, "按月统计对比"), "月份", "售退货数量合计", "售退货金额合计"));
                 Assert.Equal(new[] { "2026年第1季度:4,180" }, Lines(Search(form, "按季度统计对比"), "季度", "售退货数量合计", "售退货金额合计"));
