@@ -978,22 +978,7 @@ namespace DotNet.WinForm.Tests
             using (TestDatabase db = new TestDatabase())
             using (new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             {
-                Exec("insert into MerchantInfo (Id, Name, CanSaleAllTicket) values (" + Merchant + ", '本店', 1)");
-                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, Isprint, ZjNum, DeletionStateCode) values (101, '腕带票', 100, 50, 0, 0, 1, 0, 0, 0)");
-                FrmSaleTicket_TimeLim_Print sale = new FrmSaleTicket_TimeLim_Print();
-                sale.Show();
-                Application.DoEvents();
-                TreeView tree = Field<TreeView>(sale, "tvOrganize");
-                tree.SelectedNode = tree.Nodes[0];
-                Call(sale, "LoadData");
-                Field<DataGridView>(sale, "GridTicket").CurrentCell = Field<DataGridView>(sale, "GridTicket").Rows[0].Cells[0];
-                Call(sale, "GridTicketADD", 0, 2);
-                using (new Answerer(PayCash))
-                {
-                    Call(sale, "BtnCashRec_Click", null, EventArgs.Empty);
-                }
-                sale.Close();
-
+                SellTimedWristbands(2);
                 foreach (DataRow band in Query("select Id from card where Kind_no=101").Rows)
                 {
                     using (new Answerer())
@@ -1007,6 +992,66 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(2, Query("select * from card where Kind_no=101 and Yajin=0").Rows.Count);
                 Assert.Equal(100m, Convert.ToDecimal(Query("select sum(Backmoney) from tbackticket").Rows[0][0]));
                 Assert.Equal(-100m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketpayway where Rec_money < 0").Rows[0][0]));
+            }
+        }
+
+        /// <summary>
+        /// Sells count wristbands 腕带票 (kind 101, price 100, deposit 50) in 分时售票, paid in cash.
+        /// </summary>
+        private static void SellTimedWristbands(int count)
+        {
+            Exec("insert into MerchantInfo (Id, Name, CanSaleAllTicket) values (" + Merchant + ", '本店', 1)");
+            Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, Isprint, ZjNum, DeletionStateCode) values (101, '腕带票', 100, 50, 0, 0, 1, 0, 0, 0)");
+            FrmSaleTicket_TimeLim_Print sale = new FrmSaleTicket_TimeLim_Print();
+            sale.Show();
+            Application.DoEvents();
+            TreeView tree = Field<TreeView>(sale, "tvOrganize");
+            tree.SelectedNode = tree.Nodes[0];
+            Call(sale, "LoadData");
+            Field<DataGridView>(sale, "GridTicket").CurrentCell = Field<DataGridView>(sale, "GridTicket").Rows[0].Cells[0];
+            Call(sale, "GridTicketADD", 0, count);
+            using (new Answerer(PayCash))
+            {
+                Call(sale, "BtnCashRec_Click", null, EventArgs.Empty);
+            }
+            sale.Close();
+        }
+
+        /// <summary>
+        /// A wristband sold in 分时售票 with a deposit of 50 and topped up by 30 in 租赁充值: 门票退租退款 shows
+        /// 50.00 deposited and 30.00 topped up from its ledger.
+        /// </summary>
+        [Fact]
+        public void WristbandReturnShowsTheSalesDepositAndTheTopUp()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts, LocalServer.HotelDay))
+            {
+                SellTimedWristbands(1);
+                string band = Query("select Cardno from card where Kind_no=101").Rows[0][0].ToString();
+                using (Frm租赁充值 topUp = new Frm租赁充值())
+                using (new Answerer(f =>
+                {
+                    if (!(f is Frm充值扫票))
+                    {
+                        return PayCash(f);
+                    }
+                    Field<TextBox>(f, "Edt票号").Text = band;
+                    f.BeginInvoke((Action)(() => Call(f, "充值")));
+                    return true;
+                }))
+                {
+                    topUp.Show();
+                    Field<TextBox>(topUp, "Edt金额").Text = "30";
+                    Call(topUp, "btnCancel_Click", null, EventArgs.Empty);
+                }
+                Frm门票退租退款 form = new Frm门票退租退款();
+                form.Show();
+                Field<TextBox>(form, "Edt金额").Text = band;
+                Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                Assert.Equal("50.00", Field<Control>(form, "L押金合计").Text);
+                Assert.Equal("30.00", Field<Control>(form, "L充值合计").Text);
+                form.Close();
             }
         }
 

@@ -427,7 +427,7 @@ namespace DotNet.Business.OneCard
             ticketmoneyListEntity money = new ticketmoneyListEntity();
             money.Orderno = main.Orderno;
             money.Cardno = main.Cardno;
-            money.Name = yaJin ? "租赁押金" : "租赁充值";
+            money.Name = yaJin ? "租赁押金" : "租赁余额";
             money.Kind_no = main.Kind_no;
             money.Rectype = 0;
             money.InOut = 1;
