@@ -425,7 +425,7 @@ namespace DotNet.WinForm
                         ticketkindInfo.DeletionStateCode = 0;
                         ticketkindInfo.Description = "";
                         ticketkindInfo.Unit = unit;
-                        ticketkindInfo.ZjNum = 1;
+                        ticketkindInfo.ZjNum = 0;
                         ticketkindInfo.VIPMode = 2;
                         ticketkindInfo.IsFeatures = 0;//一般商品
                         ticketkindInfo.SaleTicketType = 0;

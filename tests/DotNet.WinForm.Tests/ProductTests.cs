@@ -158,12 +158,12 @@ namespace DotNet.WinForm.Tests
         }
     
         /// <summary>
-        /// A good made by 零售商品导入 opens in 票类管理's editor as one made there does.
+        /// A good made by 零售商品导入 opens in 票类管理's editor and is saved there as one made there is.
         /// </summary>
         [Fact]
-        public void ImportedGoodOpensInTheEditor()
+        public void ImportedGoodIsEditedAndSavedInTheEditor()
         {
-            using (new TestDatabase())
+            using (TestDatabase db = new TestDatabase())
             {
                 string file = RetailStockTests.Workbook(new[] { "矿泉水", "201", "2", "饮料", "6911", "30" });
                 using (new RetailStockTests.Answerer())
@@ -183,6 +183,9 @@ namespace DotNet.WinForm.Tests
                     Focus(list, Enumerable.Range(0, list.RowCount).First(r => list.GetRowCellValue(r, "名称").ToString() == "矿泉水"));
                     form.SetStatus(2);
                     Assert.True(string.IsNullOrEmpty(form.ListBoxAdd_Value), form.ListBoxAdd_Value);
+                    Field<TextBox>(form, "Edt票类名称").Text = "矿泉水(大)";
+                    form.Save(0);
+                    Assert.True("1" == Scalar(db, "select count(*) from ticket_kind where Name = '矿泉水(大)' and ZjNum = 0"), form.ListBoxAdd_Value);
                 }
             }
         }
