@@ -40,10 +40,6 @@ namespace DotNet.WinForm
             item.DeletionStateCode = 0;
             item.AllowDelete = 1;
             item.AllowEdit = 1;
-            // These overwrite the values read from the sheet, so every imported menu is stored as
-            // not public and collapsed; only the format check above survives.
-            item.IsPublic = 0;
-            item.Expand = 0;
             #endregion
             return item;
         }

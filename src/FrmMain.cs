@@ -113,6 +113,8 @@ namespace DotNet.WinForm
         {
             foreach (Form form in this.OwnedForms)
             {
+                // Mono 不关闭禁用的窗口 (登录窗口模式打开时它们禁用着)
+                form.Enabled = true;
                 form.Close();
             }
         }

@@ -257,6 +257,7 @@ namespace DotNet.WinForm
 
                 if (tpArea.PageVisible)
                 {
+                    this.tvArea.Nodes.Clear();
                     this.LoadOrganize();
                 }
             }

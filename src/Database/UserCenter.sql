@@ -224,4 +224,3 @@ INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, Deletion
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (9, 'FrmImportModule', '导入菜单模块', 'FrmImportModule', 1, 0, 64);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (9, 'FrmImportOrganize', '导入组织机构', 'FrmImportOrganize', 1, 0, 65);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (9, 'FrmMobileTemplate', '短信模板', 'FrmMobileTemplate', 1, 0, 66);
-INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (9, 'FrmExit', '退出', 'FrmExit', 1, 0, 67);

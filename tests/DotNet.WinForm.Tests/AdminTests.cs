@@ -73,6 +73,7 @@ namespace DotNet.WinForm.Tests
                 DataTable rows = db.Query("SELECT Code, NavigateUrl, Description, Enabled FROM BaseModule WHERE Code LIKE 'Imp%' ORDER BY Code");
                 Assert.Equal(new[] { "ImpGroup", "ImpOrganize" }, rows.Rows.Cast<DataRow>().Select(r => r["Code"].ToString()));
                 Assert.Equal("从表导入", rows.Rows[1]["Description"].ToString());
+                Assert.Equal("0,1", string.Join(",", db.Query("SELECT IsPublic FROM BaseModule WHERE Code LIKE 'Imp%' ORDER BY Code").Rows.Cast<DataRow>().Select(r => r[0])));
 
                 using (FrmMain mainForm = new FrmMain())
                 {
@@ -145,6 +146,26 @@ namespace DotNet.WinForm.Tests
                         Call(form, "btnRemove_Click", form, EventArgs.Empty);
                     }
                     Assert.Empty(db.Query(granted).Rows);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 角色数据权限, 区域 tab: the provinces of BaseArea are listed once, also after another role is picked.
+        /// </summary>
+        [Fact]
+        public void RolePermissionScopeListsTheProvincesOnceAfterARoleChange()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                db.Query("INSERT INTO BaseArea (Id, ParentId, FullName, SortCode) VALUES (10, NULL, '浙江省', 1), (20, NULL, '江苏省', 2)");
+                db.Query("INSERT INTO BaseRole (Id, Code, RealName, CategoryCode, SortCode) VALUES (2, 'Cashier', '收银员', 'ApplicationRole', 2)");
+                using (FrmRolePermissionScope form = new FrmRolePermissionScope(BaseSystemInfo.UserInfo, "1"))
+                {
+                    form.Show();
+                    ComboBox roles = Field<ComboBox>(Field<UCRoleSelect>(form, "ucRole"), "cmbSelect");
+                    roles.SelectedIndex = roles.FindStringExact("收银员");
+                    Assert.Equal(new[] { "浙江省", "江苏省" }, Field<TreeView>(form, "tvArea").Nodes.Cast<TreeNode>().Select(n => n.Text));
                 }
             }
         }

@@ -29,6 +29,7 @@ namespace DotNet.WinForm.Tests
                 mainForm.Show();
                 List<ToolStripMenuItem> items = ModuleItems(mainForm);
                 Assert.NotEmpty(items);
+                Assert.DoesNotContain(items, item => item.Text == "退出");
                 var failures = new List<string>();
                 // A screen opened without a caller's input may answer with a message box: close what is modal.
                 Timer closer = new Timer { Interval = 300 };
@@ -58,6 +59,40 @@ namespace DotNet.WinForm.Tests
                 }
                 closer.Stop();
                 Assert.True(failures.Count == 0, string.Join("\n", failures));
+            }
+        }
+
+        /// <summary>
+        /// 系统 → 重新登录: the logon (its success calls ReLogOn under the modal logon window) closes
+        /// the screens the previous user left open.
+        /// </summary>
+        [Fact]
+        public void ReLogOnClosesTheScreensLeftOpen()
+        {
+            using (new TestDatabase())
+            using (FrmMain mainForm = new FrmMain())
+            {
+                mainForm.InitForm();
+                mainForm.Show();
+                mainForm.OpenForm("Frm商品报损");
+                Form screen = mainForm.OwnedForms.Single();
+                using (new Answerer(f =>
+                {
+                    if (!(f is FrmLogOn))
+                    {
+                        return false;
+                    }
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        mainForm.ReLogOn();
+                        f.DialogResult = DialogResult.OK;
+                    }));
+                    return true;
+                }))
+                {
+                    ((ToolStripMenuItem)mainForm.MainMenuStrip.Items[0]).DropDownItems[0].PerformClick();
+                }
+                Assert.True(screen.IsDisposed);
             }
         }
 
