@@ -230,12 +230,12 @@ namespace DotNet.WinForm
                                         row4.Cells[5].Value = row3.Cells[10].Value.ToString();
                                         row4.Cells[6].Value = row3.Cells[7].Value.ToString();
                                         row4.Cells[7].Value = row3.Cells[8].Value.ToString();
-                                        row4.Cells[8].Value = row3.Cells[11].Value.ToString();
-                                        row4.Cells[9].Value = row3.Cells[12].Value.ToString();
-                                        row4.Cells[10].Value = row3.Cells[13].Value.ToString();
+                                        row4.Cells[9].Value = row3.Cells[11].Value.ToString();
+                                        row4.Cells[10].Value = row3.Cells[12].Value.ToString();
                                         row4.Cells[11].Value = "0";
                                         this.Grid证件.Rows.Add(row4);
                                     }
+                                    this.buildticketnum(TicketId, timelimid);
                                 }
                                 else if (!select.b跳过 || (ticketkind.BindIDNumber != -1))
                                 {

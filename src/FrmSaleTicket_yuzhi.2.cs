@@ -195,8 +195,9 @@ namespace DotNet.WinForm
                                         dataGridViewRow6.Cells.Add((DataGridViewCell)dataGridViewColumn.CellTemplate.Clone());
                                     }
                                     // The dialog's columns map to this grid's columns out of order
-                                    // (10→5, 7→6, 8→7, 11→8, 12→9, 13→10). Both sets of indexes
-                                    // must change together if either grid's layout changes.
+                                    // (10→5, 7→6, 8→7, 11→9, 12→10); the ticket number (8) is
+                                    // given below. Both sets of indexes must change together if
+                                    // either grid's layout changes.
                                     dataGridViewRow6.Cells[0].Value = dataGridViewRow5.Cells[0].Value.ToString();
                                     dataGridViewRow6.Cells[1].Value = dataGridViewRow5.Cells[1].Value.ToString();
                                     dataGridViewRow6.Cells[2].Value = dataGridViewRow5.Cells[2].Value.ToString();
@@ -205,13 +206,13 @@ namespace DotNet.WinForm
                                     dataGridViewRow6.Cells[5].Value = dataGridViewRow5.Cells[10].Value.ToString();
                                     dataGridViewRow6.Cells[6].Value = dataGridViewRow5.Cells[7].Value.ToString();
                                     dataGridViewRow6.Cells[7].Value = dataGridViewRow5.Cells[8].Value.ToString();
-                                    dataGridViewRow6.Cells[8].Value = dataGridViewRow5.Cells[11].Value.ToString();
-                                    dataGridViewRow6.Cells[9].Value = dataGridViewRow5.Cells[12].Value.ToString();
-                                    dataGridViewRow6.Cells[10].Value = dataGridViewRow5.Cells[13].Value.ToString();
+                                    dataGridViewRow6.Cells[9].Value = dataGridViewRow5.Cells[11].Value.ToString();
+                                    dataGridViewRow6.Cells[10].Value = dataGridViewRow5.Cells[12].Value.ToString();
                                     // A newly added document always starts as not marked.
                                     dataGridViewRow6.Cells[11].Value = "0";
                                     this.Grid证件.Rows.Add(dataGridViewRow6);
                                 }
+                                this.buildticketnum(value, timeLimId);
                             }
                         }
                     }
