@@ -25,6 +25,14 @@ namespace DotNet.WinForm
                     return;
                 }
                 DataTable dataTable = DBServiceHelper.businessDbHelper.Fill(this.UserInfo, sql);
+                // 销售报表的语句的门店列与年份列, 本窗体的表格名为 销售站点 与 年份
+                foreach (string[] name in new[] { new[] { "销售门店", "销售站点" }, new[] { "年度", "年份" } })
+                {
+                    if (dataTable.Columns.Contains(name[0]))
+                    {
+                        dataTable.Columns[name[0]].ColumnName = name[1];
+                    }
+                }
                 foreach (Control control in this.Grd.SelectedTab.Controls)
                 {
                     GridControl grid = control as GridControl;
@@ -57,15 +65,11 @@ namespace DotNet.WinForm
 
         /// <summary>
         /// 收款方式视图: 销售报表的语句每种收款方式一行, 本窗体的表格每种收款方式一列 (FormOnLoad 按 t_PayWay 加的列, 表格没有的补上),
-        /// 列中为该收款方式的合计金额; 门店列在本窗体名为 销售站点
+        /// 列中为该收款方式的合计金额
         /// </summary>
         private static DataTable PayWayColumns(DataTable table, GridView view)
         {
             string[] sums = { "销售数", "销售金额", "退货数", "退货金额", "合计数量", "合计金额" };
-            if (table.Columns.Contains("销售门店"))
-            {
-                table.Columns["销售门店"].ColumnName = "销售站点";
-            }
             DataTable result = table.Clone();
             result.Columns.Remove("收款方式");
             string[] keys = result.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(n => !sums.Contains(n)).ToArray();

@@ -669,5 +669,20 @@ namespace DotNet.WinForm.Tests
                 form.Close();
             }
         }
+
+        /// <summary>
+        /// 销售报表's 按年统计对比 fills the 年度 column its grid binds.
+        /// </summary>
+        [Fact]
+        public void SalesReportYearComparisonFillsTheYearColumnOfItsGrid()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                MakeSales();
+                FrmRptSaleCard form = Open<FrmRptSaleCard>();
+                Assert.Equal(new[] { "2026:4,180" }, Lines(Search(form, "按年统计对比"), "年度", "售退货数量合计", "售退货金额合计"));
+                form.Close();
+            }
+        }
     }
 }

@@ -52,7 +52,7 @@ namespace DotNet.Business.OneCard
                 case "按季度统计对比":
                     return GetCompareSQL(parms, "季度", "convert(varchar(4),{0},120)+'年第'+convert(varchar(1),datepart(quarter,{0}))+'季度'");
                 case "按年统计对比":
-                    return GetCompareSQL(parms, "年份", "convert(varchar(4),{0},120)");
+                    return GetCompareSQL(parms, "年度", "convert(varchar(4),{0},120)");
             }
             string[] names = reportName.StartsWith("按") ? reportName.Substring(1).Split('+') : new string[0];
             List<Dimension> dimensions = new List<Dimension>();
