@@ -96,12 +96,9 @@ namespace DotNet.WinForm.Tests
                 }
                 string folder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Print");
                 int pages = System.IO.Directory.Exists(folder) ? System.IO.Directory.GetFiles(folder, "*.png").Length : 0;
-                using (Answerer answerer = new Answerer())
+                using (Answerer answerer = new Answerer(f => OpeningTests.Type(f, Scalar(db, "select min(Cardno) from card where Kind_no = 12"))))
                 {
-                    FrmTicketBuPiao form = new FrmTicketBuPiao();
-                    form.cardEntity = DBServiceHelper.cardService.GetEntityBy("Cardno", Scalar(db, "select min(Cardno) from card where Kind_no = 12"));
-                    form.Show();
-                    Application.DoEvents();
+                    FrmTicketBuPiao form = OpeningTests.Open<FrmTicketBuPiao>();
                     Call(form, "BtnCashRec_Click", form, EventArgs.Empty);
                     form.Close();
                     Assert.True(pages + 1 == System.IO.Directory.GetFiles(folder, "*.png").Length, answerer.ToString());
