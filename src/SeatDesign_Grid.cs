@@ -655,6 +655,7 @@ namespace DotNet.WinForm
                 LoadStyle();
                 this.Seat_Grid.Rows.Clear();
                 this.Seat_Grid.Columns.Clear();
+                this.SeatList.Clear();
                 Application.DoEvents();
                
                 // An empty or null list returns false after the grid has already been cleared,

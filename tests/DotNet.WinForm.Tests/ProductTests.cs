@@ -543,9 +543,9 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
-        /// Session seats (FrmPlanSeatDesign): the area picker shows in its menu strip; two areas
-        /// added, a seat disabled while editing, an area copied, its seats deleted and one area
-        /// deleted; an area with no seats is refused.
+        /// Session seats (FrmPlanSeatDesign): the area picker shows in its menu strip; two areas of
+        /// different sizes added, a seat disabled while editing, an area copied, its seats deleted
+        /// and one area deleted; an area with no seats is refused.
         /// </summary>
         [Fact]
         public void SessionSeatAreasAreAddedEditedCopiedAndDeleted()
@@ -562,7 +562,7 @@ namespace DotNet.WinForm.Tests
                 {
                     Call(form, "btnadd_Click", null, EventArgs.Empty);
                     Field<TextBox>(form, "Edt区域名称").Text = area;
-                    Field<TextBox>(form, "Edt坐席排数").Text = "2";
+                    Field<TextBox>(form, "Edt坐席排数").Text = area == "A区" ? "2" : "3";
                     Field<TextBox>(form, "Edt坐席列数").Text = "3";
                     Call(form, "btn创建坐席_Click", null, EventArgs.Empty);
                     ComboBox standing = Field<ComboBox>(form, "cbplacce");
