@@ -323,6 +323,7 @@ namespace DotNet.WinForm
             this.Grd可消费项目列表.Size = new System.Drawing.Size(1513, 122);
             this.Grd可消费项目列表.TabIndex = 83;
             this.Grd可消费项目列表.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grd可消费项目列表_CellClick);
+            this.Grd可消费项目列表.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grd可消费项目列表_CellContentClick);
             this.Grd可消费项目列表.CellMouseLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grd可消费项目列表_CellMouseLeave);
             this.Grd可消费项目列表.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grd可消费项目列表_CellValueChanged);
             // 

@@ -363,6 +363,15 @@ namespace DotNet.WinForm
                 ListBoxAdd_ShowBox = ex.Message;
             }
         }
+        private void Grd可消费项目列表_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || Grd可消费项目列表.Columns[e.ColumnIndex] != Col选择归还) return;
+            // Toggles the tick between 1 and 0. The edit the click began is cancelled, not
+            // committed: Mono ticks a cell whose value is no Boolean on every click.
+            Grd可消费项目列表.CancelEdit();
+            DataGridViewCell cell = Grd可消费项目列表.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            cell.Value = cell.Value.ToString() == "1" ? 0 : 1;
+        }
         private void Grd可消费项目列表_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             Frm报损 frm = null;

@@ -1111,12 +1111,26 @@ namespace DotNet.WinForm.Tests
                 DataGridViewCell tick = Field<DataGridView>(form, "Grd可消费项目列表").Rows[0].Cells["Col选择归还"];
                 Control figure = Field<Control>(form, "L租赁扣费");
                 Assert.Equal("0.00", figure.Text);
-                tick.Value = "0";
+                Click(tick);
                 Assert.Equal("-10.00", figure.Text);
-                tick.Value = "1";
+                Click(tick);
                 Assert.Equal("0.00", figure.Text);
                 form.Close();
             }
+        }
+
+        /// <summary>
+        /// Clicks a check box cell as the mouse does under Mono: the click begins the edit and toggles
+        /// the cell, the grid reports the content click, the edit ends.
+        /// </summary>
+        private static void Click(DataGridViewCell cell)
+        {
+            DataGridViewCellEventArgs args = new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex);
+            cell.DataGridView.CurrentCell = cell;
+            cell.DataGridView.BeginEdit(false);
+            typeof(DataGridViewCheckBoxCell).GetMethod("OnContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell, new object[] { args });
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell.DataGridView, new object[] { args });
+            cell.DataGridView.EndEdit();
         }
 
         /// <summary>
