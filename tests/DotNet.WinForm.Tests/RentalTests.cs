@@ -78,7 +78,7 @@ namespace DotNet.WinForm.Tests
 
         /// <summary>
         /// A wristband sold in 分时售票 for two with 一票多人 ticked (as a click ticks it, the edit then
-        /// ends) rents two of an item that counts by persons, and no third.
+        /// ends) holds the deposit paid for both and rents two of an item that counts by persons, and no third.
         /// </summary>
         [Fact]
         public void WristbandSoldForTwoRentsTwoOfAnItem()
@@ -89,7 +89,7 @@ namespace DotNet.WinForm.Tests
                 SetupCounter(0);
                 Exec("update ticket_kind set ZjInputType = 1 where Id = 10; update TimeCountPay set DCMoney = 0");
                 Exec("insert into MerchantInfo (Id, Name, CanSaleAllTicket) values (" + BaseSystemInfo.UserInfo.MerchantID + ", '本店', 1)");
-                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, Isprint, ZjNum, NoPrint, BindICCard, BindHandMsg, DeletionStateCode) values (101, '双人腕带', 50, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0)");
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, Isprint, ZjNum, NoPrint, BindICCard, BindHandMsg, DeletionStateCode) values (101, '双人腕带', 50, 20, 0, 0, 1, 0, 0, 0, 0, 1, 0)");
                 FrmSaleTicket_TimeLim_Print form = new FrmSaleTicket_TimeLim_Print();
                 form.Show();
                 Application.DoEvents();
@@ -110,7 +110,7 @@ namespace DotNet.WinForm.Tests
                     Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
                 }
                 form.Close();
-                string band = Scalar(db, "select Cardno from card where Kind_no = 101 and Saletimes = 2");
+                string band = Scalar(db, "select Cardno from card where Kind_no = 101 and Saletimes = 2 and Yajin = 40");
                 Assert.NotNull(band);
                 Rent(band, 2).Close();
                 Rent(band, 1).Close();
