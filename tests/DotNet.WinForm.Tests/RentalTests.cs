@@ -78,7 +78,7 @@ namespace DotNet.WinForm.Tests
 
         /// <summary>
         /// A wristband sold in 分时售票 for two with 一票多人 ticked (as a click ticks it, the edit then
-        /// ends) rents two of an item that counts by persons, and no third.
+        /// ends) holds the deposit paid for both and rents two of an item that counts by persons, and no third.
         /// </summary>
         [Fact]
         public void WristbandSoldForTwoRentsTwoOfAnItem()
@@ -89,7 +89,7 @@ namespace DotNet.WinForm.Tests
                 SetupCounter(0);
                 Exec("update ticket_kind set ZjInputType = 1 where Id = 10; update TimeCountPay set DCMoney = 0");
                 Exec("insert into MerchantInfo (Id, Name, CanSaleAllTicket) values (" + BaseSystemInfo.UserInfo.MerchantID + ", '本店', 1)");
-                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, Isprint, ZjNum, NoPrint, BindICCard, BindHandMsg, DeletionStateCode) values (101, '双人腕带', 50, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0)");
+                Exec("insert into ticket_kind (Id, Name, TicketPrice, Yajin, VIPMode, TicketGroup, SankeValibleCard, Isprint, ZjNum, NoPrint, BindICCard, BindHandMsg, DeletionStateCode) values (101, '双人腕带', 50, 20, 0, 0, 1, 0, 0, 0, 0, 1, 0)");
                 FrmSaleTicket_TimeLim_Print form = new FrmSaleTicket_TimeLim_Print();
                 form.Show();
                 Application.DoEvents();
@@ -110,7 +110,7 @@ namespace DotNet.WinForm.Tests
                     Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
                 }
                 form.Close();
-                string band = Scalar(db, "select Cardno from card where Kind_no = 101 and Saletimes = 2");
+                string band = Scalar(db, "select Cardno from card where Kind_no = 101 and Saletimes = 2 and Yajin = 40");
                 Assert.NotNull(band);
                 Rent(band, 2).Close();
                 Rent(band, 1).Close();
@@ -1111,12 +1111,26 @@ namespace DotNet.WinForm.Tests
                 DataGridViewCell tick = Field<DataGridView>(form, "Grd可消费项目列表").Rows[0].Cells["Col选择归还"];
                 Control figure = Field<Control>(form, "L租赁扣费");
                 Assert.Equal("0.00", figure.Text);
-                tick.Value = "0";
+                Click(tick);
                 Assert.Equal("-10.00", figure.Text);
-                tick.Value = "1";
+                Click(tick);
                 Assert.Equal("0.00", figure.Text);
                 form.Close();
             }
+        }
+
+        /// <summary>
+        /// Clicks a check box cell as the mouse does under Mono: the click begins the edit and toggles
+        /// the cell, the grid reports the content click, the edit ends.
+        /// </summary>
+        private static void Click(DataGridViewCell cell)
+        {
+            DataGridViewCellEventArgs args = new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex);
+            cell.DataGridView.CurrentCell = cell;
+            cell.DataGridView.BeginEdit(false);
+            typeof(DataGridViewCheckBoxCell).GetMethod("OnContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell, new object[] { args });
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell.DataGridView, new object[] { args });
+            cell.DataGridView.EndEdit();
         }
 
         /// <summary>
