@@ -77,6 +77,31 @@ namespace DotNet.WinForm
             base.OnCellMouseLeave(e);
         }
 
+        /// <summary>
+        /// 正在释放 (见 OnSelectionChanged)
+        /// </summary>
+        private bool releasing;
+
+        /// <summary>
+        /// Mono 的表格释放时先清除选中并报告选中改变 (窗体关闭时, 同窗体先释放的表格已清空了列); 同 Windows, 释放中不报告
+        /// </summary>
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            if (!this.releasing)
+            {
+                base.OnSelectionChanged(e);
+            }
+        }
+
+        /// <summary>
+        /// 释放表格
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            this.releasing = true;
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();

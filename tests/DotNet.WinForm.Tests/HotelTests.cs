@@ -313,13 +313,15 @@ namespace DotNet.WinForm.Tests
                     }
                 }
 
-                // two rooms booked for two nights from today and paid in full, in the screen the menu opens
+                // two rooms booked for two nights from today, the first night paid, in the screen the menu opens
                 FrmMain main = new FrmMain();
                 main.OpenForm("Frm预订房间");
                 Frm预订房间 book = main.OwnedForms.OfType<Frm预订房间>().Single();
                 Field<Control>(book, "Edt联系人姓名").Text = "张三";
                 Field<Control>(book, "Edt联系人手机").Text = "13800000000";
                 Hold(book, "101", "2", days[0], days[2]);
+                Field<ComboBox>(book, "comboBoxExtend1").Text = "1";
+                Call(book, "buttonExtend2_Click", null, EventArgs.Empty);
                 using (new OwnerAnswerer(book, PayCash))
                 {
                     Call(book, "toolStripMenuItem1_Click", null, EventArgs.Empty);
@@ -330,8 +332,8 @@ namespace DotNet.WinForm.Tests
                 Assert.True(book.IsDisposed);
                 Assert.Equal("4", Scalar(db, "select count(*) from tRoomUseInDetail where BillType = 0 and Orderno = (select Id from tpaidfor_main)"));
 
-                Frm预订入住 form = new Frm预订入住();
-                form.Show();
+                main.OpenForm("Frm预订入住");
+                Frm预订入住 form = main.OwnedForms.OfType<Frm预订入住>().Single();
                 ComboBox phone = Field<ComboBox>(form, "comboBox1");
                 DataGridView plans = Field<DataGridView>(form, "dataGridViewExtend5");
                 // a phone without a booking finds nothing
@@ -391,15 +393,18 @@ namespace DotNet.WinForm.Tests
                     }
                     Assert.Equal(card, plans.Rows[row].Cells["Col房卡"].Value.ToString());
                 }
-                using (OwnerAnswerer answerer = new OwnerAnswerer(form, PayCash))
+                using (OwnerAnswerer answerer = new OwnerAnswerer(main, PayCash))
                 {
                     Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty);
+                    // the checked-in screen closes without an error box (its rent grid still showed the unpaid night)
+                    Application.RaiseIdle(EventArgs.Empty);
+                    Assert.True(form.IsDisposed);
                     Assert.Contains(answerer.Seen, s => s.StartsWith("FrmChargeMoneybySevice"));
+                    Assert.DoesNotContain(answerer.Seen, s => s.Contains("异常"));
                 }
                 Assert.Equal("0", Scalar(db, "select State from tRoomUseInMain"));
                 Assert.Equal(new[] { "R101:张三:K101", "R102:李四:K102" }, db.Query("select p.RoomText || ':' || p.Kindno || ':' || c.Cardno from tRoomUsePlan p join tRoomLoginCard c on c.RoomID = p.RoomID where p.State = 0 order by p.RoomText").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
                 Assert.Equal(4, db.Query("select * from tRoomUseInDate where State = 1 and BillOrderno is not null and BillOrderno <> ''").Rows.Count);
-                form.Hide();
             }
         }
 
