@@ -460,7 +460,8 @@ CREATE TABLE IF NOT EXISTS Merchant_Ticket
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
     ActivitySessionName varchar(200),
     Parentid int,
-    kind_no int
+    kind_no int,
+    DeletionStateCode int
 );
 
 CREATE TABLE IF NOT EXISTS MerchantInfo

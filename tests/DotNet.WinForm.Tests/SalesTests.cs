@@ -78,6 +78,35 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
+        /// Paper stock sold by number range (连续刷票) in a store that sells only the kinds listed
+        /// for it in Merchant_Ticket: both numbers are sold and paid.
+        /// </summary>
+        [Fact]
+        public void PaperRangeIsSoldInAStoreThatListsItsKind()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                Setup();
+                Exec("update ticket_kind set ZjNum = 0 where Id = 11");
+                Exec("insert into MerchantInfo (Id, Name, CanSaleAllTicket) values (" + BaseSystemInfo.UserInfo.MerchantID + ", '本店', 0)");
+                Exec("insert into Merchant_Ticket (Parentid, kind_no) values (" + BaseSystemInfo.UserInfo.MerchantID + ", 11)");
+                Exec("insert into CardStock (Cardno, Kind_no, LevelUserID, MediumType, Status) values ('YZP19D000001', 11, 1, 1, 0), ('YZP1DD000002', 11, 1, 1, 0)");
+                using (Answerer answerer = new Answerer(PayCash))
+                {
+                    FrmSaleTicket_YuZhi form = OpeningTests.Open<FrmSaleTicket_YuZhi>();
+                    Field<CheckBox>(form, "checkBox1").Checked = true;
+                    Field<TextBox>(form, "textBoxExtend3").Text = "YZP19D000001";
+                    Field<TextBox>(form, "textBoxExtend4").Text = "YZP1DD000002";
+                    Call(form, "textBoxExtend4_KeyPress", null, new KeyPressEventArgs('\r'));
+                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                    form.Close();
+                    Assert.True(2 == Count(db, "select count(*) from card where Kind_no = 11 and Orderno = (select Id from tpaidfor_main where Totalmoney = 100)"), answerer.ToString());
+                }
+                Assert.Equal(2, Count(db, "select count(*) from CardStock where Status = 1"));
+            }
+        }
+
+        /// <summary>
         /// A sold ticket reissued at no fee prints its new number with the sold ticket's price,
         /// amount and persons (a PNG page where no printer is installed).
         /// </summary>
