@@ -107,8 +107,8 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
-        /// A real-name kind at the walk-in screen: the two visitors entered in its 证件 dialog are
-        /// recorded one on each ticket sold.
+        /// A real-name kind sold as a range of paper numbers: the two visitors entered in the 证件
+        /// dialog that the cash button opens are recorded one on each ticket sold.
         /// </summary>
         [Fact]
         public void RealNameSaleRecordsEachVisitorOnItsTicket()
@@ -119,6 +119,7 @@ namespace DotNet.WinForm.Tests
                 Exec("insert into TicketSaleDiscount (Id, name, RateCondition, DeletionStateCode) values (1, '成人', 1, 0)");
                 Exec("insert into ticket_kind (Id, Name, TicketPrice, SankeValibleCard, Isprint, ZjNum, ZjMaxNum, ValidDateType, TicketDays, DeletionStateCode, SortCode, Charstart) values (13, '实名票', 50, 1, 1, 1, 1, 0, 1, 0, 1, 'C')");
                 Exec("insert into CardTypeDiscount (Kindno, TicketSaleDiscountID, DeletionStateCode) values (13, 1, 0)");
+                Exec("insert into CardStock (Cardno, Kind_no, MediumType, LevelUserID, Status) values ('YZP19D000001', 13, 1, 1, 0), ('YZP1DD000002', 13, 1, 1, 0)");
                 using (new Answerer(f =>
                 {
                     if (!(f is FrmCardTypeSaleSelect))
@@ -139,23 +140,17 @@ namespace DotNet.WinForm.Tests
                     return true;
                 }))
                 {
-                    FrmSaleTicket_YuZhi form = new FrmSaleTicket_YuZhi();
-                    form.Show();
-                    DataGridView picker = Field<DataGridView>(form, "GridTicket");
-                    picker.BindingContext = form.BindingContext;
-                    picker.DataSource = DBServiceHelper.businessDbHelper.Fill("select a.id, a.Name, a.ticketPrice, 1 as 实名购票, '无' timelim, '不限' stock, '' ActivitySessionID from ticket_kind a where a.Id = 13");
-                    Application.DoEvents();
-                    Call(form, "gvCardSelect_CellContentClick", picker, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(form, "Col增加").Index, 0));
-                    Call(form, "gvCardSelect_CellContentClick", picker, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(form, "Col增加").Index, 0));
-                    DataGridView summary = Field<DataGridView>(form, "Grid售票汇总");
-                    summary.CurrentCell = summary.Rows[0].Cells[0];
-                    Call(form, "GridSelect_CellContentClick", summary, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(form, "Col添加证件").Index, 0));
+                    FrmSaleTicket_YuZhi form = OpeningTests.Open<FrmSaleTicket_YuZhi>();
+                    Field<CheckBox>(form, "checkBox1").Checked = true;
+                    Field<TextBox>(form, "textBoxExtend3").Text = "YZP19D000001";
+                    Field<TextBox>(form, "textBoxExtend4").Text = "YZP1DD000002";
+                    Call(form, "textBoxExtend4_KeyPress", null, new KeyPressEventArgs('\r'));
                     Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
                     form.Close();
                 }
                 DataTable people = db.Query("select Cardno, IDNumber from t_CardNoAndPeople order by IDNumber");
                 Assert.Equal(new[] { "110101199001011237", "330106198505050027" }, people.Rows.Cast<DataRow>().Select(r => r["IDNumber"].ToString()));
-                Assert.NotEqual(people.Rows[0]["Cardno"], people.Rows[1]["Cardno"]);
+                Assert.Equal(new[] { "YZP19D000001", "YZP1DD000002" }, people.Rows.Cast<DataRow>().Select(r => r["Cardno"].ToString()).OrderBy(c => c));
             }
         }
 
