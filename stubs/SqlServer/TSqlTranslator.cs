@@ -414,6 +414,21 @@ namespace SqlServer
                     i = close;
                     continue;
                 }
+                if (name == "substring")
+                {
+                    // SQL Server 比较 substring 的文本与数字时按数字比 (SUBSTRING(IDNumber,0,3) = 33); SQLite 只对有文本亲和性的表达式转换另一边
+                    result.Add(new Token(TokenKind.Word, "cast"));
+                    result.Add(new Token(TokenKind.Symbol, "("));
+                    result.Add(token);
+                    result.Add(tokens[i + 1]);
+                    result.AddRange(RewriteFunctions(tokens, i + 2, close));
+                    result.Add(tokens[close]);
+                    result.Add(new Token(TokenKind.Word, "as"));
+                    result.Add(new Token(TokenKind.Word, "text"));
+                    result.Add(new Token(TokenKind.Symbol, ")"));
+                    i = close;
+                    continue;
+                }
                 if (name == "left" || name == "right")
                 {
                     result.Add(new Token(TokenKind.Word, "tsql_" + name));

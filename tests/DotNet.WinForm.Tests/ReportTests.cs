@@ -269,6 +269,8 @@ namespace DotNet.WinForm.Tests
                 FrmRpt_AreaData form = Open<FrmRpt_AreaData>();
                 Assert.Equal(new[] { "上海市:1,50,33,33", "北京市:2,100,67,67" }, Lines(Search(form, "按省份统计", "buttonExtend8_Click"), "省份", "门票张数", "购票金额", "门票张数占比", "购票金额占比").OrderBy(l => l, StringComparer.Ordinal).ToArray());
                 Assert.Equal(new[] { "女:1", "男:2" }, Lines(Search(form, "按性别统计", "buttonExtend8_Click"), "性别", "门票张数").OrderBy(l => l, StringComparer.Ordinal).ToArray());
+                Field<ComboBox>(form, "Edt加购项目").SelectedValue = "11";
+                Assert.Equal(new[] { "北京市:2" }, Lines(Search(form, "按省份统计", "buttonExtend8_Click"), "省份", "门票张数"));
                 form.Close();
             }
         }
