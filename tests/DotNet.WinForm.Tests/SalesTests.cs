@@ -90,20 +90,29 @@ namespace DotNet.WinForm.Tests
                 Exec("update ticket_kind set ZjNum = 0 where Id = 11");
                 Exec("insert into MerchantInfo (Id, Name, CanSaleAllTicket) values (" + BaseSystemInfo.UserInfo.MerchantID + ", '本店', 0)");
                 Exec("insert into Merchant_Ticket (Parentid, kind_no) values (" + BaseSystemInfo.UserInfo.MerchantID + ", 11)");
-                Exec("insert into CardStock (Cardno, Kind_no, LevelUserID, MediumType, Status) values ('YZP19D000001', 11, 1, 1, 0), ('YZP1DD000002', 11, 1, 1, 0)");
                 using (Answerer answerer = new Answerer(PayCash))
                 {
-                    FrmSaleTicket_YuZhi form = OpeningTests.Open<FrmSaleTicket_YuZhi>();
-                    Field<CheckBox>(form, "checkBox1").Checked = true;
-                    Field<TextBox>(form, "textBoxExtend3").Text = "YZP19D000001";
-                    Field<TextBox>(form, "textBoxExtend4").Text = "YZP1DD000002";
-                    Call(form, "textBoxExtend4_KeyPress", null, new KeyPressEventArgs('\r'));
-                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
-                    form.Close();
+                    SellPaperRange(11);
                     Assert.True(2 == Count(db, "select count(*) from card where Kind_no = 11 and Orderno = (select Id from tpaidfor_main where Totalmoney = 100)"), answerer.ToString());
                 }
                 Assert.Equal(2, Count(db, "select count(*) from CardStock where Status = 1"));
             }
+        }
+
+        /// <summary>
+        /// Paper stock YZP19D000001–YZP1DD000002 of the kind, sold as a range (连续刷票) in 预制散客售票
+        /// opened from the menu and paid in cash.
+        /// </summary>
+        private static void SellPaperRange(int kind)
+        {
+            Exec("insert into CardStock (Cardno, Kind_no, LevelUserID, MediumType, Status) values ('YZP19D000001', " + kind + ", 1, 1, 0), ('YZP1DD000002', " + kind + ", 1, 1, 0)");
+            FrmSaleTicket_YuZhi form = OpeningTests.Open<FrmSaleTicket_YuZhi>();
+            Field<CheckBox>(form, "checkBox1").Checked = true;
+            Field<TextBox>(form, "textBoxExtend3").Text = "YZP19D000001";
+            Field<TextBox>(form, "textBoxExtend4").Text = "YZP1DD000002";
+            Call(form, "textBoxExtend4_KeyPress", null, new KeyPressEventArgs('\r'));
+            Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+            form.Close();
         }
 
         /// <summary>
@@ -148,7 +157,6 @@ namespace DotNet.WinForm.Tests
                 Exec("insert into TicketSaleDiscount (Id, name, RateCondition, DeletionStateCode) values (1, '成人', 1, 0)");
                 Exec("insert into ticket_kind (Id, Name, TicketPrice, SankeValibleCard, Isprint, ZjNum, ZjMaxNum, ValidDateType, TicketDays, DeletionStateCode, SortCode, Charstart) values (13, '实名票', 50, 1, 1, 1, 1, 0, 1, 0, 1, 'C')");
                 Exec("insert into CardTypeDiscount (Kindno, TicketSaleDiscountID, DeletionStateCode) values (13, 1, 0)");
-                Exec("insert into CardStock (Cardno, Kind_no, MediumType, LevelUserID, Status) values ('YZP19D000001', 13, 1, 1, 0), ('YZP1DD000002', 13, 1, 1, 0)");
                 using (new Answerer(f =>
                 {
                     if (!(f is FrmCardTypeSaleSelect))
@@ -169,13 +177,7 @@ namespace DotNet.WinForm.Tests
                     return true;
                 }))
                 {
-                    FrmSaleTicket_YuZhi form = OpeningTests.Open<FrmSaleTicket_YuZhi>();
-                    Field<CheckBox>(form, "checkBox1").Checked = true;
-                    Field<TextBox>(form, "textBoxExtend3").Text = "YZP19D000001";
-                    Field<TextBox>(form, "textBoxExtend4").Text = "YZP1DD000002";
-                    Call(form, "textBoxExtend4_KeyPress", null, new KeyPressEventArgs('\r'));
-                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
-                    form.Close();
+                    SellPaperRange(13);
                 }
                 DataTable people = db.Query("select Cardno, IDNumber from t_CardNoAndPeople order by IDNumber");
                 Assert.Equal(new[] { "110101199001011237", "330106198505050027" }, people.Rows.Cast<DataRow>().Select(r => r["IDNumber"].ToString()));
