@@ -816,8 +816,8 @@ namespace DotNet.WinForm
                     StrWhere += "  select 销售单位,产品,票价,sum(销售数) as 销售数,sum(销售金额) as 销售金额,sum(退货数) as 退货数,sum(退货金额) as 退货金额,\r\n                                         sum(合计数量) as 合计数量,sum(合计金额) as 合计金额    " + StrPre + "   from       #Tmp_SaleCardRpt      group by 销售单位,产品,票价 order by  销售单位,产品 ,票价       drop table #Tmp_SaleCardRpt ";
                     return StrWhere;
                 }
-                else//收款方式各视图与月/季度/年统计对比: 销售报表的查询
-                    return ReportHelper.GetReportSQL(Grd.SelectedTab.Text, this.ReportParms(strdate1, strdate2, strUserName));
+                else//收款方式各视图与月/季度/年统计对比: 销售报表的查询 (条件留给收款方式视图旁的表格)
+                    return ReportHelper.GetReportSQL(Grd.SelectedTab.Text, this.reportParms = this.ReportParms(strdate1, strdate2, strUserName));
             }
             catch (System.Exception E)
             {
@@ -827,12 +827,14 @@ namespace DotNet.WinForm
 
         }
 
+        private Dictionary<string, string> reportParms;
+
         /// <summary>
         /// 销售报表 (ReportHelper) 的查询条件: 销售时间 (或取票时间), 产品, 销售单位, 销售渠道, 门店, 销售人员, 产品名称
         /// </summary>
         private Dictionary<string, string> ReportParms(string strdate1, string strdate2, string strUserName)
         {
-            Dictionary<string, string> parms = new Dictionary<string, string> { { "datetype", Chk取票时间.Checked ? "usetime" : "saletime" }, { "makedate1", strdate1 }, { "makedate2", strdate2 }, { "usedate1", strdate1 }, { "usedate2", strdate2 }, { "CreateOn1", strdate1 }, { "CreateOn2", strdate2 } };
+            Dictionary<string, string> parms = new Dictionary<string, string> { { "datetype", Chk取票时间.Checked ? "usetime" : "saletime" }, { "makedate1", strdate1 }, { "makedate2", strdate2 }, { "usedate1", strdate1 }, { "usedate2", strdate2 }, { "CreateOn1", strdate1 }, { "CreateOn2", strdate2 }, { "Add_date1", strdate1 }, { "Add_date2", strdate2 } };
             if (Edt门票产品.Text != "") parms.Add("kind_no", Edt门票产品.SelectedValue.ToString());
             if (Edt销售单位.Text != "") parms.Add("Socialno", Edt销售单位.SelectedValue.ToString());
             if (Edt销售途径.Text != "") parms.Add("paidtype", Edt销售途径.SelectedValue.ToString());

@@ -443,7 +443,7 @@ namespace DotNet.WinForm
             // gridColumn272
             // 
             this.gridColumn272.Caption = "销售门店";
-            this.gridColumn272.FieldName = "门店";
+            this.gridColumn272.FieldName = "销售门店";
             this.gridColumn272.Name = "gridColumn272";
             this.gridColumn272.Visible = true;
             this.gridColumn272.VisibleIndex = 0;

@@ -33,10 +33,17 @@ namespace DotNet.WinForm
                         dataTable.Columns[name[0]].ColumnName = name[1];
                     }
                 }
+                bool first = true;
                 foreach (Control control in this.Grd.SelectedTab.Controls)
                 {
                     GridControl grid = control as GridControl;
-                    if (grid != null)
+                    if (grid != null && !first)
+                    {
+                        // 收款方式视图旁的表格: 同一条件下按它的分组列 (金额以外的列, 如 销售单位+收款方式) 合计各收款方式, 如销售报表的 按收款方式
+                        string[] keys = ((GridView)grid.MainView).Columns.Cast<GridColumn>().Where(c => !c.FieldName.EndsWith("金额")).OrderBy(c => c.VisibleIndex).Select(c => c.FieldName).ToArray();
+                        grid.DataSource = DBServiceHelper.businessDbHelper.Fill(this.UserInfo, ReportHelper.GetReportSQL("按" + string.Join("+", keys), this.reportParms));
+                    }
+                    else if (grid != null)
                     {
                         GridView view = (GridView)grid.MainView;
                         if (dataTable.Columns.Contains("收款方式") && view.Columns["收款方式"] == null)
@@ -53,7 +60,7 @@ namespace DotNet.WinForm
                             }
                             view.OptionsView.ShowFooter = false;
                         }
-                        break;
+                        first = false;
                     }
                 }
             }

@@ -657,6 +657,29 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
+        /// 销售报表(旧版)'s eight views with a grid beside fill it with the pay-way totals of the same search, in the columns it binds.
+        /// </summary>
+        [Fact]
+        public void OlderSalesReportFillsThePayWayGridBesideItsPaymentViews()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                MakeSales();
+                FrmRptSaleCardold form = Open<FrmRptSaleCardold>();
+                Field<CheckBox>(form, "Chk取票时间").Checked = false;
+                foreach (string view in new[] { "按产品+收款方式", "按销售门店+收款方式", "按销售员+产品+收款方式", "按销售单位+产品+收款方式", "按销售单位+销售员+产品+收款方式", "按销售渠道+产品+收款方式", "按销售渠道+销售单位+产品+收款方式", "按销售渠道+销售单位+产品+收款方式+日期" })
+                {
+                    Search(form, view);
+                    DevExpress.XtraGrid.GridControl grid = Descendants(Field<TabControl>(form, "Grd").SelectedTab).OfType<DevExpress.XtraGrid.GridControl>().Last();
+                    DataTable table = (DataTable)grid.DataSource;
+                    Assert.All(((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>(), c => Assert.Contains(c.FieldName, table.Columns.Cast<DataColumn>().Select(t => t.ColumnName)));
+                    Assert.Equal(new[] { "微信:80,0,80", "现金:100,0,100" }, Lines(table, "收款方式", "销售金额", "退货金额", "合计金额").OrderBy(l => l, StringComparer.Ordinal).ToArray());
+                }
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// 销售报表(旧版)'s 按销售门店+产品 holds its subtotal and grand total rows, so its footer sums nothing more.
         /// </summary>
         [Fact]
