@@ -130,10 +130,10 @@ namespace DotNet.WinForm
 
                         OneRoomUseInDetailEntity.ICount = 
                          DotNet.Utilities.ConvertUtil.ToInt(rowItem.Cells[this.Col消费数量.Name].Value.ToString());
-                        // The amount is taken from the grid cell as stored; it is not recomputed
-                        // from price times quantity here.
-                        OneRoomUseInDetailEntity.AllMoney = Convert.ToDecimal(rowItem.Cells[this.Col消费金额.Name].Value.ToString());
+                        // The amount is price times quantity: the amount cell keeps the price of one
+                        // when the quantity is typed or raised by picking the good again.
                         OneRoomUseInDetailEntity.Price = Convert.ToDecimal(rowItem.Cells[this.Col价格.Name].Value.ToString());
+                        OneRoomUseInDetailEntity.AllMoney = OneRoomUseInDetailEntity.Price * OneRoomUseInDetailEntity.ICount;
                         OneRoomUseInDetailEntity.PriceType = "普通价格";
                         OneRoomUseInDetailEntity.DefaultPrice = OneRoomUseInDetailEntity.Price;
                         OneRoomUseInDetailEntity.LowPrice = OneRoomUseInDetailEntity.Price;

@@ -282,13 +282,14 @@ namespace DotNet.WinForm.Tests
                 }
                 DataGridView grid = Field<DataGridView>(form, "dataGridViewExtend1");
                 Assert.Equal(2, grid.Rows.Count);
-                grid.Rows[0].Cells["Col消费金额"].Value = "6";
+                // a quantity typed in 消费数量; the amount cell keeps the price of one
+                grid.Rows[1].Cells["Col消费数量"].Value = "2";
                 using (new Answerer())
                 {
                     Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty);
                 }
                 Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Equal(new[] { "50:2:3:6", "51:1:20:20" }, Query("select Kindno, ICount, Price, AllMoney from tRoomUseInDetail where BillType=2 and TRoomUseInMain='1' and RoomID='R101' order by Kindno").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0") + ":" + Convert.ToDecimal(r[3]).ToString("0")));
+                Assert.Equal(new[] { "50:2:3:6", "51:2:20:40" }, Query("select Kindno, ICount, Price, AllMoney from tRoomUseInDetail where BillType=2 and TRoomUseInMain='1' and RoomID='R101' order by Kindno").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + Convert.ToDecimal(r[2]).ToString("0") + ":" + Convert.ToDecimal(r[3]).ToString("0")));
                 form.Close();
             }
         }
@@ -490,6 +491,36 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(300m, Convert.ToDecimal(Query("select HotelYuer from BaseStaffNew where Id=1").Rows[0][0]));
                 Assert.NotEqual("", Query("select OldBillID from tRoomUseInDetail where Id='D08'").Rows[0][0].ToString());
                 form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheServerPostsANightDueFromTheBalanceThenItIsRefundedAndANightNotDueIsRefused()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                // nights sent by a check-in: 07 due, 08 not yet; the stay's paid-in order 1
+                Stay();
+                Exec("update tRoomUseInDetail set Enabled=0, Orderno='', BillDateTime=case Id when 'D07' then datetime('now','localtime','-1 minutes') else BillDateTime end");
+                Exec("insert into tRoomUseInPayBill (Id, TRoomUseInMain, BillType, AllMoney, Orderno) values ('B1', '1', 0, 400, '1')");
+                using (new LocalServer(db))
+                using (FrmMain main = new FrmMain())
+                {
+                    main.Show();
+                    List<string> seen = new List<string>();
+                    Open<Frm退租金>(main, seen, "R101", "2030-01-08")?.Close();
+                    Assert.Contains(seen, s => s.Contains("[2030-01-08]租金无效"));
+                    Assert.Equal(-100m, Convert.ToDecimal(Query("select HotelYuer from BaseStaffNew where Id=1").Rows[0][0]));
+
+                    Frm退租金 form = Open<Frm退租金>(main, seen, "R101", "2030-01-07");
+                    using (new Answerer())
+                    {
+                        Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty);
+                    }
+                    Assert.Equal(100m, Convert.ToDecimal(Query("select HotelYuer from BaseStaffNew where Id=1").Rows[0][0]));
+                    Assert.Equal(-200m, Convert.ToDecimal(Query("select Totalmoney from tpaidfor_main where BillType=1").Rows[0][0]));
+                    form.Close();
+                }
             }
         }
 

@@ -74,6 +74,8 @@ namespace LocalServer
             TcpListener tcp = new TcpListener(IPAddress.Loopback, tcpPort);
             tcp.Start();
             new Thread(() => TcpLoop(tcp)) { IsBackground = true }.Start();
+            PostNights();
+            new Thread(() => { while (true) { Thread.Sleep(60000); lock (Sync) { PostNights(); } } }) { IsBackground = true }.Start();
             Console.WriteLine("LocalServer: http 127.0.0.1:" + httpPort + ", tcp 127.0.0.1:" + tcpPort + ", data " + dataFile + (dbFile == null ? "" : ", db " + dbFile));
             while (true)
             {

@@ -10,6 +10,9 @@
 //                 check-in needs them free.
 //   doLockRoom    locks free calendar days (tRoomUseInDate ids) for a terminal: State 1 at the front
 //                 desk (OperType 0), 3 for self-service (OperType 1), LockTerminal = Terminal.
+//   nights        at start and then every minute, a night's rent of a room in house (tRoomUseInDetail
+//                 BillType 0, Enabled 0, its plan State 0) whose BillDateTime has passed is posted: taken
+//                 from the contact's balance (HotelYuer), Enabled 1, charged to the stay's paid-in order.
 // Either all of a request is done or nothing (one transaction); a refusal is answered with code 1001.
 using System;
 using System.Collections.Generic;
@@ -158,6 +161,28 @@ namespace LocalServer
                 Execute(connection, "insert into tRoomUseApplyRecord (OperateID, Enabled) values (@op, 0)", "@op", operateId);
                 return null;
             });
+        }
+
+        /// <summary>
+        /// 入账: 在住房间到了生效时间 (BillDateTime) 的租金从联系人余额扣除, 置为有效, 记到入住缴费的单号上
+        /// </summary>
+        private static void PostNights()
+        {
+            const string due = "BillType=0 and ifnull(Enabled,0)=0 and ifnull(DeletionStateCode,0)=0 and BillDateTime<=@now and PayBillID in (select Code from tRoomUsePlan where State=0)";
+            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            try
+            {
+                InTransaction(connection =>
+                {
+                    Execute(connection, "update BaseStaffNew set HotelYuer=ifnull(HotelYuer,0)-(select sum(AllMoney) from tRoomUseInDetail where " + due + " and TRoomUseInMain in (select Code from tRoomUseInMain where UserNM=BaseStaffNew.Id)) where Id in (select UserNM from tRoomUseInMain where Code in (select TRoomUseInMain from tRoomUseInDetail where " + due + "))", "@now", now);
+                    Execute(connection, "update tRoomUseInDetail set Enabled=1, Description='已生效', Orderno=ifnull(nullif(Orderno,''), (select p.Orderno from tRoomUseInPayBill p where p.TRoomUseInMain=tRoomUseInDetail.TRoomUseInMain and p.BillType=0 order by p.BillDateTime desc limit 1)) where " + due, "@now", now);
+                    return null;
+                });
+            }
+            catch (SqliteException ex)
+            {
+                Console.WriteLine("LocalServer: 入账 " + ex.Message);
+            }
         }
 
         /// <summary>
