@@ -407,8 +407,8 @@ namespace DotNet.WinForm
                     Entity.OnlySFZSale = (int)TicketSFZSale.非手持;
                 }
 
-                // The stock type follows the first matching radio button. Daily and total stock
-                // take their own spinner value, and every other case saves a stock of 0.
+                // The stock type follows the checked radio button. Daily and total stock take their
+                // own spinner value; 使用进销存管理 and 无库存 save a stock of 0.
                 if (radioStockday.Checked)
                 {
                     Entity.StockType = (int)Tickstock.每日补票;
@@ -419,7 +419,7 @@ namespace DotNet.WinForm
                     Entity.StockType = (int)Tickstock.库存补票;
                     Entity.Stock = (int)npStockAll.Value;
                 }
-                else if (radioStockall.Checked)
+                else if (radioStockInOut.Checked)
                 {
                     Entity.StockType = (int)Tickstock.检票通过后补票;
                     Entity.Stock = 0;

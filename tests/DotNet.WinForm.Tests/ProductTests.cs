@@ -191,6 +191,41 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
+        /// A good saved in 票类管理 with 使用进销存管理 is offered in 采购入库, and 5 of it are received.
+        /// </summary>
+        [Fact]
+        public void GoodWithStockManagementFromTheKindListIsReceived()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new Answerer())
+            {
+                Exec("insert into MerchantInfo (Id, Name, CanSaleAllPos, DeletionStateCode) values (1, '总仓', 1, 0)");
+                Exec("insert into social_ini (Code, Name, clienttype, Enabled, DeletionStateCode) values ('G1', '饮料批发', 'gys', 1, 0)");
+                using (FrmCardTypeSelect kinds = new FrmCardTypeSelect())
+                {
+                    kinds.Show();
+                    Application.DoEvents();
+                    Field<ComboBox>(kinds, "cbmodetype").SelectedValue = 2;
+                    kinds.SetStatus(1);
+                    SetField(kinds, "TicketGroupID", "3");
+                    Field<TextBox>(kinds, "Edt票类名称").Text = "矿泉水";
+                    Field<RadioButton>(kinds, "radioStockInOut").Checked = true;
+                    kinds.Save(0);
+                }
+                using (Frm采购入库编辑 receipt = new Frm采购入库编辑())
+                {
+                    receipt.Show();
+                    Assert.Equal(1, Field<DataGridView>(receipt, "dataGridViewExtend3").Rows.Count);
+                    Call(receipt, "dataGridViewExtend3_CellClick", null, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(receipt, "Col选择").Index, 0));
+                    Field<DataGridView>(receipt, "dataGridViewExtend2").Rows[0].Cells[Field<DataGridViewColumn>(receipt, "Col大件数量").Index].Value = 5;
+                    Call(receipt, "CountAll");
+                    Call(receipt, "btnSave_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal("5", Scalar(db, "select a.StockCountValid from ticket_kind_Shop_Stock a join ticket_kind b on a.Kindno = b.Id where b.Name = '矿泉水'"));
+            }
+        }
+
+        /// <summary>
         /// Opens the product editor as its list opens it: the catalogue groups handed in, an id to
         /// edit or copy.
         /// </summary>
