@@ -172,7 +172,6 @@ INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, Deletion
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (1, 'FrmTicketAddDays', '门票改期', 'FrmTicketAddDays', 1, 0, 12);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (1, 'FrmTicketInStock', '领票管理', 'FrmTicketInStock', 1, 0, 13);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (1, 'FrmBindOtherMsg', '门票绑定管理', 'FrmBindOtherMsg', 1, 0, 14);
-INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (1, 'Frm重打', '重打', 'Frm重打', 1, 0, 15);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (1, 'Frm交班小票打印', '交班小票打印', 'Frm交班小票打印', 1, 0, 16);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (2, 'FrmCardTypeSelect', '票类管理', 'FrmCardTypeSelect', 1, 0, 17);
 INSERT INTO BaseModule (ParentId, Code, FullName, NavigateUrl, Enabled, DeletionStateCode, SortCode) VALUES (2, 'Frm票类编辑', '票类编辑', 'Frm票类编辑', 1, 0, 18);

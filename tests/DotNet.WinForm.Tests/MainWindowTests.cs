@@ -29,7 +29,7 @@ namespace DotNet.WinForm.Tests
                 mainForm.Show();
                 List<ToolStripMenuItem> items = ModuleItems(mainForm);
                 Assert.NotEmpty(items);
-                Assert.DoesNotContain(items, item => item.Text == "退出");
+                Assert.DoesNotContain(items, item => item.Text == "退出" || item.Text == "重打");
                 var failures = new List<string>();
                 // A screen opened without a caller's input may answer with a message box: close what is modal.
                 Timer closer = new Timer { Interval = 300 };
