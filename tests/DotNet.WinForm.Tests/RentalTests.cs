@@ -581,6 +581,8 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(70m, Convert.ToDecimal(Query("select Lastmoney from card where Id=1").Rows[0][0]));
                 Assert.Equal(1, Query("select * from CardBind a join ticketmoneyList d on d.OperateID = a.Orderno where a.MainCardNo='W001' and a.OperType=2 and d.Rectype=0 and d.Rec_money=50 and d.LastMoney=70").Rows.Count);
                 Assert.Equal(50m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketpayway").Rows[0][0]));
+                // the top-up ticket and its payment carry the order's unit (walk-in 散客) and the user's store
+                Assert.Equal("SK 散客 " + Merchant, Query("select a.Socialno || ' ' || a.SocialNM || ' ' || a.MerchantInfoID from card a join ticketpayway p on p.Orderno = a.Orderno and p.SocialNM = a.SocialNM where a.Cardno like 'CZ%'").Rows[0][0]);
             }
         }
 

@@ -241,6 +241,8 @@ namespace DotNet.Business.OneCard
             paid.People = buy.Buyer;
             paid.Phone = buy.BuyerPhone;
             paid.Socialno = buy.SocialNO;
+            // 单位名称取自单位表 (散客 SK 没有登记时为 散客), 如售票服务的售票
+            paid.SocialNM = Convert.ToString(DBServiceHelper.businessDbHelper.ExecuteScalar("select isnull((select Name from social_ini where Code = @Code and isnull(DeletionStateCode, 0) = 0), case when @Code = @SK then @SKName end)", new Dictionary<string, object> { { "@Code", buy.SocialNO }, { "@SK", BaseSystemInfo.SK }, { "@SKName", BaseSystemInfo.SKName } }));
             paid.Paidtype = buy.paidtype;
             paid.BillType = 0;
             paid.JobType = buy.JobType;
@@ -256,6 +258,8 @@ namespace DotNet.Business.OneCard
                 foreach (ticketpaywayEntity payway in payways)
                 {
                     payway.SetValue("Orderno", orderNo);
+                    payway.Socialno = paid.Socialno;
+                    payway.SocialNM = paid.SocialNM;
                     OneCardHelper.StampPayway(payway, now);
                     string paywayId = OneCardHelper.Save(userInfo, DBServiceHelper.ticketpaywayService, payway);
                     if (payInfo != null && payInfo.Id != null && payway == payways[0])
@@ -277,7 +281,7 @@ namespace DotNet.Business.OneCard
                 case 4:
                     foreach (Rent_YaJinBill bill in JsonConvert.DeserializeObject<List<Rent_YaJinBill>>(buy.OtherData))
                     {
-                        this.SaveYaJinBill(userInfo, bill, buy.RoomOperType == 4, orderNo, now);
+                        this.SaveYaJinBill(userInfo, bill, buy.RoomOperType == 4, paid, orderNo, now);
                     }
                     break;
                 case 3:
@@ -389,9 +393,9 @@ namespace DotNet.Business.OneCard
         }
 
         /// <summary>
-        /// 缴押金 (或租赁充值): 新出一张押金票 (种类为绑定的 Kindno, 金额为押金, 单号为收款单), 绑定到票上, 票的押金 (或余额) 加上金额并记流水
+        /// 缴押金 (或租赁充值): 新出一张押金票 (种类为绑定的 Kindno, 金额为押金, 单号、单位与门店为收款单的), 绑定到票上, 票的押金 (或余额) 加上金额并记流水
         /// </summary>
-        private void SaveYaJinBill(BaseUserInfo userInfo, Rent_YaJinBill bill, bool yaJin, string orderNo, DateTime now)
+        private void SaveYaJinBill(BaseUserInfo userInfo, Rent_YaJinBill bill, bool yaJin, tpaidformainEntity paid, string orderNo, DateTime now)
         {
             cardEntity main = DBServiceHelper.cardService.GetEntity(userInfo, Convert.ToString(bill.票号.Id));
             if (main == null)
@@ -407,6 +411,9 @@ namespace DotNet.Business.OneCard
             card.Saletimes = 1;
             card.CardStatus = 0;
             card.SetValue("Orderno", orderNo);
+            card.Socialno = paid.Socialno;
+            card.SocialNM = paid.SocialNM;
+            card.MerchantInfoID = paid.MerchantInfoID;
             card.CreateOn = now;
             card.CreateUserId = userInfo.Id;
             card.DeletionStateCode = 0;
