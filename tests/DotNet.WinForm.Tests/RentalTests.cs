@@ -994,6 +994,8 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(2, Query("select * from card where Kind_no=101 and Yajin=0").Rows.Count);
                 Assert.Equal(100m, Convert.ToDecimal(Query("select sum(Backmoney) from tbackticket").Rows[0][0]));
                 Assert.Equal(-100m, Convert.ToDecimal(Query("select sum(Rec_money) from ticketpayway where Rec_money < 0").Rows[0][0]));
+                // the reports find a refund's pay way by its refund order (tbackticket.OperateID)
+                Assert.Equal(-100m, Convert.ToDecimal(Query("select sum(p.Rec_money) from tbackticket b join ticketpayway p on p.Orderno = b.OperateID").Rows[0][0]));
             }
         }
 

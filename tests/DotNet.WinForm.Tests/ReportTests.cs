@@ -510,7 +510,7 @@ namespace DotNet.WinForm.Tests
                 form.Close();
                 FrmRptSaleCard sales = OpenToday<FrmRptSaleCard>();
                 Assert.Equal(new[] { "现金:80,0,80" }, Lines(Search(sales, "按收款方式"), "收款方式", "销售金额", "退货金额", "合计金额"));
-                Assert.Equal(new[] { "7:1,0" }, Lines(Search(sales, "售检退明细"), "销售单号", "销售数", "入园人数"));
+                Assert.Equal(new[] { "1:1,0", "2:1,0", "7:1,0" }, Lines(Search(sales, "售检退明细"), "销售单号", "销售数", "入园人数"));
             }
         }
 

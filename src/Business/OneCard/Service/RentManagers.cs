@@ -53,10 +53,6 @@ namespace DotNet.Business.OneCard
                     {
                         DBServiceHelper.cardService.UpdateEntity(userInfo, detail.押金票号);
                     }
-                    if (detail.退款票号 != null)
-                    {
-                        new BaseOneCardService<tbackticketEntity>(tbackticketEntity.TableName).Insert(userInfo, detail.退款票号);
-                    }
                     string orderNo = null;
                     if (detail.tpaidformainEntity != null)
                     {
@@ -66,6 +62,12 @@ namespace DotNet.Business.OneCard
                         }
                         orderNo = DBServiceHelper.tpaidformainService.Insert(userInfo, detail.tpaidformainEntity);
                         lastOrderNo = orderNo;
+                    }
+                    if (detail.退款票号 != null)
+                    {
+                        // 退票记录的操作单号为退款单号 (报表按它关联退款)
+                        detail.退款票号.OperateID = orderNo;
+                        new BaseOneCardService<tbackticketEntity>(tbackticketEntity.TableName).Insert(userInfo, detail.退款票号);
                     }
                     this.SaveBackMoney(userInfo, detail.退款方式, orderNo);
                 }
@@ -410,6 +412,7 @@ namespace DotNet.Business.OneCard
             card.Price = bill.押金金额;
             card.Saletimes = 1;
             card.CardStatus = 0;
+            card.Makedate = now;
             card.SetValue("Orderno", orderNo);
             card.Socialno = paid.Socialno;
             card.SocialNM = paid.SocialNM;
