@@ -2427,14 +2427,14 @@ SELECT Id AS id, Name AS name, CASE WHEN ifnull(BindICCard, 0) <> 0 THEN '1' ELS
 FROM ticket_kind
 WHERE ifnull(DeletionStateCode, 0) = 0;
 
--- 场次各区域 (座位类型) 的座位数与已售数
+-- 场次各区域 (座位类型) 的可售位置数与已售数
 CREATE VIEW IF NOT EXISTS v_ActivitySessionStock AS
 SELECT ActivitySessionID, SeatType, max(Pricearea) AS pricearea,
        sum(ifnull(SeatCount, 1)) AS SeatCount,
        sum(CASE WHEN ifnull(Orderno, '') <> '' OR ifnull(CardNo, '') <> '' THEN ifnull(SeatCount, 1) ELSE 0 END) AS SeatSale,
        CASE WHEN max(ifnull(IsUseSeat, 0)) = 1 THEN '有座' ELSE '无座' END AS IsUseSeat
 FROM tActivitySessionSeat
-WHERE ifnull(DeletionStateCode, 0) = 0
+WHERE ifnull(DeletionStateCode, 0) = 0 AND Enabled = 1
 GROUP BY ActivitySessionID, SeatType;
 
 -- 初始数据: 系统参数 (服务器指向本机) 与收款方式

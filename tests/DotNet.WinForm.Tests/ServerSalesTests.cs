@@ -96,32 +96,63 @@ namespace DotNet.WinForm.Tests
             }
         }
 
+        /// <summary>
+        /// 选座售票 of a session whose area was made in 新建场次区域 (one VIP seat, five standing places):
+        /// the VIP stops at its one place, the sale takes a place of each ticket's type and counts the
+        /// session's seated and standing sales; a VIP put in a second window before that sale is refused.
+        /// </summary>
         [Fact]
-        public void SeatAreaSaleSendsTheAreaAndStopsAtTheAreaStock()
+        public void SeatAreaSaleTakesAPlaceOfEachTypeAndRefusesASoldOutType()
         {
             using (TestDatabase db = new TestDatabase())
             using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
             {
-                Kinds(new object[] { 101, "看台票", 80, 0, "" }, new object[] { 102, "包厢票", 200, 0, "" });
-                FrmSaleTicket_AutoSeat_Print form = Open<FrmSaleTicket_AutoSeat_Print>();
-                DataGridView grid = Field<DataGridView>(form, "GridTicket");
-                grid.DataSource = db.Query("select a.id, a.Name, a.ticketPrice, 0 as 实名购票, '晚场' timelim, case a.id when 101 then '5' else '1' end stock, '9' ActivitySessionID, '无座' IsUseSeat, 'A' || a.id priceareaid, a.Name || '区' pricearea, a.yajin from ticket_kind a where a.Id > 100 order by a.SortCode");
-                Application.DoEvents();
+                Kinds(new object[] { 101, "VIP票", 200, 0, "" }, new object[] { 102, "标准票", 80, 0, "" });
+                Exec("insert into tPlaceAdmin (Id, Name, DeletionStateCode) values ('P1', '大剧院', 0)");
+                Exec("insert into tPlaceSeatType (Id, Name, PlaceID, Enabled, IsUseSeat, IColor, DeletionStateCode) values ('T1', 'VIP', 'P1', 1, 1, 0, 0), ('T2', '标准', 'P1', 0, 0, 0, 0)");
+                Exec("insert into tPlaceSeatTypeTicket (Kind_no, SeatTypeID, PlaceID, DeletionStateCode) values ('101', 'T1', 'P1', 0), ('102', 'T2', 'P1', 0)");
+                Exec("insert into tActivity (Id, Name, ActivityType, DeletionStateCode, Enabled, isForever) values ('A1', '音乐会', 1, 0, 1, 1)");
+                Exec("insert into tActivitySession (Id, ActivityID, ActivityName, Name, PlaceID, Bodate, ValidCount, Noseatnum, totalCount, saleCount, offlinesaleCount, NoseatsaleCount, NoseatofflinesaleCount, ShowOverTime, TicketSaleBeginTime, TicketSaleEndTime, ActivityType, DeletionStateCode, Enabled) values ('S1', 'A1', '音乐会', '晚场', 'P1', '"
+                    + DateTime.Today.ToString("yyyy-MM-dd") + "', 1, 5, 6, 0, 0, 0, 0, '2000-01-01 23:59:59', '2000-01-01 00:00:00', '2000-01-01 23:59:59', 1, 0, 1)");
+                using (new Answerer(f => OpeningTests.Type(f, "S1")))
+                using (FrmPlanSeatAreaNew area = OpeningTests.Open<FrmPlanSeatAreaNew>())
+                {
+                    Field<TextBox>(area, "Edt区域名称").Text = "池座";
+                    Field<TextBox>(area, "Edt创建行数").Text = "1";
+                    Field<TextBox>(area, "Edt创建列数").Text = "1";
+                    Call(area, "btn创建坐席_Click", null, EventArgs.Empty);
+                    Field<NumericUpDown>(area, "Edt无座数量").Value = 5;
+                    Call(area, "buttonExtend1_Click", null, EventArgs.Empty);
+                }
+                FrmSaleTicket_AutoSeat_Print form = OpeningTests.Open<FrmSaleTicket_AutoSeat_Print>(), second = OpeningTests.Open<FrmSaleTicket_AutoSeat_Print>();
                 int add = Field<DataGridViewColumn>(form, "Col增加").Index;
-                Call(form, "gvCardTicket_CellContentClick", grid, new DataGridViewCellEventArgs(add, 0));
-                Call(form, "gvCardTicket_CellContentClick", grid, new DataGridViewCellEventArgs(add, 0));
-                Call(form, "gvCardTicket_CellContentClick", grid, new DataGridViewCellEventArgs(add, 1));
+                foreach (FrmSaleTicket_AutoSeat_Print f in new[] { form, second })
+                {
+                    TreeView tree = Field<TreeView>(f, "tvOrganize");
+                    tree.SelectedNode = tree.Nodes[1].Nodes[0].Nodes[0];
+                    Call(f, "gvCardTicket_CellContentClick", Field<DataGridView>(f, "GridTicket"), new DataGridViewCellEventArgs(add, 0));
+                }
                 using (new Answerer())
                 {
-                    // The box area has one place left: a second box ticket is refused.
-                    Call(form, "gvCardTicket_CellContentClick", grid, new DataGridViewCellEventArgs(add, 1));
+                    Call(form, "gvCardTicket_CellContentClick", Field<DataGridView>(form, "GridTicket"), new DataGridViewCellEventArgs(add, 0));
                 }
                 Assert.Contains("无法增加数量", form.ListBoxAdd_Value);
+                Field<ComboBox>(form, "cbarea").SelectedIndex = 1;
+                Call(form, "gvCardTicket_CellContentClick", Field<DataGridView>(form, "GridTicket"), new DataGridViewCellEventArgs(add, 0));
+                Call(form, "gvCardTicket_CellContentClick", Field<DataGridView>(form, "GridTicket"), new DataGridViewCellEventArgs(add, 0));
 
                 string orderno = Pay(db, form, 360m);
-                Assert.Equal(new Dictionary<string, int> { { "看台票", 2 }, { "包厢票", 1 } }, Tickets(db, orderno));
-                Assert.Equal("A102", (string)server.Get("orders", orderno)["saleticketlist"][1]["idlist"][0]["PriceID"]);
+                Assert.Equal("3|1", Scalar(db, "select count(*) || '|' || sum(IsUseSeat) from tActivitySessionSeat where Orderno = '" + orderno + "' and CardNo <> ''"));
+                Assert.Equal("1|2", Scalar(db, "select offlinesaleCount || '|' || NoseatofflinesaleCount from tActivitySession"));
+                Assert.Equal("池座", (string)server.Get("orders", orderno)["TicketList"][0]["PlaceArea"]);
+                using (Answerer answerer = new Answerer(f => { foreach (FrmChargeMoney c in Application.OpenForms.OfType<FrmChargeMoney>().Where(c => c != f)) c.BeginInvoke((Action)(() => c.DialogResult = DialogResult.Cancel)); return PayCash(f); }))
+                {
+                    Call(second, "BtnCashRec_Click", null, EventArgs.Empty);
+                    Assert.Contains(answerer.Seen, s => s.Contains("剩余库存不足"));
+                }
+                Assert.Equal("1", Scalar(db, "select count(*) from tpaidfor_main"));
                 form.Close();
+                second.Close();
             }
         }
 

@@ -294,7 +294,8 @@ namespace LocalServer
         /// the program's own sale does (tpaidformainService.SaveNew2): the sale (tpaidfor_main),
         /// its payments (ticketpayway), one ticket per item or one for the line when oneout is 1
         /// (card, number = kind prefix + yyMMdd + 6-digit serial, with the timed session chosen for it,
-        /// counted in that session's sold tickets), all under the store of the ordering device and
+        /// counted in that session's sold tickets; for a seat type of a session, its first free place taken
+        /// for the ticket), all under the store of the ordering device and
         /// with the operator (of the order's token) and unit written as the program's sale writes them,
         /// its entitlements per scenic spot (t_Card_ResCount) and sale records (t_card_saled), a
         /// stored-value card's balance (VIPMode 9: price + bonus, in card.Lastmoney and
@@ -395,9 +396,34 @@ namespace LocalServer
                                     return "场次[" + session + "]剩余库存不足";
                                 }
                             }
+                            // 选座场次的座位类型 (PriceID): 取该场次该类型里未售的可售位置 (按排序), 计入场次的有座或无座售出数; 没有空位时整单不存
+                            string[] seat = null;
+                            if (!string.IsNullOrEmpty(session) && !string.IsNullOrEmpty((string)entry["PriceID"]))
+                            {
+                                using (SqliteCommand command = new SqliteCommand("select a.Id, a.SText, a.PlaceArea, b.Name, a.ActivityName, ifnull(a.IsUseSeat, 0) from tActivitySessionSeat a join tActivitySession b on b.Id = a.ActivitySessionID where a.ActivitySessionID = @session and a.SeatType = @type and ifnull(a.DeletionStateCode, 0) = 0 and a.Enabled = 1 and ifnull(a.Orderno, '') = '' and ifnull(a.CardNo, '') = '' order by a.SortCode limit 1", connection, transaction))
+                                {
+                                    command.Parameters.AddWithValue("@session", session);
+                                    command.Parameters.AddWithValue("@type", (string)entry["PriceID"]);
+                                    using (SqliteDataReader reader = command.ExecuteReader())
+                                    {
+                                        if (!reader.Read())
+                                        {
+                                            transaction.Rollback();
+                                            return "场次[" + session + "]座位类型[" + entry["PriceID"] + "]剩余库存不足";
+                                        }
+                                        seat = Enumerable.Range(0, 6).Select(i => reader.GetValue(i).ToString()).ToArray();
+                                    }
+                                }
+                                string sold = seat[5] == "1" ? "offlinesaleCount" : "NoseatofflinesaleCount";
+                                run("update tActivitySession set " + sold + " = ifnull(" + sold + ", 0) + @times where Id = @session", new object[] { "@times", times, "@session", session });
+                            }
                             run("insert into card (Cardno, Labno, Logiccardno, Kind_no, KindName, Orderno, Name, Subject, Price, Price2, Orgprice, Saletimes, Rec_money, Will_money, YouHuiMoney, Yajin, Backmoney, Makedate, BuildDate, Premakedate, Usedate, Bodate, Starttime, Endtime, Makeuser, CardStatus, Condition, Paidtype, BillType, Socialno, SocialNM, Idnolist, Idnamelist, IDCount, VIPMode, MediumType, Enabled, DeletionStateCode, CreateOn, CreateUserId, Lastmoney, ActivitySessionID, MerchantInfoID) values (@card, @card, '', @kind, @kindName, @order, '售票', @subject, @price, @price, @price, @times, @money, @money, 0, @yajin, 0, @now, @now, @now, @now, @today, @now, @end, @user, 0, 0, @paidtype, 0, @social, @unit, @idno, @idname, @idcount, @vip, 1, 1, 0, @now, @user, @balance, @session, @store)",
                                 new object[] { "@unit", unit, "@store", store, "@balance", balance * times, "@session", string.IsNullOrEmpty(session) ? null : session, "@card", cardno, "@kind", kindId, "@kindName", kindName, "@order", orderno, "@subject", (string)line["Subject"], "@price", price, "@times", times, "@money", price * times, "@yajin", ((decimal?)line["yajin"] ?? 0) * times, "@now", now, "@today", now.Date, "@end", end, "@user", userId, "@paidtype", (int?)buy["paidtype"] ?? 0, "@social", (string)buy["SocialNO"], "@idno", idno, "@idname", idname, "@idcount", oneout == 1 ? ids.Count : (id == null ? 0 : 1), "@vip", vipMode });
                             string cardId = run("select last_insert_rowid()", new object[0]).ToString();
+                            if (seat != null)
+                            {
+                                run("update tActivitySessionSeat set Orderno = @order, CardNo = @card, Kind_no = @kind where Id = @seat", new object[] { "@order", orderno, "@card", cardno, "@kind", kindId, "@seat", seat[0] });
+                            }
                             if (((decimal?)line["yajin"] ?? 0) > 0)
                             {
                                 // 收了押金的票: 同单出一张押金票 (押金票类 Code -105) 绑到票上 (CardBind OperType 0), 如缴押金一样; 退押金按它原路退
@@ -422,7 +448,8 @@ namespace LocalServer
                             {
                                 ["balance"] = balance * times, ["票ID"] = cardId, ["cardno"] = cardno, ["ticketno"] = kindId, ["VIPMode"] = vipMode, ["price"] = price, ["salenum"] = times,
                                 ["yajinprice"] = (decimal?)line["yajin"] ?? 0, ["bodate"] = now.Date, ["bdate"] = now.ToString("yyyy-MM-dd HH:mm:ss"), ["edate"] = end.ToString("yyyy-MM-dd HH:mm:ss"),
-                                ["saledate"] = now.ToString("yyyy-MM-dd HH:mm:ss"), ["idno"] = idno, ["idnm"] = idname, ["销售单位"] = (string)buy["SocialNO"]
+                                ["saledate"] = now.ToString("yyyy-MM-dd HH:mm:ss"), ["idno"] = idno, ["idnm"] = idname, ["销售单位"] = (string)buy["SocialNO"],
+                                ["seatName"] = seat?[1], ["PlaceArea"] = seat?[2], ["SelectSessionName"] = seat?[3], ["SelecttActivityName"] = seat?[4]
                             });
                         }
                     }
