@@ -511,6 +511,9 @@ namespace DotNet.WinForm.Tests
                 FrmRptSaleCard sales = OpenToday<FrmRptSaleCard>();
                 Assert.Equal(new[] { "现金:80,0,80" }, Lines(Search(sales, "按收款方式"), "收款方式", "销售金额", "退货金额", "合计金额"));
                 Assert.Equal(new[] { "1:1,0", "2:1,0", "7:1,0" }, Lines(Search(sales, "售检退明细"), "销售单号", "销售数", "入园人数"));
+                // by use time the top-up tickets count as their payments do
+                Field<RadioButton>(sales, "rbusedate").Checked = true;
+                Assert.Equal(new[] { "租赁充值/现金:80" }, Lines(Search(sales, "按产品+收款方式"), "产品,收款方式", "销售金额"));
             }
         }
 
