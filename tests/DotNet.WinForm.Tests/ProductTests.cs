@@ -662,23 +662,13 @@ namespace DotNet.WinForm.Tests
                 Exec("insert into tPlaceSeatTypeTicket (Kind_no, SeatTypeID, PlaceID, DeletionStateCode) values ('101', 'T1', 'P1', 0), ('102', 'T2', 'P1', 0)");
                 using (FrmPlanSeatAreaNew form = OpeningTests.Open<FrmPlanSeatAreaNew>())
                 {
-                    Field<TextBox>(form, "Edt区域名称").Text = "楼座";
-                    Field<TextBox>(form, "Edt创建行数").Text = "2";
-                    Field<TextBox>(form, "Edt创建列数").Text = "2";
-                    Call(form, "btn创建坐席_Click", null, EventArgs.Empty);
-                    Field<NumericUpDown>(form, "Edt无座数量").Value = 3;
-                    Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
+                    SaveArea(form, "楼座", 2, 2, 3);
                     Assert.Contains(answerer.Seen, m => m.Contains("请在场馆的坐席类型里创建无座类型"));
                 }
                 Exec("insert into tPlaceSeatType (Id, Name, PlaceID, Enabled, IsUseSeat, IColor, DeletionStateCode) values ('T2', '站票', 'P1', 0, 0, 0, 0)");
                 using (FrmPlanSeatAreaNew form = OpeningTests.Open<FrmPlanSeatAreaNew>())
                 {
-                    Field<TextBox>(form, "Edt区域名称").Text = "楼座";
-                    Field<TextBox>(form, "Edt创建行数").Text = "2";
-                    Field<TextBox>(form, "Edt创建列数").Text = "2";
-                    Call(form, "btn创建坐席_Click", null, EventArgs.Empty);
-                    Field<NumericUpDown>(form, "Edt无座数量").Value = 3;
-                    Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
+                    SaveArea(form, "楼座", 2, 2, 3);
                     Assert.True(form.DialogResult == DialogResult.OK, string.Join("|", answerer.Seen));
                 }
                 string areaId = Scalar(db, "select Id from tActivitySessionArea where Name = '楼座'");
@@ -686,6 +676,19 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal("7", Scalar(db, "select count(*) from tActivitySessionSeatAll where PlaceAreaID = '" + areaId + "'"));
                 Assert.Equal("T1:1:101|T2:0:102", Scalar(db, "select group_concat(SeatType || ':' || IsSeat || ':' || Kindno, '|') from (select * from tActivitySessionTicketInUse where TActivitySessionID = 'S1' order by SeatType)"));
             }
+        }
+
+        /// <summary>
+        /// Lays out an area in 新建场次区域: its name, rows × columns of seats made, standing places, then 保存.
+        /// </summary>
+        internal static void SaveArea(FrmPlanSeatAreaNew form, string name, int rows, int columns, int standing)
+        {
+            Field<TextBox>(form, "Edt区域名称").Text = name;
+            Field<TextBox>(form, "Edt创建行数").Text = rows.ToString();
+            Field<TextBox>(form, "Edt创建列数").Text = columns.ToString();
+            Call(form, "btn创建坐席_Click", null, EventArgs.Empty);
+            Field<NumericUpDown>(form, "Edt无座数量").Value = standing;
+            Call(form, "buttonExtend1_Click", null, EventArgs.Empty);
         }
 
         /// <summary>

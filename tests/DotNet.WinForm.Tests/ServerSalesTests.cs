@@ -117,12 +117,7 @@ namespace DotNet.WinForm.Tests
                 using (new Answerer(f => OpeningTests.Type(f, "S1")))
                 using (FrmPlanSeatAreaNew area = OpeningTests.Open<FrmPlanSeatAreaNew>())
                 {
-                    Field<TextBox>(area, "Edt区域名称").Text = "池座";
-                    Field<TextBox>(area, "Edt创建行数").Text = "1";
-                    Field<TextBox>(area, "Edt创建列数").Text = "1";
-                    Call(area, "btn创建坐席_Click", null, EventArgs.Empty);
-                    Field<NumericUpDown>(area, "Edt无座数量").Value = 5;
-                    Call(area, "buttonExtend1_Click", null, EventArgs.Empty);
+                    ProductTests.SaveArea(area, "池座", 1, 1, 5);
                 }
                 FrmSaleTicket_AutoSeat_Print form = OpeningTests.Open<FrmSaleTicket_AutoSeat_Print>(), second = OpeningTests.Open<FrmSaleTicket_AutoSeat_Print>();
                 int add = Field<DataGridViewColumn>(form, "Col增加").Index;
