@@ -13,6 +13,8 @@ namespace DotNet.WinForm
         public string 主单单号 = "";
         private tRoomUseInBookEntity tRoomUseInBookEntity;
         private string 唯一操作ID = "";
+        // 输入的是房间号时, 该房间的入住计划 (入住房号选它)
+        private object 输入房间计划 = null;
 
 
         public Frm房间消费报损()
@@ -40,6 +42,7 @@ namespace DotNet.WinForm
                 comboBox2.DisplayMember = "RoomText";
                 comboBox2.ValueMember = "Id";
                 comboBox2.DataSource = DBServiceHelper.businessDbHelper.Fill("select Id, RoomText from tRoomUsePlan where tRoomUseInMain = @MainID and State = 0", parameters);
+                if (输入房间计划 != null) comboBox2.SelectedValue = 输入房间计划;
 
             }
             catch (Exception ex)
@@ -59,7 +62,7 @@ namespace DotNet.WinForm
             using (FrmInputBox frm = new FrmInputBox("请输入房间号或入住单号:"))
             {
                 if (frm.ShowDialog(this) != DialogResult.OK) return false;
-                System.Data.DataTable dt = DBServiceHelper.businessDbHelper.Fill(@"select tRoomUseInMain from tRoomUsePlan where State = 0 and (tRoomUseInMain = @No
+                System.Data.DataTable dt = DBServiceHelper.businessDbHelper.Fill(@"select tRoomUseInMain, Id from tRoomUsePlan where State = 0 and (tRoomUseInMain = @No
                     or RoomID in (select Id from tRoom where isnull(DeletionStateCode,0)=0 and (SText = @No or Id = @No)))", new Dictionary<string, object> { { "@No", frm.inputText } });
                 if (dt.Rows.Count == 0)
                 {
@@ -67,6 +70,7 @@ namespace DotNet.WinForm
                     return false;
                 }
                 this.主单单号 = dt.Rows[0][0].ToString();
+                if (主单单号 != frm.inputText) this.输入房间计划 = dt.Rows[0][1];
                 return true;
             }
         }

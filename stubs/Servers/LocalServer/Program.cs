@@ -416,8 +416,15 @@ namespace LocalServer
                                         seat = Enumerable.Range(0, 6).Select(i => reader.GetValue(i).ToString()).ToArray();
                                     }
                                 }
+                                // 有座计入 offlinesaleCount (不超过 ValidCount 减已售), 无座计入 NoseatofflinesaleCount (不超过 Noseatnum 减已售); 超过时整单不存
                                 string sold = seat[5] == "1" ? "offlinesaleCount" : "NoseatofflinesaleCount";
-                                run("update tActivitySession set " + sold + " = ifnull(" + sold + ", 0) + @times where Id = @session", new object[] { "@times", times, "@session", session });
+                                string capacity = seat[5] == "1" ? "ifnull(ValidCount, 0) >= ifnull(saleCount, 0)" : "ifnull(Noseatnum, 0) >= ifnull(NoseatsaleCount, 0)";
+                                run("update tActivitySession set " + sold + " = ifnull(" + sold + ", 0) + @times where Id = @session and " + capacity + " + ifnull(" + sold + ", 0) + @times", new object[] { "@times", times, "@session", session });
+                                if (Convert.ToInt32(run("select changes()", new object[0])) == 0)
+                                {
+                                    transaction.Rollback();
+                                    return "场次[" + session + "]剩余库存不足";
+                                }
                             }
                             run("insert into card (Cardno, Labno, Logiccardno, Kind_no, KindName, Orderno, Name, Subject, Price, Price2, Orgprice, Saletimes, Rec_money, Will_money, YouHuiMoney, Yajin, Backmoney, Makedate, BuildDate, Premakedate, Usedate, Bodate, Starttime, Endtime, Makeuser, CardStatus, Condition, Paidtype, BillType, Socialno, SocialNM, Idnolist, Idnamelist, IDCount, VIPMode, MediumType, Enabled, DeletionStateCode, CreateOn, CreateUserId, Lastmoney, ActivitySessionID, MerchantInfoID) values (@card, @card, '', @kind, @kindName, @order, '售票', @subject, @price, @price, @price, @times, @money, @money, 0, @yajin, 0, @now, @now, @now, @now, @today, @now, @end, @user, 0, 0, @paidtype, 0, @social, @unit, @idno, @idname, @idcount, @vip, 1, 1, 0, @now, @user, @balance, @session, @store)",
                                 new object[] { "@unit", unit, "@store", store, "@balance", balance * times, "@session", string.IsNullOrEmpty(session) ? null : session, "@card", cardno, "@kind", kindId, "@kindName", kindName, "@order", orderno, "@subject", (string)line["Subject"], "@price", price, "@times", times, "@money", price * times, "@yajin", ((decimal?)line["yajin"] ?? 0) * times, "@now", now, "@today", now.Date, "@end", end, "@user", userId, "@paidtype", (int?)buy["paidtype"] ?? 0, "@social", (string)buy["SocialNO"], "@idno", idno, "@idname", idname, "@idcount", oneout == 1 ? ids.Count : (id == null ? 0 : 1), "@vip", vipMode });

@@ -395,7 +395,7 @@ namespace DotNet.Business.OneCard
         }
 
         /// <summary>
-        /// 缴押金 (或租赁充值): 新出一张押金票 (种类为绑定的 Kindno, 金额为押金, 单号、单位与门店为收款单的, 售出与兑换时间为收款时间), 绑定到票上, 票的押金 (或余额) 加上金额并记流水
+        /// 缴押金 (或租赁充值): 新出一张押金票 (种类为绑定的 Kindno, 金额为押金, 单号、单位与门店为收款单的, 售出与兑换时间为收款时间, 游玩日期为收款日), 绑定到票上, 票的押金 (或余额) 加上金额并记流水
         /// </summary>
         private void SaveYaJinBill(BaseUserInfo userInfo, Rent_YaJinBill bill, bool yaJin, tpaidformainEntity paid, string orderNo, DateTime now)
         {
@@ -414,6 +414,7 @@ namespace DotNet.Business.OneCard
             card.CardStatus = 0;
             card.Makedate = now;
             card.Usedate = now;
+            card.Bodate = now.Date;
             card.SetValue("Orderno", orderNo);
             card.Socialno = paid.Socialno;
             card.SocialNM = paid.SocialNM;
