@@ -97,9 +97,9 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
-        /// 选座售票 of a session whose area was made in 新建场次区域 (one VIP seat, five standing places):
-        /// the VIP stops at its one place, the sale takes a place of each ticket's type and counts the
-        /// session's seated and standing sales; a VIP put in a second window before that sale is refused.
+        /// 选座售票 of a session of one seat whose area was made in 新建场次区域 (two VIP seats, five standing places):
+        /// the VIP stops at the session's one seat, the sale takes a place of each ticket's type and counts the
+        /// session's seated and standing sales; a VIP put in a second window before that sale is refused, storing nothing.
         /// </summary>
         [Fact]
         public void SeatAreaSaleTakesAPlaceOfEachTypeAndRefusesASoldOutType()
@@ -117,7 +117,7 @@ namespace DotNet.WinForm.Tests
                 using (new Answerer(f => OpeningTests.Type(f, "S1")))
                 using (FrmPlanSeatAreaNew area = OpeningTests.Open<FrmPlanSeatAreaNew>())
                 {
-                    ProductTests.SaveArea(area, "池座", 1, 1, 5);
+                    ProductTests.SaveArea(area, "池座", 1, 2, 5);
                 }
                 FrmSaleTicket_AutoSeat_Print form = OpeningTests.Open<FrmSaleTicket_AutoSeat_Print>(), second = OpeningTests.Open<FrmSaleTicket_AutoSeat_Print>();
                 int add = Field<DataGridViewColumn>(form, "Col增加").Index;
@@ -145,7 +145,7 @@ namespace DotNet.WinForm.Tests
                     Call(second, "BtnCashRec_Click", null, EventArgs.Empty);
                     Assert.Contains(answerer.Seen, s => s.Contains("剩余库存不足"));
                 }
-                Assert.Equal("1", Scalar(db, "select count(*) from tpaidfor_main"));
+                Assert.Equal("1|3|1|2", Scalar(db, "select (select count(*) from tpaidfor_main) || '|' || (select count(*) from card) || '|' || offlinesaleCount || '|' || NoseatofflinesaleCount from tActivitySession"));
                 form.Close();
                 second.Close();
             }
