@@ -469,7 +469,8 @@ namespace DotNet.WinForm.Tests
         /// Two top-ups of a ticket made in 租赁充值 (充值扫票, paid in cash): the top-up report
         /// lists them with the amount received and the operator, sums them per operator and pay
         /// way, and is empty on a day without top-ups; 销售报表's 按收款方式 counts them as received, and
-        /// its 售检退明细 counts no entry for the ticket topped up (only check rows are entries).
+        /// its 售检退明细 counts no entry for the ticket topped up (only check rows are entries); 检票报表's
+        /// 按票类+收款方式 lists them under 租赁充值.
         /// </summary>
         [Fact]
         public void TopUpsMadeAtTheCounterShowInTheTopUpReport()
@@ -514,6 +515,8 @@ namespace DotNet.WinForm.Tests
                 // by use time the top-up tickets count as their payments do
                 Field<RadioButton>(sales, "rbusedate").Checked = true;
                 Assert.Equal(new[] { "租赁充值/现金:80" }, Lines(Search(sales, "按产品+收款方式"), "产品,收款方式", "销售金额"));
+                // 检票报表 selects by play date: the top-up tickets carry the day they were paid
+                Assert.Equal(new[] { "租赁充值:80" }, Lines(Search(OpenToday<FrmRptUseSaleCard>(), "按票类+收款方式"), "票类", "现金"));
             }
         }
 
