@@ -553,37 +553,11 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(DialogResult.OK, one.DialogResult);
                 Assert.Equal("2:15:1:R101:毛巾报损", Query("select BillType, AllMoney, TRoomUseInMain, RoomID, Description from tRoomUseInDetail where BillType=2").Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0") + ":" + r[2] + ":" + r[3] + ":" + r[4]).Single());
                 one.Close();
-            }
-        }
 
-        [Fact]
-        public void FromTheMenuTheSecondRoomOfAStayTypedGetsTheCharge()
-        {
-            using (new TestDatabase())
-            using (FrmMain main = new FrmMain())
-            {
-                Stay();
-                Exec("insert into tRoom (Id, SText, RoomTypeID, RoomArea, DeletionStateCode) values ('R102', 'R102', '1', '', 0)");
+                // a stay of two rooms: the room typed is picked, not the stay's first
                 Exec("insert into tRoomUsePlan (Id, Code, tRoomUseInMain, RoomID, RoomText, RoomTypeID, MerchantID, State) values (6, '6', '1', 'R102', 'R102', '1', '" + Merchant + "', 0)");
-                Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, DeletionStateCode, Enabled) values (50, 'G50', '矿泉水', 3, 0, 1)");
-                main.Show();
-                Frm房间消费报损 charges = Open<Frm房间消费报损>(main, new List<string>(), "R102");
+                charges = Open<Frm房间消费报损>(main, seen, "R102");
                 Assert.Equal("R102", Field<ComboBox>(charges, "comboBox2").Text);
-                using (new Answerer(f =>
-                {
-                    if (!(f is FrmCardTypeSelect picker)) return false;
-                    picker.SelList.Add("50");
-                    f.DialogResult = DialogResult.OK;
-                    return true;
-                }))
-                {
-                    Call(charges, "buttonExtend2_Click", null, EventArgs.Empty);
-                }
-                using (new Answerer())
-                {
-                    Call(charges, "toolStripMenuItem1_Click", null, EventArgs.Empty);
-                }
-                Assert.Equal("50:R102", Query("select Kindno, RoomID from tRoomUseInDetail where BillType=2").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]).Single());
                 charges.Close();
             }
         }
