@@ -388,37 +388,31 @@ namespace LocalServer
                             string idname = oneout == 1 ? string.Join(",", ids.Select(i => (string)i["idname"])) : (string)id?["idname"];
                             JToken entry = oneout == 1 ? ids.FirstOrDefault() : id;
                             string session = (string)entry?["SelectSessionid"];
-                            // 分时场次 (不分价格分组) 的票计入场次的窗口售出数, 剩余库存不够时整单不存
-                            if (!string.IsNullOrEmpty(session) && string.IsNullOrEmpty((string)entry["PriceID"]))
-                            {
-                                run("update tActivitySession set NoseatofflinesaleCount = ifnull(NoseatofflinesaleCount, 0) + @times where Id = @session and ifnull(Noseatnum, 0) >= ifnull(NoseatofflinesaleCount, 0) + ifnull(NoseatsaleCount, 0) + @times", new object[] { "@times", times, "@session", session });
-                                if (Convert.ToInt32(run("select changes()", new object[0])) == 0)
-                                {
-                                    transaction.Rollback();
-                                    return "场次[" + session + "]剩余库存不足";
-                                }
-                            }
-                            // 选座场次的座位类型 (PriceID): 取该场次该类型里未售的可售位置 (按排序), 计入场次的有座或无座售出数; 没有空位时整单不存
+                            // 场次的票计入场次的窗口售出数, 剩余库存不够时整单不存: 分时场次 (不分价格分组) 的票与选座的无座位置计入 NoseatofflinesaleCount (不超过 Noseatnum 减已售),
+                            // 有座位置计入 offlinesaleCount (不超过 ValidCount 减已售); 选座场次的座位类型 (PriceID) 先取该类型里未售的可售位置 (按排序), 没有空位时整单不存
                             string[] seat = null;
-                            if (!string.IsNullOrEmpty(session) && !string.IsNullOrEmpty((string)entry["PriceID"]))
+                            if (!string.IsNullOrEmpty(session))
                             {
-                                using (SqliteCommand command = new SqliteCommand("select a.Id, a.SText, a.PlaceArea, b.Name, a.ActivityName, ifnull(a.IsUseSeat, 0) from tActivitySessionSeat a join tActivitySession b on b.Id = a.ActivitySessionID where a.ActivitySessionID = @session and a.SeatType = @type and ifnull(a.DeletionStateCode, 0) = 0 and a.Enabled = 1 and ifnull(a.Orderno, '') = '' and ifnull(a.CardNo, '') = '' order by a.SortCode limit 1", connection, transaction))
+                                if (!string.IsNullOrEmpty((string)entry["PriceID"]))
                                 {
-                                    command.Parameters.AddWithValue("@session", session);
-                                    command.Parameters.AddWithValue("@type", (string)entry["PriceID"]);
-                                    using (SqliteDataReader reader = command.ExecuteReader())
+                                    using (SqliteCommand command = new SqliteCommand("select a.Id, a.SText, a.PlaceArea, b.Name, a.ActivityName, ifnull(a.IsUseSeat, 0) from tActivitySessionSeat a join tActivitySession b on b.Id = a.ActivitySessionID where a.ActivitySessionID = @session and a.SeatType = @type and ifnull(a.DeletionStateCode, 0) = 0 and a.Enabled = 1 and ifnull(a.Orderno, '') = '' and ifnull(a.CardNo, '') = '' order by a.SortCode limit 1", connection, transaction))
                                     {
-                                        if (!reader.Read())
+                                        command.Parameters.AddWithValue("@session", session);
+                                        command.Parameters.AddWithValue("@type", (string)entry["PriceID"]);
+                                        using (SqliteDataReader reader = command.ExecuteReader())
                                         {
-                                            transaction.Rollback();
-                                            return "场次[" + session + "]座位类型[" + entry["PriceID"] + "]剩余库存不足";
+                                            if (!reader.Read())
+                                            {
+                                                transaction.Rollback();
+                                                return "场次[" + session + "]座位类型[" + entry["PriceID"] + "]剩余库存不足";
+                                            }
+                                            seat = Enumerable.Range(0, 6).Select(i => reader.GetValue(i).ToString()).ToArray();
                                         }
-                                        seat = Enumerable.Range(0, 6).Select(i => reader.GetValue(i).ToString()).ToArray();
                                     }
                                 }
-                                // 有座计入 offlinesaleCount (不超过 ValidCount 减已售), 无座计入 NoseatofflinesaleCount (不超过 Noseatnum 减已售); 超过时整单不存
-                                string sold = seat[5] == "1" ? "offlinesaleCount" : "NoseatofflinesaleCount";
-                                string capacity = seat[5] == "1" ? "ifnull(ValidCount, 0) >= ifnull(saleCount, 0)" : "ifnull(Noseatnum, 0) >= ifnull(NoseatsaleCount, 0)";
+                                bool seated = seat != null && seat[5] == "1";
+                                string sold = seated ? "offlinesaleCount" : "NoseatofflinesaleCount";
+                                string capacity = seated ? "ifnull(ValidCount, 0) >= ifnull(saleCount, 0)" : "ifnull(Noseatnum, 0) >= ifnull(NoseatsaleCount, 0)";
                                 run("update tActivitySession set " + sold + " = ifnull(" + sold + ", 0) + @times where Id = @session and " + capacity + " + ifnull(" + sold + ", 0) + @times", new object[] { "@times", times, "@session", session });
                                 if (Convert.ToInt32(run("select changes()", new object[0])) == 0)
                                 {
