@@ -70,6 +70,7 @@ namespace DotNet.WinForm
                 DataTable dt = DBServiceHelper.businessDbHelper.Fill(UserInfo, sSQL);
                 if (dt != null && dt.Rows.Count > 0)
                 {
+                    cb.DataSource = null;
                     cb.Items.Clear();
                     cb.DisplayMember = "name";
                     cb.ValueMember = "code";
