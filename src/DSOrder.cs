@@ -320,9 +320,14 @@ namespace DotNet.WinForm
                 if (serverip == "" || serverip1 == 0)
                 {
                     Msg = "链接服务端配置丢失,查询失败";
-                  
+                    return false;
                 }
                 string ret = socketcontrol.DoOrderCheckDS(serverip, serverip1, tb_ticketsale_id, tb_ticketsale_detail_id, Salenum);
+                if (ret != "SUCCESS")
+                {
+                    Msg = "订单验证失败";
+                    return false;
+                }
 
                 
                 return true;
