@@ -221,6 +221,12 @@ namespace DotNet.WinForm
 				i1++;
 				if (Grd.SelectedTab == tabPage20)
 					TemplateID += i1.ToString().PadLeft(2, '0');
+				i1++;
+				if (Grd.SelectedTab == tabPage21)
+					TemplateID += i1.ToString().PadLeft(2, '0');
+				i1++;
+				if (Grd.SelectedTab == tabPage22)
+					TemplateID += i1.ToString().PadLeft(2, '0');
 				if (OperType == 1)
 					ReportDesign(titlename, MakeUpSQL(S), TemplateID);
 				else
