@@ -597,6 +597,8 @@ namespace DotNet.WinForm
                 string str = "";
 
                 this.Bodate = card.Bodate.Value;
+                int? 锁定前状态 = card.CardStatus;
+                DateTime? 锁定前时间 = card.LockTime;
                 card.CardStatus = (int)cCardStatus.TmpBackTicket;
                 card.LockTime = QueryServer.GetServerDateTime2(UserInfo);
                 if (DBServiceHelper.cardService.Update(UserInfo, card, out cardid, out str) != 0)
@@ -635,6 +637,7 @@ namespace DotNet.WinForm
                     if (dTurn > PTotal)
                     {
                         ListBoxAdd_Value = "退款金额不能大于售票金额";
+                        ReleaseCardLock(card, 锁定前状态, 锁定前时间);
                         return;
                     }
                     dr.Cells[8].Value = dTurn;
@@ -658,6 +661,7 @@ namespace DotNet.WinForm
                         }
                         else
                         {
+                            ReleaseCardLock(card, 锁定前状态, 锁定前时间);
                             return;
                         }
                     }
@@ -689,6 +693,7 @@ namespace DotNet.WinForm
                     }
                     else
                     {
+                        ReleaseCardLock(card, 锁定前状态, 锁定前时间);
                         return;
                     }
                 }
@@ -1326,32 +1331,36 @@ namespace DotNet.WinForm
                 {
                     ListBoxAdd("门票[" + Lcar[i].Cardno + "]已退票成功", true);
                 }
-                if (tPayInfoEntityNew != null)
+                foreach (tPayInfoEntity tpayRefund in dk.Values)
                 {
-                    FrmOnlinePay frmOnlinePay = null;
-                    try
+                    tPayInfoEntityNew = tpayRefund;
+                    if (tPayInfoEntityNew != null)
                     {
-                        ListBoxAdd("开始发起退款...", true);
+                        FrmOnlinePay frmOnlinePay = null;
+                        try
+                        {
+                            ListBoxAdd("开始发起退款...", true);
 
-                        frmOnlinePay = new FrmOnlinePay();
-                        frmOnlinePay.iType = 1;
-                        frmOnlinePay.tPayInfoEntity = tPayInfoEntityNew;
-                        if (frmOnlinePay.ShowDialog() != DialogResult.OK)
-                        {
-                            ListBoxAdd("[" + tPayInfoEntityNew.Name + "]返还金额失败,请在[退票明细查询]中重新发起退款", true);
+                            frmOnlinePay = new FrmOnlinePay();
+                            frmOnlinePay.iType = 1;
+                            frmOnlinePay.tPayInfoEntity = tPayInfoEntityNew;
+                            if (frmOnlinePay.ShowDialog() != DialogResult.OK)
+                            {
+                                ListBoxAdd("[" + tPayInfoEntityNew.Name + "]返还金额失败,请在[退票明细查询]中重新发起退款", true);
+                            }
+                            else
+                            {
+                                ListBoxAdd("[" + tPayInfoEntityNew.Name + "]退款成功", true);
+                            }
                         }
-                        else
+                        catch (Exception ept)
                         {
-                            ListBoxAdd("[" + tPayInfoEntityNew.Name + "]退款成功", true);
+                            ListBoxAdd(ept.Message, true);
                         }
-                    }
-                    catch (Exception ept)
-                    {
-                        ListBoxAdd(ept.Message, true);
-                    }
-                    finally
-                    {
-                        if (frmOnlinePay != null) frmOnlinePay.Dispose();
+                        finally
+                        {
+                            if (frmOnlinePay != null) frmOnlinePay.Dispose();
+                        }
                     }
                 }
 
@@ -1529,6 +1538,17 @@ namespace DotNet.WinForm
             }
 
         }
+        /// <summary>
+        /// 票未录入待退列表时解除退票锁定: 恢复锁定前的状态与锁定时间
+        /// </summary>
+        private void ReleaseCardLock(cardEntity card, int? 锁定前状态, DateTime? 锁定前时间)
+        {
+            string cardid = ""; string str = "";
+            card.CardStatus = 锁定前状态;
+            card.LockTime = 锁定前时间;
+            DBServiceHelper.cardService.Update(UserInfo, card, out cardid, out str);
+        }
+
         public string ChangeSpanTimeToStr(TimeSpan subTract)
         {
             string sp = "";
