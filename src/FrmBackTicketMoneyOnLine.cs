@@ -97,7 +97,7 @@ namespace DotNet.WinForm
                     }
                     if (temp_card.VIPMode == 5)
                     {
-                        DataTable dt_biaoxian = DBServiceHelper.businessDbHelper.Fill(UserInfo, "select * from card_BiaoXian where cardno ='" + SqlValue(card.Cardno) + "'");
+                        DataTable dt_biaoxian = DBServiceHelper.businessDbHelper.Fill(UserInfo, "select * from card_BiaoXian where cardno ='" + SqlValue(temp_card.Cardno) + "'");
                         if (dt_biaoxian != null && dt_biaoxian.Rows.Count > 0)
                         {
                             // Once the insurance start date in bodate has passed, the refund is
@@ -245,9 +245,9 @@ namespace DotNet.WinForm
 
         private void edtBackMoney_ValueChanged(object sender, EventArgs e)
         {
-            // After an edit the fee follows the card price, e.g. price 100 and entered refund 70
+            // After an edit the fee follows the sale amount, e.g. sale amount 100 and entered refund 70
             // gives a fee of 30.
-            edtFee.Text = (card.Price - edtBackMoney.Value).ToString();
+            edtFee.Text = (InMoney - edtBackMoney.Value).ToString();
 
         }
     }
