@@ -147,8 +147,8 @@ namespace DotNet.WinForm
         private void t_ReadCard_Tick(object sender, EventArgs e)
         {
             // The timer is stopped while a tick runs so a slow read or a modal prompt cannot start
-            // a second tick; the finally block always turns it back on, even after an early
-            // return.
+            // a second tick; the finally block turns it back on, even after an early return,
+            // unless the dialog has been closed.
             t_ReadCard.Enabled = false;
             string CardNO = "";
             bool IsOpen = false;
@@ -192,8 +192,6 @@ namespace DotNet.WinForm
                         if (FrmShowMessage.Show("当前IC卡在今天内已售出，确定继续操作吗?", ShowMessageButton.OKCancel) != DialogResult.OK) return;
                     }
 
-                    //当IC卡是已售出状态时,回收并进行重绑
-                    if (!this.IC卡回库(CardNO)) return;
                 }
 
                 //无权限
@@ -210,6 +208,9 @@ namespace DotNet.WinForm
                     ListBoxAdd("放置的卡类型不正确,请放[" + lblic.Text + "]", true);
                     return;
                 }
+
+                //当IC卡是已售出状态时,回收并进行重绑
+                if (entity.Status != 0 && !this.IC卡回库(CardNO)) return;
 
                 var dtbase = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill("select *  from card where cardno='" + lblcardno.Text.Replace("'", "''") + "'");
                 // Reloads the base ticket row by the number shown in the label; row 0 is assumed
@@ -256,7 +257,7 @@ namespace DotNet.WinForm
             finally
             {
                 if (IsOpen) cardReader.Halt(true);
-                t_ReadCard.Enabled = true;
+                if (this.DialogResult != System.Windows.Forms.DialogResult.Cancel) t_ReadCard.Enabled = true;
             }
         }
 
