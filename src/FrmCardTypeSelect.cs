@@ -49,7 +49,7 @@ namespace DotNet.WinForm
 				// The ID is cleared in every mode, so a save in add or copy mode always creates a
 				// new record. Edit mode reloads the ID from the selected row further down.
 				EdtID.Text = "";
-                TicketGroupID = "";
+                if (State != 3) TicketGroupID = "";
 				// Copy mode (3) keeps most of the source record's field values and clears only the
 				// identity fields: name, code and barcode marker. Every other mode resets all
 				// fields to their defaults.
