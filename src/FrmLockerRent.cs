@@ -326,9 +326,8 @@ namespace DotNet.WinForm
                         // Reserving a locker moves it from status 0 to 3 and stamps this terminal
                         // in BControlDevno, so the row shows which desk holds it. Single quotes in
                         // the terminal text are doubled so it stays one SQL string literal.
-                        sql = "update tequip_detail set Status = 3 ,BControlDevno ='" + ("" + this.Terminal).Replace("'", "''") + "'   where id =" + lockerId;
-                        DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.ExecuteNonQuery(UserInfo, sql);
-                        return true;
+                        sql = "update tequip_detail set Status = 3 ,BControlDevno ='" + ("" + this.Terminal).Replace("'", "''") + "'   where id =" + lockerId + " and Status = 0";
+                        return DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.ExecuteNonQuery(UserInfo, sql) > 0;
                     }
                     else return false;
 
