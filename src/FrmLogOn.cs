@@ -400,6 +400,7 @@ namespace DotNet.WinForm
                 pnlBarCode.Top = 105;
                 pnlUserInfo.Visible = false;
                 lblMessage.Text = "扫码登录，防止盗号";
+                if (tokenSource != null) tokenSource.Cancel();
                 BarCodeLogOn();
             }
         }
@@ -612,7 +613,7 @@ namespace DotNet.WinForm
             try
             {
                 // The logon button is disabled for the whole attempt and re-enabled in finally,
-                // even if an exception is thrown.
+                // even if an exception is thrown, unless the lockout has disabled the password.
                 this.btnLogon.Enabled = false;
                 if (this.CheckInput())
                 {
@@ -622,7 +623,7 @@ namespace DotNet.WinForm
                     {
                         if (!BaseSystemInfo.UserIsLogOn)
                         {
-                            this.CheckAllowLogOnCount();
+                            if (!this.CheckAllowLogOnCount()) return;
                         }
                         this.LogOn(LogonTypeEnum.Password);
                     }
@@ -630,7 +631,7 @@ namespace DotNet.WinForm
             }
             finally
             {
-                this.btnLogon.Enabled = true;
+                this.btnLogon.Enabled = this.txtPassword.Enabled;
             }
         }
 
@@ -1139,6 +1140,7 @@ namespace DotNet.WinForm
                             {
                                 LoadingUtil.ShowInformationMessage("当前用户数据被篡改、拒绝登录、拒绝任何操作、紧急情况拨打电话010-5555 0100。", AppMessage.MSG0000);
                                 Application.Exit();
+                                return false;
                             }
                             else
                             {
@@ -1154,16 +1156,19 @@ namespace DotNet.WinForm
                             {
                                 LoadingUtil.ShowInformationMessage("当前用户的编号Code不能为空，无法登录系统，请联系系统管理员、QQ:10000001、紧急情况拨打电话010-5555 0100。", AppMessage.MSG0000);
                                 Application.Exit();
+                                return false;
                             }
                             if (string.IsNullOrEmpty(result1.UserInfo.CompanyId))
                             {
                                 LoadingUtil.ShowInformationMessage("当前用户的所属公司CompanyId不能为空，无法登录系统，请联系系统管理员、QQ:10000001、紧急情况拨打电话010-5555 0100。", AppMessage.MSG0000);
                                 Application.Exit();
+                                return false;
                             }
                             if (string.IsNullOrEmpty(result1.UserInfo.CompanyCode))
                             {
                                 LoadingUtil.ShowInformationMessage("当前用户的所属公司CompanyCode不能为空，无法登录系统，请联系系统管理员、QQ:10000001、紧急情况拨打电话010-5555 0100。", AppMessage.MSG0000);
                                 Application.Exit();
+                                return false;
                             }
                             // For a re-logon, the main form is told about the change. If the owner
                             // is a SkinForm, RealOwner is used as the main form instead.
