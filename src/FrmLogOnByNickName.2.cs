@@ -194,6 +194,7 @@ namespace DotNet.WinForm
                                 {
                                     Function.ShowWarning("当前用户数据被篡改、拒绝登录、拒绝任何操作、紧急情况拨打电话021-5550 0100。", AppMessage.MSG0000);
                                     System.Windows.Forms.Application.Exit();
+                                    return result;
                                 }
                                 else
                                 {
@@ -206,6 +207,7 @@ namespace DotNet.WinForm
                                 {
                                     Function.ShowWarning("当前用户的编号Code不能为空，无法登录系统，请联系系统管理员、QQ:10000001、紧急情况拨打电话021-5550 0100。", AppMessage.MSG0000);
                                     System.Windows.Forms.Application.Exit();
+                                    return result;
                                 }
 
                                 //公司
@@ -213,12 +215,14 @@ namespace DotNet.WinForm
                                 {
                                     Function.ShowWarning("当前用户的所属公司CompanyId不能为空，无法登录系统，请联系系统管理员、QQ:10000001、紧急情况拨打电话021-5550 0100。", AppMessage.MSG0000);
                                     System.Windows.Forms.Application.Exit();
+                                    return result;
                                 }
 
                                 if (string.IsNullOrEmpty(userLogOnResult.UserInfo.CompanyCode))
                                 {
                                     Function.ShowWarning("当前用户的所属公司CompanyCode不能为空，无法登录系统，请联系系统管理员、QQ:10000001、紧急情况拨打电话021-5550 0100。", AppMessage.MSG0000);
                                     System.Windows.Forms.Application.Exit();
+                                    return result;
                                 }
 
                                 Boolean openOrganizeAreaForm = false;
