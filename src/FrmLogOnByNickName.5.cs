@@ -264,6 +264,11 @@ namespace DotNet.WinForm
                         btnzt6.ToolTip = list[5].MessageContent;
                         btnzt7.ToolTip = list[6].MessageContent;
                     }
+                    btnLogOn.Text = DotNet.WinForm.Resources.MyResource.MessageLogOnText;
+                    btnLogOn.Refresh();
+                    btnLogOn.Enabled = true;
+                    LoadingUtil.CloseForm();
+                    txtPassword.Font = new Font("宋体", 12, FontStyle.Regular); //指定采用的字体类型、字号和造形
                     return false;
                 }
                 mainForm.ReLogOn();
@@ -362,8 +367,8 @@ namespace DotNet.WinForm
                     if (DotNet.Utilities.ValidateUtil.IsDateTime(date))
                         Utilities.MachineInfo.SetLocalTime(DateTime.Parse(date));
                 }
-                // This loop retries with no delay or limit until the log write and message load
-                // both succeed, blocking the UI thread while the service is unreachable.
+                // This loop makes one attempt at the log write and message load; a failure ends it
+                // so the UI thread is not blocked while the service is unreachable.
                 while (true)
                 {
                     try
@@ -374,6 +379,7 @@ namespace DotNet.WinForm
                     }
                     catch(Exception ex)
                     {
+                        break;
                     }
                 }
         }
