@@ -359,6 +359,11 @@ namespace DotNet.WinForm
                 }
 
                 #region 本地登录
+                if (responseResults == null)
+                {
+                    MessageBoxForm.Show("账号或密码错误");
+                    return;
+                }
                 string jsonZhsEngine = File.ReadAllText(@"cache\" + ClientConfigInfo.OffLogOn + ".dat");
                 ClientInfo.zhsEngine = JsonConvert.DeserializeObject<ZhsEngine>(jsonZhsEngine);
 
@@ -597,8 +602,8 @@ namespace DotNet.WinForm
 
                     try
                     {
-                        var navU2 = HttpContext.Current.Request.Url;
-                        string absolutepath = navU2.AbsolutePath;
+                        var navU2 = HttpContext.Current?.Request.Url;
+                        string absolutepath = navU2?.AbsolutePath ?? string.Empty;
 
                         #region 清空之前的文件
                         if (Directory.Exists(Application.StartupPath + "/appWĿ¼/" + absolutepath))
@@ -658,7 +663,7 @@ namespace DotNet.WinForm
                     navx.DocumentText = str;
                 };
 
-                actionParam.Invoke(html);
+                navx.Invoke(actionParam, html);
 
             }
             else
@@ -707,19 +712,16 @@ namespace DotNet.WinForm
             List<FileInfo> list = new List<FileInfo>();
             Action<string> action = (p_path) =>
             {
-                if (p_path.IndexOf(Application.StartupPath + "/appWĿ¼/html") > -1)
+                DirectoryInfo dirInfo = new DirectoryInfo(p_path);
+                if (dirInfo.FullName.IndexOf(new DirectoryInfo(Application.StartupPath + "/appWĿ¼/html").FullName) > -1)
+                {//文件夹不能做删除
+                    list.AddRange(dirInfo.GetFiles());
+                }
+                foreach (DirectoryInfo dir in dirInfo.GetDirectories())
                 {
-                    DirectoryInfo dirInfo = new DirectoryInfo(p_path);
-                    if (dirInfo.Attributes != FileAttributes.Directory)
-                    {//文件夹不能做删除
-                        list.Add(new FileInfo(p_path));
-                    }
-                    foreach (DirectoryInfo dir in dirInfo.GetDirectories())
+                    foreach (var item in GetFilesDir(dir.FullName))
                     {
-                        foreach (var item in GetFilesDir(dir.FullName))
-                        {
-                            list.Add(item);
-                        }
+                        list.Add(item);
                     }
                 }
             };
@@ -829,8 +831,7 @@ namespace DotNet.WinForm
             // 新的快递员工资系统的更新包执行程序与老系统的根目录分开执行
             if (ConfigHelper.GetConfigBool("HaveSalaryServiceZenlalin"))
             {
-                HttpRequest res = HttpContext.Current.Request;
-                string applicationPath = res.PhysicalApplicationPath;
+                string applicationPath = AppDomain.CurrentDomain.BaseDirectory;
                 LogWriter.WriteLog("ReStarUpdateLog", applicationPath + @"\ReName\DRARELOR.ExeUpdateApp.exe");
                 Process.Start(applicationPath + @"\ReName\DRARELOR.ExeUpdateApp.exe");// 开启客户端自动更新程序
             }
@@ -861,7 +862,7 @@ namespace DotNet.WinForm
         {
             GridLookUpEdit edit = sender as GridLookUpEdit;
             txtPassword.Text = string.Empty;
-            if (edit.EditValue != null)
+            if (e.NewValue != null)
             {
                 e.NewValue = e.NewValue.ToString().ToUpper();
                 DataRow[] dr = ((DataTable)gridLookUpEditUser.Properties.DataSource).Select("UserName='" + e.NewValue.ToString().Replace("'", "''") + "'");
