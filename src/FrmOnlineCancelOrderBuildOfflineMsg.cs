@@ -66,7 +66,7 @@ namespace DotNet.WinForm
         private void dataGridViewExtend1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Only clicks on the checkbox column change the selection.
-            if (this.dataGridViewExtend1.Rows[e.RowIndex].Cells[e.ColumnIndex] == this.dataGridViewExtend1.Rows[e.RowIndex].Cells[Col选择.Name])
+            if (e.RowIndex >= 0 && this.dataGridViewExtend1.Rows[e.RowIndex].Cells[e.ColumnIndex] == this.dataGridViewExtend1.Rows[e.RowIndex].Cells[Col选择.Name])
                 DataGridViewSelectSingle(this.dataGridViewExtend1, e, false);
         }
 
