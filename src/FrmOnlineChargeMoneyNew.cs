@@ -118,6 +118,7 @@ namespace DotNet.WinForm
                     bHandleing = true;                    
                 }
                 m_Socket = new ClientControlSocket();
+                sendmsg = "SUCCESS";
 
                 string authcode = edtAuthCode.Text.Trim();
                 if (string.IsNullOrEmpty(authcode))
@@ -534,6 +535,10 @@ namespace DotNet.WinForm
                 {
                     ispaying = 0;
                     this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                }
+                else
+                {
+                    timer1.Enabled = true;
                 }
                 return;
             }
