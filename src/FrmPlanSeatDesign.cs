@@ -203,6 +203,7 @@ namespace DotNet.WinForm
                 try
                 {
                     Cursor = Cursors.WaitCursor;
+                    HavSale = false;
                     Edt区域名称.Text = tPlaceAreaEntity.Name;
                     Edt区域编号.Text = tPlaceAreaEntity.Code;
                     Edt坐席排数.Text = string.Format("{0}", tPlaceAreaEntity.SeatRowsCount);
@@ -217,7 +218,7 @@ namespace DotNet.WinForm
                     cbplacce.SelectedIndex = -1;
                     // TextType indexes the five naming modes in cbSetName. Null falls back to 4,
                     // manual naming. Setting the index runs cbSetName_SelectedIndexChanged, which
-                    // may prompt when HavSale is already true.
+                    // does not prompt here because HavSale was cleared above.
                     if (tPlaceAreaEntity.TextType != null)
                     {
                         cbSetName.SelectedIndex = tPlaceAreaEntity.TextType.Value;
