@@ -141,7 +141,7 @@ namespace DotNet.WinForm
 					if (!this.b多支付方式)
 					{
                         
-                        oGridView = new GridControlReport(dataGridViewExtend12, "产品+收款方式汇总表", basePrintcondition);
+                        oGridView = new GridControlReport(gridControl3, "产品+收款方式汇总表", basePrintcondition);
                         oGridView.Preview();
 					}
 					else
