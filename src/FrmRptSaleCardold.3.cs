@@ -194,7 +194,7 @@ namespace DotNet.WinForm
                     }
                     else
                     {
-                        d = new GridControlReport(gridControl11, gridControl1, "销售渠道+产品+收款方式汇总表", basePrintcondition);
+                        d = new GridControlReport(gridControl11, gridControl10, "销售渠道+产品+收款方式汇总表", basePrintcondition);
                         d.Preview();
                     }
                 }
