@@ -321,7 +321,7 @@ namespace DotNet.WinForm
                     if (StrPre == "")
                     {
                         SqlTxt = SqlTxt + @"   DECLARE @sql2 VARCHAR(8000) 
-                                        set @sql2 = 'SELECT  操作员,sum(合计金额) as 合计金额    ,  '       select @sql2= @sql2+'sum(case 收款方式 when '''+收款方式+''' then 合计金额 else 0 end) as '''+收款方式+''','         from (SELECT DISTINCT 收款方式 FROM #Tmp_ChangeOnRpt)AA         SELECT @sql2 = LEFT(@sql2,LEN(@sql2)-1) + ' FROM #Tmp_ChangeOnRpt  GROUP BY 操作员 '        exec(@sql2)  ";
+                                        set @sql2 = 'SELECT  操作员,sum(合计金额) as 合计金额    ,  '       select @sql2= @sql2+'sum(case 收款方式 when '''+收款方式+''' then 合计金额 else 0 end) as '''+收款方式+''','         from (SELECT DISTINCT 收款方式 FROM #Tmp_ChangeOnRpt WHERE 收款方式 IS NOT NULL)AA         SELECT @sql2 = LEFT(@sql2,LEN(@sql2)-1) + ' FROM #Tmp_ChangeOnRpt  GROUP BY 操作员 '        exec(@sql2)  ";
                     }
                     else
                     {
