@@ -818,9 +818,10 @@ namespace DotNet.WinForm
                     int count1 =0;
                     for (int j=0;j<this.Grid证件.Rows.Count;j++)
                     {
-                        // Entered identities are counted by kind and seat group only. The count is
+                        // Entered identities are counted by the same five-part key as the row. The count is
                         // stored back on the row for the check at payment time.
-                        if (this.Grid证件.Rows[j].Cells[colzj票类ID.Name].Value.ToString() == oldRow.Cells[Col票类ID.Name].Value.ToString() && Grid证件.Rows[j].Cells[Col座位分组id3.Name].Value.ToString() == oldRow.Cells[Col座位分组id2.Name].Value.ToString())
+                        if (this.Grid证件.Rows[j].Cells[colzj票类ID.Name].Value.ToString() == oldRow.Cells[Col票类ID.Name].Value.ToString() && Grid证件.Rows[j].Cells[Col座位分组id3.Name].Value.ToString() == oldRow.Cells[Col座位分组id2.Name].Value.ToString()
+                            && Grid证件.Rows[j].Cells[Col证件时段场次id.Name].Value.ToString() == oldRow.Cells[Col场次id.Name].Value.ToString() && Grid证件.Rows[j].Cells[ColIsUseSeat2.Name].Value.ToString() == oldRow.Cells[ColIsUseSeat1.Name].Value.ToString() && Grid证件.Rows[j].Cells[Col区域ID3.Name].Value.ToString() == oldRow.Cells[Col区域ID2.Name].Value.ToString())
                         {
                             count1++;
                         }
@@ -1182,10 +1183,11 @@ namespace DotNet.WinForm
                         for (int j = 0; j < this.Grid证件.Rows.Count; j++)
                         {
                             DataGridViewRow dd = this.Grid证件.Rows[j];
-                            // Identity rows are matched on kind id alone here. Rows entered for
-                            // the same kind under another session or seat group also join this
+                            // Identity rows are matched on the row's five-part key, so rows entered
+                            // for the same kind under another session or seat group stay out of this
                             // ticket's idlist.
-                            if (dd.Cells[0].Value.ToString() == ticket.ticketno.ToString())
+                            if (dd.Cells[0].Value.ToString() == ticket.ticketno.ToString() && dd.Cells[Col证件时段场次id.Name].Value.ToString() == r.Cells[Col场次id.Name].Value.ToString()
+                                && dd.Cells[Col座位分组id3.Name].Value.ToString() == r.Cells[Col座位分组id2.Name].Value.ToString() && dd.Cells[ColIsUseSeat2.Name].Value.ToString() == r.Cells[ColIsUseSeat1.Name].Value.ToString() && dd.Cells[Col区域ID3.Name].Value.ToString() == r.Cells[Col区域ID2.Name].Value.ToString())
                             {
                                     csOderBuyTicketIDMsg idinfo = new DotNet.Business.OneCard.csOderBuyTicketIDMsg();
                                     idinfo.idname = dd.Cells[this.Col证件姓名.Name].Value.ToString();
