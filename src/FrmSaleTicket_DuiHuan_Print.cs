@@ -318,7 +318,7 @@ namespace DotNet.WinForm
                     this.gvCardSelect.BringToFront();
 
                     DataTable dt = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill(this.UserInfo, "select count(distinct tPayWayid) from ticketpayway where orderno =" + tbticketsaleEntity.Orderno);
-                    if (dt.Rows.Count == 1) bAllGet = false;
+                    if (dt.Rows.Count == 1 && Convert.ToInt32(dt.Rows[0][0]) == 1) bAllGet = false;
                 }
                 else
                 {
