@@ -379,6 +379,10 @@ namespace DotNet.WinForm {
                                 return;
                             }
                         }
+                        if (this.tbticketsaleEntity.LineRefundLock.GetValueOrDefault() == 1 && this.tbticketsaleEntity.LineRefundLock != null) {
+                            base.ListBoxAdd("订单退票锁定,取票失败", true);
+                            return;
+                        }
                         bool lockWasTaken = false;
                         try {
                             Monitor.Enter(this.Mutext, ref lockWasTaken);
