@@ -147,6 +147,11 @@ namespace DotNet.WinForm
             if (StringUtil.CheckIDCard18(this.textBoxExtend3.Text))
             {
                 this.办卡人证件 = this.textBoxExtend3.Text;
+                this.tVIPMemberCardEntity = null;
+                this.textBoxExtend7.Text = "";
+                this.textBoxExtend8.Text = "";
+                this.dataGridViewExtend1.Rows.Clear();
+                this.textBoxExtend9.Text = "";
                 this.LoadIDMsg();
             }
             else
