@@ -917,6 +917,8 @@ namespace DotNet.WinForm
                     orderTicket.ticketname = KindEntity.Name;
                     orderTicket.price = price;
                     orderTicket.oneout = 0;
+                    if (ct.Cells[Col一票多人.Name].Value != null && ct.Cells[Col一票多人.Name].Value.ToString() == "1")
+                        orderTicket.oneout = 1;
                     orderTicket.MainKindno = MainKindno;
                     orderTicket.salenum = buyTicketNum;
                     orderTicket.idlist = new List<csOderBuyTicketIDMsg>();                    
