@@ -1057,7 +1057,7 @@ namespace DotNet.WinForm
                     tickrInfo.ticketname = entity.Name;
                     tickrInfo.price = price;
                     tickrInfo.yajin = yajin;
-                    tickrInfo.oneout = 0;
+                    tickrInfo.oneout = Grid售票汇总.Rows[i].Cells[Col一票多人.Name].Value.ToString() == "1" ? 1 : 0;
                     tickrInfo.MainKindno = mainkind;
                     tickrInfo.salenum = num;
                     tickrInfo.idlist = new List<csOderBuyTicketIDMsg>();
@@ -1377,7 +1377,7 @@ namespace DotNet.WinForm
                             //数据填充
                             row.Cells[0].Value = kindInfo.Id.ToString();
                             row.Cells[1].Value = kindInfo.Name;
-                            row.Cells[2].Value = (kindInfo.TicketPrice + kindInfo.Yajin).ToString();
+                            row.Cells[2].Value = kindInfo.TicketPrice.ToString();
                             row.Cells[3].Value = kindInfo.TicketPrice + kindInfo.BuPiaoPrice;
                             row.Cells[4].Value = kindInfo.Yajin.ToString();
                             row.Cells[5].Value = num;
