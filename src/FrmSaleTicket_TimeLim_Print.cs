@@ -596,7 +596,7 @@ namespace DotNet.WinForm
                         dr1.Cells[6].Value = count;
                         // The amount includes the deposit. For example, price 20 plus deposit 5,
                         // times 3, gives 75.00.
-                        dr1.Cells[7].Value = ((decimal)((dsentity.TicketPrice + dsentity.Yajin) * count)).ToString("N2");
+                        dr1.Cells[7].Value = ((decimal)((dsentity.TicketPrice + (dsentity.Yajin ?? 0)) * count)).ToString("N2");
                         dr1.Cells[8].Value = 0;
                         dr1.Cells[9].Value = 0;
                         dr1.Cells[11].Value = 0;
@@ -961,6 +961,11 @@ namespace DotNet.WinForm
         private void BtnCashRec_Click(object sender, EventArgs e)
         {
             bool salesuc = false;
+            if (HandleRecMoney)
+            {
+                ListBoxAdd_Value = "收款中,操作失败";
+                return;
+            }
             try
             {
                 Edt单位名称.Focus();
@@ -1117,7 +1122,7 @@ namespace DotNet.WinForm
                                     {
                                         DataGridViewRow dr = Grid证件.Rows[j];
                                         if (dr.Cells[0].Value.ToString() == kindno
-                                             && dr.Cells[10].Value.ToString() == timelimid)
+                                             && dr.Cells[Col证件时段场次id.Name].Value.ToString() == timelimid)
                                         {
                                             Grid证件.Rows.Remove(dr);
                                         }
