@@ -491,9 +491,9 @@ namespace DotNet.WinForm
                 ticketkindEntity _ticketkindEntity = DBServiceHelper.ticketkindService.GetEntity(UserInfo, kindno);
 
                 int count = DotNet.Utilities.ConvertUtil.ToInt(Grid售票汇总.Rows[e.RowIndex].Cells[Col购买数量.Name].Value.ToString());
-                // Only the minimum ID count is recomputed on a typed quantity change. The maximum
-                // column keeps its earlier value until the next add or decrease.
+                // The minimum and maximum ID counts are both recomputed on a typed quantity change.
                 Grid售票汇总.Rows[e.RowIndex].Cells[Col证件数.Name].Value = count * _ticketkindEntity.ZjNum;
+                Grid售票汇总.Rows[e.RowIndex].Cells[Colmaxid.Name].Value = count * _ticketkindEntity.ZjMaxNum;
                 CountAllTicket();
             }
         }
@@ -674,6 +674,7 @@ namespace DotNet.WinForm
                 //预制票号处理
                 if (Grid预制票号.Rows.Count > 0)
                 {
+                    int matchedcnt = 0;
                     for (int i = 0; i < Grid售票汇总.Rows.Count; i++)
                     {
                         int buycnt = 0;
@@ -693,6 +694,12 @@ namespace DotNet.WinForm
                             ListBoxAdd_Value = "票类[" + Grid售票汇总.Rows[i].Cells[Col票类.Name].Value.ToString() + "]的购票数量与录入票号数量不相等，出票失败";
                             return;
                         }
+                        matchedcnt += newbuycnt;
+                    }
+                    if (matchedcnt != Grid预制票号.Rows.Count)
+                    {
+                        ListBoxAdd_Value = "录入票号中有票类不在购票列表中，出票失败";
+                        return;
                     }
                 }
 
@@ -1095,6 +1102,13 @@ namespace DotNet.WinForm
                         }
                     }
 
+                    // ID rows entered for this kind, shared out over its cards below.
+                    int idall = 0;
+                    for (int b = 0; b < Grid证件.Rows.Count; b++)
+                    {
+                        if (Grid证件.Rows[b].Cells[0].Value.ToString() == KIndNO.ToString()) idall++;
+                    }
+
                     //改为了循环主键票号
                     for (int k = 0; k < cardcount; k++)
                     {
@@ -1196,11 +1210,13 @@ namespace DotNet.WinForm
                                 }
                                 
                                 idcntNew += 1;
-                                // Each card takes at most ZjNum ID rows. For example, with ZjNum
-                                // 2, buying 3 units and 6 ID rows entered, each card gets two
-                                // distinct people. With ZjNum 0 the first matching row is still
-                                // bound, because the check runs after the increment.
-                                if (idcntNew >= tticketkindEntity.ZjNum)
+                                // Each card takes at least ZjNum ID rows and, up to ZjMaxNum, its
+                                // even share of the rows entered, so the remaining cards still get
+                                // theirs. For example, with ZjNum 1 and ZjMaxNum 3, buying 2 units
+                                // with 4 ID rows gives each card two people, with 2 rows one each.
+                                // With ZjNum 0 the first matching row is still bound, because the
+                                // check runs after the increment.
+                                if (idcntNew >= tticketkindEntity.ZjNum && !(idcntNew < tticketkindEntity.ZjMaxNum && idcntNew < (idall + cardcount - 1 - k) / cardcount))
                                 {
                                     break;
                                 }
