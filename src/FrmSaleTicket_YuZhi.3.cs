@@ -138,6 +138,8 @@ namespace DotNet.WinForm
                             if (FrmShowMessage.Show("票类[" + this.Grid售票汇总.Rows[i].Cells[this.Col票类.Name].Value.ToString() + "]是否启用【一票多人】打印？", ShowMessageButton.OKCancel) == DialogResult.OK)
                             {
                                 this.Grid售票汇总.Rows[i].Cells[this.Col一票多人.Name].Value = "1";
+                                this.ListBoxAdd_Value = "票类[" + this.Grid售票汇总.Rows[i].Cells[this.Col票类.Name].Value.ToString() + "]的购票数量与录入票号数量不相等，出票失败";
+                                return;
                             }
                         }
 
