@@ -319,6 +319,7 @@ namespace DotNet.WinForm
                 // A non-zero status means the ticket was already sold. With ICCardBackStock set to
                 // "1" resale is refused; otherwise a sale within the last 24 hours needs
                 // confirmation and the ticket is returned to stock before it is sold again.
+                bool _back = false;
                 if (_cse.Status + "" != "0")
                 {
                     if (GetSystemInfo().ICCardBackStock + "" == "1")
@@ -332,10 +333,7 @@ namespace DotNet.WinForm
                         if (!(FrmShowMessage.Show("当前IC卡在今天内已售出，确定继续操作吗?", ShowMessageButton.OKCancel) == DialogResult.OK)) return false;
                     }
 
-                    if (!IC卡回库(Cardno))
-                    {
-                        return false;
-                    }
+                    _back = true;
                 }
                 // Unless UseMode is 1, only the user recorded in LevelUserID may sell this ticket.
                 if (_cse.UseMode != 1 && _cse.LevelUserID + "" != UserInfo.Id)
@@ -361,6 +359,10 @@ namespace DotNet.WinForm
                         {
                             ListBoxAdd("售票时段剩余库存小于销售数量,录入失败", true); return false;
                         }
+                        if (_back && !IC卡回库(Cardno))
+                        {
+                            return false;
+                        }
                         this.Grid售票汇总.Rows[n].Cells[this.Col购买数量.Name].Value = m;
                         // Documents required = quantity × ZjNum, e.g. 3 tickets with ZjNum 2 need
                         // 6.
@@ -371,6 +373,10 @@ namespace DotNet.WinForm
                 }
                 if (!f1)
                 {
+                    if (_back && !IC卡回库(Cardno))
+                    {
+                        return false;
+                    }
                     DataGridViewRow rowwhk = new DataGridViewRow();
                     foreach (DataGridViewColumn col in Grid售票汇总.Columns)
                     {
