@@ -536,9 +536,9 @@ namespace DotNet.WinForm
                                         return;
                                     }
                                     Grid售票汇总.Rows[i].Cells[Col购买数量.Name].Value = buycount;
-                                    // The count of ID documents required grows with the quantity,
-                                    // using ZjMaxNum per ticket.
-                                    Grid售票汇总.Rows[i].Cells[Col需录证件数.Name].Value = buycount * info.ZjMaxNum;
+                                    // For real-name types the count of ID documents required grows
+                                    // with the quantity, using ZjMaxNum per ticket.
+                                    Grid售票汇总.Rows[i].Cells[Col需录证件数.Name].Value = info.Isprint == 1 ? buycount * info.ZjMaxNum : 0;
                                     Grid售票汇总.Rows[i].Cells[Col购买数量.Name].Selected = true;
                                     break;
                                 }
@@ -605,7 +605,7 @@ namespace DotNet.WinForm
                                     if (buycount > 1)
                                     {
                                         Grid售票汇总.Rows[i].Cells[Col购买数量.Name].Value = buycount - 1;
-                                        Grid售票汇总.Rows[i].Cells[Col需录证件数.Name].Value = (buycount-1) * info.ZjMaxNum;
+                                        Grid售票汇总.Rows[i].Cells[Col需录证件数.Name].Value = info.Isprint == 1 ? (buycount-1) * info.ZjMaxNum : 0;
                                         Grid售票汇总.Rows[i].Cells[Col购买数量.Name].Selected = true;
                                     }
                                     else
