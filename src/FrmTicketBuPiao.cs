@@ -431,7 +431,9 @@ namespace DotNet.WinForm
                 ListBoxAdd("保存中,请勿关闭系统", true);
                 // The card entity is changed in place to the new number and status 0 before
                 // saving. The old number is kept only in entityTicketBuPiao.OldCardno, and every
-                // update below matches on that old number.
+                // update below matches on that old number. A failed save puts the old number and
+                // status back, so a retry matches them again.
+                int? oldCardStatus = cardEntity.CardStatus;
                 cardEntity.Cardno = newcardno;
                 cardEntity.CardStatus = 0;//正常状态
                 List<string> sqllist = new List<string>();
@@ -455,10 +457,21 @@ namespace DotNet.WinForm
                 // All records and the prepared statements go to BuPiao together. Only msg equal to
                 // the Sucess status is treated as success; sMsg carries the text that the finally
                 // block shows.
-                Orderno = DBServiceHelper.tpaidformainService.BuPiao(UserInfo, entity, _ticketpaywayEntityLst, _tPayInfoEntity
-                    , mdetailEntity, entityTicketBuPiao, cardEntity, sqllist, out msg, out sMsg);
+                try
+                {
+                    Orderno = DBServiceHelper.tpaidformainService.BuPiao(UserInfo, entity, _ticketpaywayEntityLst, _tPayInfoEntity
+                        , mdetailEntity, entityTicketBuPiao, cardEntity, sqllist, out msg, out sMsg);
+                }
+                catch
+                {
+                    cardEntity.Cardno = entityTicketBuPiao.OldCardno;
+                    cardEntity.CardStatus = oldCardStatus;
+                    throw;
+                }
                 if (msg != StatusCode.Sucess.ToString())
                 {
+                    cardEntity.Cardno = entityTicketBuPiao.OldCardno;
+                    cardEntity.CardStatus = oldCardStatus;
                     return;
                 }
                 ListBoxAdd("补票成功,售票单号为[" + Orderno + "]", true);
