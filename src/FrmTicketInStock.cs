@@ -122,8 +122,9 @@ namespace DotNet.WinForm
             finally
             {
                 // cardReader is still null here when CardReader_GetICBaseCardNO throws before
-                // setting it, and in that case Halt throws out of the finally block.
-                cardReader.Halt();
+                // setting it, and in that case there is no card to halt.
+                if (cardReader != null)
+                    cardReader.Halt();
             }
         }
 
@@ -243,9 +244,9 @@ namespace DotNet.WinForm
 
                 try
                 {
-                    // Substring(0, 3) throws when either number is shorter than three characters;
+                    // Substring(0, 4) throws when either number is shorter than four characters;
                     // the outer catch then reports the failure as an exception message.
-                    if (sBeginCardNO.Substring(0, 3) != sEndCardNO.Substring(0, 3))
+                    if (sBeginCardNO.Substring(0, 4) != sEndCardNO.Substring(0, 4))
                     {
                         ListBoxAdd("起始票号和结束票号的起始票号不一致,领取失败", true);
                         return;
@@ -276,8 +277,8 @@ namespace DotNet.WinForm
                         return;
                     }
 
-                    // The prefix is the first four characters of the start number, while only
-                    // three are compared above; the fourth is taken from the start number alone.
+                    // The prefix is the first four characters of the start number, which were
+                    // checked above to match the end number.
                     String sTempCardNOLeft = sBeginCardNO.Substring(0, 4);
 
                     List<CardStockEntity> list_cardStockEntity = new List<CardStockEntity>();
