@@ -110,6 +110,7 @@ namespace DotNet.WinForm
                             if (打印消息.打印类型 == (int)PrintType.厨打) AddMsg("门店[" + 打印消息.厨打门店 + "]建立打印小票任务失败");
                             if (打印消息.打印类型 == (int)PrintType.结算) AddMsg("结算单建立打印小票任务失败");
                             打印消息.处理结果 = 2;
+                            success = false;
                         }
                     }
                     else
@@ -177,6 +178,7 @@ namespace DotNet.WinForm
             catch (System.Exception error)
             {
                 AddMsg(error.Message);
+                success = false;
             }
             finally
             {
