@@ -400,8 +400,9 @@ namespace DotNet.WinForm
                 tpEntity.BillDateTime = dt;
                 BaseStaffNewEntity staffNewEntity= DBServiceHelper.BaseStaffNewService.GetEntity(UserInfo,this.Edt联系人ID.Text);
                 // The remaining balance in this text is worked out from the balance read just now
-                // plus Price. For example, a balance of 500 and a Price of 200 give "剩余：700".
-                tpEntity.Description = "预存余额加" + tRoomUseInDetailEntity.Price.ToString()+",剩余：" + (staffNewEntity.HotelYuer+tRoomUseInDetailEntity.Price);
+                // plus AllMoney. For example, a balance of 500 and an AllMoney of 200 give
+                // "剩余：700".
+                tpEntity.Description = "预存余额加" + tRoomUseInDetailEntity.AllMoney.ToString()+",剩余：" + (staffNewEntity.HotelYuer+tRoomUseInDetailEntity.AllMoney);
                 tpEntity.Description += "  [" + pentity.PayDetail + "]";
                 v_BackMoneyPayway.tRoomUseInPayBillEntity = tpEntity;
                 //房间消费记录详情表
@@ -442,10 +443,10 @@ namespace DotNet.WinForm
 
                 //单子退租需要修改联系人预存余额 
                 List<string> sqlUpdates = new List<string>();
-                // The contact's balance is credited with Price, while the refund records use
-                // AllMoney. This statement is not run here; it is handed to BackRoomBackMoney
+                // The contact's balance is credited with AllMoney, the same amount the refund
+                // records use. This statement is not run here; it is handed to BackRoomBackMoney
                 // together with the entities.
-                sqlUpdates.Add("update BaseStaffNew set HotelYuer =HotelYuer+" + tRoomUseInDetailEntity.Price.ToString() + "  where  id='" + SqlValue(Edt联系人ID.Text) + "'    ");
+                sqlUpdates.Add("update BaseStaffNew set HotelYuer =HotelYuer+" + tRoomUseInDetailEntity.AllMoney.ToString() + "  where  id='" + SqlValue(Edt联系人ID.Text) + "'    ");
         
 
                 #region 退房请求返回数据
