@@ -305,11 +305,12 @@ namespace DotNet.WinForm
 
                     }
 
-                    // If the payments cannot cover the ticket's refund, the query stops here. The
-                    // update that clears the main card's Yajin is then never queued.
+                    // If the payments cannot cover the ticket's refund, the query stops here and
+                    // drops the refund plan, so the refund button books nothing.
                     if (退款票面额 > 0)
                     {
                         this.ListBoxAdd_ShowBox = "数据异常，未找到押金退款数据";
+                        this.Rent_YaJin = null;
                         return;
                     }
 
@@ -366,11 +367,12 @@ namespace DotNet.WinForm
 
                 }
 
-                // A deposit larger than all refundable bound tickets combined is reported here. In
-                // that case the Yajin reset below is not queued.
+                // A deposit larger than all refundable bound tickets combined is reported here, and
+                // the refund plan is dropped.
                 if (退押金 > 0)
                 {
                     this.ListBoxAdd_ShowBox = "数据异常，可退押金票号数据异常";
+                    this.Rent_YaJin = null;
                     return;
                 }
 
@@ -381,6 +383,7 @@ namespace DotNet.WinForm
             catch (Exception ex)
             {
                 this.ListBoxAdd_ShowBox = ex.Message;
+                this.Rent_YaJin = null;
             }
             finally
             {
