@@ -418,7 +418,7 @@ namespace DotNet.WinForm
                     // SecondHourLimit counts as one more full unit, and a leftover at or under the
                     // limit is not charged at all.
                     decimal goodss = (总时间 % aa.SecondHour.Value);
-                    decimal mods = (总时间 / aa.SecondHour.Value);
+                    decimal mods = Math.Floor(总时间 / aa.SecondHour.Value);
                     if (goodss > aa.SecondHourLimit)
                     {
                         sbfeiyong += "超时[" + goodss + "]分钟算1单位时长,合计使用[" + (ConvertUtil.ToInt(mods) + 1) + "单位时长],第"
@@ -503,6 +503,7 @@ namespace DotNet.WinForm
                         foreach (DataGridViewRow dr in this.dataGridViewExtend2.Rows)
                         {
                             TimeSpan ts = DotNet.Utilities.ConvertUtil.ToDateTime(fm.选取时间) - DotNet.Utilities.ConvertUtil.ToDateTime(dr.Cells[this.Col租赁时间.Name].Value.ToString());
+                            dr.Cells[this.Col退租时间.Name].Value = fm.选取时间;
                             dr.Cells[this.Col租赁时长.Name].Value = (int)ts.TotalMinutes;
                             string MSg = "";
                             decimal jg = 计算租金((int)ts.TotalMinutes, dr.Cells[this.Col项目ID.Name].Value.ToString(), out MSg, DBServiceHelper.RentRecordListService.GetEntity(UserInfo, dr.Cells[this.Col明细ID.Name].Value.ToString()).RentMoney2 ?? 0);
@@ -784,6 +785,10 @@ namespace DotNet.WinForm
                         textBoxExtend1.Focus();
                         return;
 
+                    }
+                    else
+                    {
+                        this.ListBoxAdd_ShowBox = statusMessage;
                     }
                 }
             }
