@@ -334,7 +334,7 @@ namespace DotNet.WinForm
                     tMobileBillMainEntity.Code = StringUtil.GetNewObjId();
                     // All orders placed for one table share the table's batch marker, so later
                     // lookups can group them.
-                    tMobileBillMainEntity.BatchBZ = CanYinTableEntity.BatchBZ;//同一桌批量下单，都赋值为桌台批次标志
+                    if (CanYinTableEntity != null) { tMobileBillMainEntity.BatchBZ = CanYinTableEntity.BatchBZ; }//同一桌批量下单，都赋值为桌台批次标志
                     tMobileBillMainEntity.BillType = 0;
                     tMobileBillMainEntity.PayCode = "";
                     tMobileBillMainEntity.Payid = 0;
