@@ -283,6 +283,24 @@ namespace DotNet.WinForm
                             this.ListBoxAdd("调拨单建立失败 [" + errText + "]", true);
                             return;
                         }
+                        bool 已缓存 = false;
+                        foreach (var k in this.目标门店商品库存)
+                        {
+                            if (r1.Cells[Col商品ID.Name].Value.ToString() == k.商品ID)
+                            {
+                                k.库存ID = 目标门店库存方式.Id;
+                                已缓存 = true;
+                                break;
+                            }
+                        }
+                        if (!已缓存)
+                        {
+                            商品库存 nk = new 商品库存();
+                            nk.商品ID = r1.Cells[Col商品ID.Name].Value.ToString();
+                            nk.库存ID = 目标门店库存方式.Id;
+                            nk.商品库存数量 = 0;
+                            this.目标门店商品库存.Add(nk);
+                        }
                     }
                     else
                         目标门店库存方式 = DBServiceHelper.ticketkindShopStockService.GetEntity(UserInfo,库存ID);
