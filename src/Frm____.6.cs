@@ -36,7 +36,7 @@ namespace DotNet.WinForm
                 // new record so the new ticket type does not share the source's picture row. If
                 // the save fails, the entity and the picture box are cleared, so no stale id is
                 // kept.
-                if (State == 3 || 复制添加)//自动录入图片
+                if (State == 3 || (复制添加 && State != 2))//自动录入图片
                 {
                     string ReturnValStr, ReturnValStr2;
                     if (tFaceFingerInfoEntity != null)
@@ -260,9 +260,8 @@ namespace DotNet.WinForm
                         }
                     }
 
-                    // SaleTicketType.Value throws when the value is null, and the outer catch then
-                    // cancels the whole load.
-                    Chk一票多人.Checked = ticketkindEntity.SaleTicketType.Value ==1 ;
+                    // A null SaleTicketType counts as unchecked.
+                    Chk一票多人.Checked = ticketkindEntity.SaleTicketType == 1 ;
                     Chk支持一票多人.Checked = ticketkindEntity.BindHandMsg.HasValue && ticketkindEntity.BindHandMsg.Value == 1;
                     checkBox1.Checked = ticketkindEntity.IsFeatures.HasValue && ticketkindEntity.IsFeatures.Value==1;
                     comboBoxExtend4.Text = ticketkindEntity.FeaturesType;
@@ -275,6 +274,22 @@ namespace DotNet.WinForm
                         // a string in TaxCode, and a null TaxCode is passed on as an empty string.
                         tFaceFingerInfoEntity = DBServiceHelper.tFaceFingerInfoService.GetEntity(UserInfo, ticketkindEntity.PictureID.ToString());
                         Pic票类显示图片.Image = (Image)Pic_StringToImage(tFaceFingerInfoEntity.TaxCode == null ? "" : tFaceFingerInfoEntity.TaxCode.ToString());
+                        if (复制添加 && tFaceFingerInfoEntity != null)
+                        {
+                            string ReturnValStr, ReturnValStr2;
+                            string pk = DBServiceHelper.tFaceFingerInfoService.Add(UserInfo, tFaceFingerInfoEntity, out ReturnValStr, out ReturnValStr2);
+                            if (ReturnValStr == StatusCode.Succeed.ToString())
+                            {
+                                tFaceFingerInfoEntity.Id = ConvertUtil.ToInt(pk);
+                                ListBoxAdd("自动录入照片成功", true);
+                            }
+                            else
+                            {
+                                ListBoxAdd("自动录入照片失败", true);
+                                tFaceFingerInfoEntity = null;
+                                Pic票类显示图片.Image = null;
+                            }
+                        }
                     }
                     // ValidDateType 1 means a fixed date range and 0 means a number of days
                     // counted from the sale day. The date pickers are filled only in the

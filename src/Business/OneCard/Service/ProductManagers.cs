@@ -258,10 +258,11 @@ namespace DotNet.Business.OneCard
     public partial class tFaceFingerInfoManager
     {
         /// <summary>
-        /// 添加照片, 成功时状态为 Succeed
+        /// 添加照片 (总是新的一行: 复制票类时照片另存一份), 成功时状态为 Succeed
         /// </summary>
         public new string Add(BaseUserInfo userInfo, tFaceFingerInfoEntity entity, out string statusCode, out string statusMessage)
         {
+            entity.Id = null;
             return base.Add(userInfo, entity, StatusCode.Succeed, out statusCode, out statusMessage);
         }
     }
