@@ -156,9 +156,8 @@ namespace DotNet.WinForm
 
 
                 #region 验证条码标识
-                // The prefix is matched after Trim and with quotes doubled, but it is saved
-                // untrimmed further down, so the stored text can differ from the value checked
-                // here.
+                // The prefix is matched after Trim and with quotes doubled, and it is saved
+                // trimmed further down, so the stored text is the value checked here.
                 DataTable dtTempData = DBServiceHelper.businessDbHelper.Fill(this.UserInfo, "select  id  from  ticket_kind where ISNULL(DeletionStateCode,0)=0 and charstart='" + Edt条码标识.Text.Trim().Replace("'", "''") + "'");
                 if (dtTempData != null && dtTempData.Rows.Count > 0)
                 {
@@ -384,7 +383,7 @@ namespace DotNet.WinForm
                 tk.Saletype = 0;
                 tk.TicketDaysType = cb有效时间计算.SelectedIndex;
                 tk.Supplier = "";
-                tk.Charstart = Edt条码标识.Text;
+                tk.Charstart = Edt条码标识.Text.Trim();
                 tk.TicketGroup = Convert.ToInt32(Edt分组.SelectedValue.ToString());
                 tk.Report_ID = (comboBoxExtend1.SelectedValue == null ? "-1" : comboBoxExtend1.SelectedValue.ToString());
                 tk.Report_ID2 = (comboBoxExtend2.SelectedValue == null ? "-1" : comboBoxExtend2.SelectedValue.ToString());
