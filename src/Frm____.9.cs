@@ -535,7 +535,7 @@ namespace DotNet.WinForm
             dataGridViewCellStyle3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             dataGridViewCellStyle3.NullValue = null;
             this.Colbchecktime.DefaultCellStyle = dataGridViewCellStyle3;
-            this.Colbchecktime.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.Colbchecktime.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.Colbchecktime.HeaderText = "入场开始时间";
             this.Colbchecktime.InputHorizontalAlignment = DevComponents.Editors.eHorizontalAlignment.Left;
             this.Colbchecktime.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
@@ -560,7 +560,7 @@ namespace DotNet.WinForm
             this.ColeChecktime.BackgroundStyle.Class = "DataGridViewDateTimeBorder";
             this.ColeChecktime.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.ColeChecktime.CustomFormat = "HH:mm:ss";
-            this.ColeChecktime.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.ColeChecktime.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.ColeChecktime.HeaderText = "入场截止时间";
             this.ColeChecktime.InputHorizontalAlignment = DevComponents.Editors.eHorizontalAlignment.Left;
             this.ColeChecktime.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];

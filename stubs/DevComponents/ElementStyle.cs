@@ -62,7 +62,8 @@ namespace DevComponents.Editors
     /// </summary>
     public enum eDateTimePickerFormat
     {
-        Short = 2
+        Short = 2,
+        Custom = 8
     }
 
     /// <summary>
