@@ -84,7 +84,7 @@ namespace DotNet.WinForm
             try
             {
                 btn选择.Visible = 模式 == 1;
-                Col选择.Visible = btn选择.Visible;
+                Col选择.Visible = 模式 == 1;
                 // The pickers show only the date, but the query sends the full time text. Setting
                 // the start to 00:00:00 and the end to 23:59:59 of the current day makes the
                 // default filter cover the whole day.
@@ -420,6 +420,7 @@ namespace DotNet.WinForm
                         if (this.grdOrganize.Rows[e.RowIndex].Cells[Col选择.Name].Value.ToString() == "0")
                         {
                             string tmpID;
+                            int idx = -1;
                             // The loop breaks right after Remove, so the foreach never continues
                             // over a list that has just changed.
                             foreach (string s in 选择票类IDLst)
@@ -427,6 +428,7 @@ namespace DotNet.WinForm
                                 tmpID = s;
                                 if (tmpID == this.grdOrganize.Rows[e.RowIndex].Cells[Col申请单单号.Name].Value.ToString())
                                 {
+                                    idx = 选择票类IDLst.IndexOf(tmpID);
                                     选择票类IDLst.Remove(tmpID);
                                     break;
                                 }
@@ -435,17 +437,17 @@ namespace DotNet.WinForm
                             foreach (string s in 选择票类名称Lst)
                             {
                                 tmpName = s;
-                                if (tmpName == this.grdOrganize.Rows[e.RowIndex].Cells[Col申请单名称.Name].Value.ToString())
+                                if (idx >= 0)
                                 {
-                                    选择票类名称Lst.Remove(tmpName);
+                                    选择票类名称Lst.RemoveAt(idx);
                                     break;
                                 }
                             }
                         }
                         else
                         {
-                            // A checked row adds its id and name only if that same id or name is
-                            // not already in the list.
+                            // A checked row adds its id and name only if that same id is not
+                            // already in the list.
                             bool ia = false;
                             string tmpID;
                             foreach (string s in 选择票类IDLst)
@@ -459,6 +461,7 @@ namespace DotNet.WinForm
                             }
                             if (!ia)
                                 选择票类IDLst.Add(this.grdOrganize.Rows[e.RowIndex].Cells[Col申请单单号.Name].Value.ToString());
+                            bool idNew = !ia;
                             ia = false;
                             string tmpName;
                             foreach (string s in 选择票类名称Lst)
@@ -470,7 +473,7 @@ namespace DotNet.WinForm
                                     break;
                                 }
                             }
-                            if (!ia)
+                            if (idNew)
                                 选择票类名称Lst.Add(this.grdOrganize.Rows[e.RowIndex].Cells[Col申请单名称.Name].Value.ToString());
                             // In picking mode the window closes as soon as one request is chosen.
                             if (模式 == 1 && 选择票类IDLst.Count >= 1)
