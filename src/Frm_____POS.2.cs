@@ -424,7 +424,8 @@ namespace DotNet.WinForm
                     DotNet.Business.OneCard.tMobileBillMainEntity tMobileBillMain1234 = new DotNet.Business.OneCard.tMobileBillMainEntity();
                     tMobileBillMain1234.Name = "餐饮下单";
                     tMobileBillMain1234.Code = DotNet.Utilities.StringUtil.GetNewObjId();
-                    tMobileBillMain1234.BatchBZ = this.CanYinTableEntity.BatchBZ;
+                    if (this.CanYinTableEntity != null)
+                        tMobileBillMain1234.BatchBZ = this.CanYinTableEntity.BatchBZ;
                     tMobileBillMain1234.BillType = 0;
                     tMobileBillMain1234.PayCode = "";
                     tMobileBillMain1234.Payid = 0;
