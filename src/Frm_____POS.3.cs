@@ -71,7 +71,7 @@ namespace DotNet.WinForm
                             String sql = @" select  a.kind_no as 商品,a.Kind_nm as 商品名称,a.guigenm as 规格,a.price as 价格,a.salenum as 数量,a.salemoney as 金额 ,a.guigeid, a.guigenm
                                              from tMobileBillDetail a
                                              where a.mainid in (select  id from tMobileBillMain where BatchBZ = '" +
-                                                (CanYinTableEntity.BatchBZ ?? "").Replace("'", "''") + @"'  and isnull(Orderno,0)=0  )  and ISNULL(a.DeletionStateCode,0)=0 ";
+                                                (CanYinTableEntity.BatchBZ ?? "").Replace("'", "''") + @"'  and isnull(Orderno,0)=0  and isnull(DeletionStateCode,0)=0  )  and ISNULL(a.DeletionStateCode,0)=0 ";
                             DataTable dtMobileBill = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill(UserInfo, sql);
                             // This is checked again because the bills may have no live detail
                             // lines, or may have been settled elsewhere while the dialog was open.
