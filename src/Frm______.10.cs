@@ -308,6 +308,12 @@ namespace DotNet.WinForm
                             this.ListBoxAdd("商品编号已经存在", true);
                             return;
                         }
+                        if (sWhere.Contains(",'" + Col商品编号.Replace("'", "''") + "'"))
+                        {
+                            this.grdOrganize.CurrentCell = row.Cells[this.Col商品编号.Name];
+                            this.ListBoxAdd("商品编号已经存在", true);
+                            return;
+                        }
 
                         //保存
                         DotNet.Business.OneCard.ticketkindEntity ticketkindInfo = new DotNet.Business.OneCard.ticketkindEntity();
