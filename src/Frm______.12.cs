@@ -135,7 +135,7 @@ namespace DotNet.WinForm
                         OneRoomUseInDetailEntity.ICount = 
                          DotNet.Utilities.ConvertUtil.ToInt(rowItem.Cells[this.Col消费数量.Name].Value.ToString());
                         // The amount is price times quantity: the amount cell keeps the price of one
-                        // when the quantity is typed or raised by picking the good again.
+                        // when the quantity is typed.
                         OneRoomUseInDetailEntity.Price = Convert.ToDecimal(rowItem.Cells[this.Col价格.Name].Value.ToString());
                         OneRoomUseInDetailEntity.AllMoney = OneRoomUseInDetailEntity.Price * OneRoomUseInDetailEntity.ICount;
                         OneRoomUseInDetailEntity.PriceType = "普通价格";
@@ -223,6 +223,9 @@ namespace DotNet.WinForm
                             {
                                 item.Cells[Col消费数量.Name].Value = DotNet.Utilities.ConvertUtil.ToInt(
                                     item.Cells[Col消费数量.Name].Value.ToString())+1;
+                                item.Cells[Col消费金额.Name].Value =
+                                    Convert.ToDecimal(item.Cells[Col价格.Name].Value.ToString()) *
+                                    DotNet.Utilities.ConvertUtil.ToInt(item.Cells[Col消费数量.Name].Value.ToString());
                                 b存在 =  true;
                                 break;
                             }
