@@ -136,13 +136,13 @@ namespace DotNet.WinForm
                 this.textBoxExtend29.Text = 餐饮主表.Discount.Value.ToString("N2");
                 this.textBoxExtend11.Text = 餐饮主表.FreeMoney.Value.ToString("N2");
                 // Total = WillMoney - DiscountMoney + DiscountMoney2 - FreeMoney - Discount. For
-                // example, 100 - 10 + 2 - 5 - 3 = 84. A null in any term makes the sum null, and
-                // .Value then throws.
-                this.textBoxExtend13.Text = (餐饮主表.WillMoney - 餐饮主表.DiscountMoney + 餐饮主表.DiscountMoney2 - 餐饮主表.FreeMoney - 餐饮主表.Discount).Value.ToString("N2");
+                // example, 100 - 10 + 2 - 5 - 3 = 84. A null DiscountMoney2 counts as 0; a null in
+                // any other term makes the sum null, and .Value then throws.
+                this.textBoxExtend13.Text = (餐饮主表.WillMoney - 餐饮主表.DiscountMoney + (餐饮主表.DiscountMoney2 ?? 0) - 餐饮主表.FreeMoney - 餐饮主表.Discount).Value.ToString("N2");
                 this.textBoxExtend19.Text = 餐饮主表.RecMoney.Value.ToString("N2");
                 // The amount still due is the same total minus RecMoney. With the figures above
                 // and 50 received, it shows 34.00.
-                this.Edt合计.Text = (餐饮主表.WillMoney - 餐饮主表.DiscountMoney + 餐饮主表.DiscountMoney2 - 餐饮主表.FreeMoney - 餐饮主表.RecMoney - 餐饮主表.Discount).Value.ToString("N2");
+                this.Edt合计.Text = (餐饮主表.WillMoney - 餐饮主表.DiscountMoney + (餐饮主表.DiscountMoney2 ?? 0) - 餐饮主表.FreeMoney - 餐饮主表.RecMoney - 餐饮主表.Discount).Value.ToString("N2");
 
                 if (餐饮主表.State == 1)
                 {
@@ -516,6 +516,13 @@ isnull(a.DiscountMoney2,0) as 已退优惠,(a.DiscountMoney-isnull(a.DiscountMon
                         return;
                     }
 
+                    CanYinTableEntity tb = DotNet.Business.OneCard.DBServiceHelper.CanYinTableService.GetEntity(this.UserInfo, t.TableID.ToString());
+                    if (tb.State == 1 && tb.MainID != t.MainBill)
+                    {
+                        this.ListBoxAdd_Value = "桌子[" + t.Code + "]已被其他订单使用，不可重开";
+                        return;
+                    }
+
                     DialogResult a = FrmShowMessage.Show("确定重新开桌吗，开桌后账单将重置待结账状态？", ShowMessageButton.OKCancel);
 
                     if (a == DialogResult.OK)
@@ -539,7 +546,7 @@ isnull(a.DiscountMoney2,0) as 已退优惠,(a.DiscountMoney-isnull(a.DiscountMon
                     CateringTableRcordEntity t = DotNet.Business.OneCard.DBServiceHelper.CateringTableRcordService.GetEntity(this.UserInfo, this.dataGridViewExtend2.Rows[e.RowIndex].Cells[this.Colid.Name].Value.ToString());
                     // The table's amount sums every line on that table with the same formula as
                     // the order total, so returned and settled lines are included.
-                    string sql0 ="select   sum(a.WillMoney- a.FreeMoney-a.DiscountMoney+a.DiscountMoney2-a.Discount) as  实收金额  from  CateringDetail a  "+
+                    string sql0 ="select   sum(a.WillMoney- a.FreeMoney-a.DiscountMoney+isnull(a.DiscountMoney2,0)-a.Discount) as  实收金额  from  CateringDetail a  "+
                                                         "where   a.MainBill='"+餐饮主表.Id+"' and a.TableID='"+t.TableID+"'  " ;
                     DataTable da0 = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill(sql0);
 
@@ -683,11 +690,11 @@ isnull(a.DiscountMoney2,0) as 已退优惠,(a.DiscountMoney-isnull(a.DiscountMon
                         item.ticketno =x.Ticketno.ToString() ;
                         item.ticketname = x.Name;
                         // The rounding amount is consumed item by item in query order. Each item
-                        // absorbs as much as its own due amount (WillMoney minus FreeMoney)
+                        // absorbs as much as its own due amount (WillMoney minus FreeMoney, returns and net discount)
                         // allows, and the rest carries to the next item. For example, with 5.00 of
                         // rounding, an item due 3.00 takes 3.00 and one due 10.00 takes the
                         // remaining 2.00.
-                        decimal 应收 = (x.WillMoney - x.FreeMoney).Value;
+                        decimal 应收 = (x.WillMoney - x.FreeMoney - x.Discount - x.DiscountMoney).Value + Convert.ToDecimal(x.DiscountMoney2);
                         decimal d =0;
                         if (抹零> 0)
                         {
@@ -702,9 +709,9 @@ isnull(a.DiscountMoney2,0) as 已退优惠,(a.DiscountMoney-isnull(a.DiscountMon
                             抹零 = 抹零 - d;
                         }
     
-                        // DiscountMoney is overwritten, not added to. Items reached after the
-                        // rounding runs out get 0 here, and RecMoney becomes the full due amount.
-                        x.DiscountMoney = d;
+                        // The rounding share is added to DiscountMoney. Items reached after the
+                        // rounding runs out add 0 here, and RecMoney becomes the full due amount.
+                        x.DiscountMoney = x.DiscountMoney + d;
                         x.RecMoney = 应收 - d;
                         // The unit price is the received amount over the units not yet returned,
                         // e.g. 8.00 over 2 remaining gives 4.00. The divisor is at least 1 because
@@ -776,7 +783,7 @@ isnull(a.DiscountMoney2,0) as 已退优惠,(a.DiscountMoney-isnull(a.DiscountMon
                             if (!string.IsNullOrEmpty(当前门店.CaterPrintID))
                             {
 
-                                sql = "select  sum(a.WillMoney- a.FreeMoney-a.DiscountMoney+a.DiscountMoney2-a.Discount)  as 实际收金额  from  CateringDetail a where  a.MainBill='" + 餐饮主表.Id + "'   ";
+                                sql = "select  sum(a.WillMoney- a.FreeMoney-a.DiscountMoney+isnull(a.DiscountMoney2,0)-a.Discount)  as 实际收金额  from  CateringDetail a where  a.MainBill='" + 餐饮主表.Id + "'   ";
                                 decimal 实收 = 0;
                                 DataTable da1 = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill(this.UserInfo, sql);
 
@@ -941,7 +948,7 @@ isnull(a.DiscountMoney2,0) as 已退优惠,(a.DiscountMoney-isnull(a.DiscountMon
                 if (!string.IsNullOrEmpty(当前门店.CaterPrintID))
                 {
 
-                    string sql = "select  sum(a.WillMoney- a.FreeMoney-a.DiscountMoney+a.DiscountMoney2-a.Discount)  as 实际收金额  from  CateringDetail a where  a.MainBill='" + 餐饮主表.Id + "'   ";
+                    string sql = "select  sum(a.WillMoney- a.FreeMoney-a.DiscountMoney+isnull(a.DiscountMoney2,0)-a.Discount)  as 实际收金额  from  CateringDetail a where  a.MainBill='" + 餐饮主表.Id + "'   ";
                     decimal 实收=0;
                     DataTable da = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill(this.UserInfo,sql);
                     
