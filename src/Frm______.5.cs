@@ -422,6 +422,9 @@ case a.State when 0 then '租赁中' when 1 then '已归还' when 2 then '已撤
                     return;
                 }
                 //添加 押金清零和余额清零
+                // Rows from an earlier attempt are dropped so a retry submits them only once.
+                Rent_YaJin.更新Sql.Clear();
+                Rent_YaJin.ticketmoneyListEntityLst.Clear();
                 Rent_YaJin.更新Sql.Add("update card set Yajin=0,Lastmoney=0   where id =" + cardEntity主.Id + "");
                 // Rectype 5 matches 结算退款 in the history query, so this ledger row shows up there
                 // as a settlement refund taking the balance to zero.
