@@ -73,12 +73,13 @@ select  orderno,     sum(WillMoney-DiscountMoney+DiscountMoney2-FreeMoney-Discou
                 // lives only on the connection that created it, so both statements must go in one
                 // Fill call.
                 sql1 += @" select b.Name as 收款方式, 
-                                    sum(c.金额) as 收款金额 
-                                    from  #tttt c left join  ticketpayway(nolock)   a on a.orderno = c.orderno
+                                    sum(a.JieSuanMoney) as 收款金额 
+                                    from  ticketpayway(nolock)   a
                                     left join t_PayWay(nolock)   b on a.tPayWayid = b.id                                    
-                                    where  convert(varchar(10),a.Add_date,120) =convert(varchar(10),getdate(),120)   group by b.Name";
+                                    where  convert(varchar(10),a.Add_date,120) =convert(varchar(10),getdate(),120)  
+                                    and ISNULL(a.orderno,0) in (select orderno from #tttt) group by b.Name";
                 // The result holds the second statement's select, one row per payment method name,
-                // with the per-order totals from #tttt summed under that method.
+                // with today's payment amounts of the orders in #tttt summed under that method.
                 dt收款 = DBServiceHelper.businessDbHelper.Fill(UserInfo,sql1);
                 dataGridViewExtend4.DataSource = dt收款;
                 gridView5.BestFitColumns();
@@ -355,7 +356,7 @@ select  orderno,     sum(WillMoney-DiscountMoney+DiscountMoney2-FreeMoney-Discou
                     fsql = @" select  Name as 菜品,    
                                 sum(SaleCount-Sate)  as 结账数,
                                 sum(case when SaleType=1 then (SaleCount-Sate) else 0 end) as 赠送数,
-                                sum(WillMoney-DiscountMoney+DiscountMoney2-FreeMoney) as 结账金额
+                                sum(WillMoney-DiscountMoney+DiscountMoney2-FreeMoney-Discount) as 结账金额
                                 from CateringDetail  
                                 where convert(varchar(10),OrderTime,120) =convert(varchar(10),getdate(),120) 
                                 and orderno > 0 and CreateUserId=" + UserInfo.Id + " group by Name ";
