@@ -268,12 +268,12 @@ namespace DotNet.WinForm
                 if (Edt采购类型.SelectedIndex == 0)
                 {
                     mainEntity.PayMoney1 = ConvertUtil.ToDecimal(textBoxExtend1.Text);
-                    mainEntity.PayMoney2 = ConvertUtil.ToDecimal(textBoxExtend1.Text);
+                    mainEntity.PayMoney2 = ConvertUtil.ToDecimal(textBoxExtend2.Text);
                 }
                 else
                 {
                     mainEntity.PayMoney1 = -1 * ConvertUtil.ToDecimal(textBoxExtend1.Text);
-                    mainEntity.PayMoney2 = -1 * ConvertUtil.ToDecimal(textBoxExtend1.Text);
+                    mainEntity.PayMoney2 = -1 * ConvertUtil.ToDecimal(textBoxExtend2.Text);
                 }
                 mainEntity.Enabled = 1;
                 string rCode = string.Empty;
@@ -662,6 +662,7 @@ namespace DotNet.WinForm
                 DataTable dtStock = DotNet.Business.OneCard.DBServiceHelper.businessDbHelper.Fill(this.UserInfo, "select a.kindno,  a.StockCountAll as 库存总数量  from  \r\n            ticket_kind_Shop_Stock a  where   ISNULL(a.DeletionStateCode,0)=0 and a.kindno in " + idlst + " and a.ShopID=" + Edt入库仓库.SelectedValue.ToString());
                 foreach (DataGridViewRow row in this.dataGridViewExtend2.Rows)
                 {
+                    row.Cells[this.Col当前库存.Name].Value = 0;
                     foreach (DataRow dr in dtStock.Rows)
                     {
                         if (dr["kindno"].ToString() == row.Cells[this.Col商品ID.Name].Value.ToString())
