@@ -99,9 +99,9 @@ namespace DotNet.WinForm
             link.CreateDocument();
 
             PrinterSettingsUsing use = new PrinterSettingsUsing();
-            // UseMargins is true so the link margins computed above are kept when the default
+            // UseMargins is false so the link margins computed above are kept when the default
             // printer settings are assigned.
-            use.UseMargins = true;
+            use.UseMargins = false;
 
             printSystem.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
             printSystem.PageSettings.PaperName = "A4";
