@@ -84,8 +84,9 @@ System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Securi
                 if (url.StartsWith("https", StringComparison.OrdinalIgnoreCase))
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12 | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls;
-                    // The handler is added on every https call, so the same delegate stacks up
-                    // once per call.
+                    // The handler is removed before it is added on every https call, so the same
+                    // delegate is registered only once.
+                    System.Net.ServicePointManager.ServerCertificateValidationCallback -= new System.Net.Security.RemoteCertificateValidationCallback(CheckValidationResult);
                     System.Net.ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(CheckValidationResult);
                 }
 
