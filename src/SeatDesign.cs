@@ -326,6 +326,7 @@ namespace DotNet.WinForm
                         modal.RowIndex = Convert.ToInt16(sLst[2]);
                         modal.ColumnIndex = Convert.ToInt16(sLst[3]);
                         modal.sText = BtnLst[i].Text;
+                        modal.Active = Convert.ToInt16(BtnLst[i].Tag);
 
                         lst.Add(modal);
                     }
@@ -521,6 +522,7 @@ namespace DotNet.WinForm
                 {
                     panel2.Controls[i].Dispose();
                 }
+                BtnLst.Clear();
                 panel2.Refresh();
                 Application.DoEvents();
             }
