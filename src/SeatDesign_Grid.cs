@@ -586,6 +586,7 @@ namespace DotNet.WinForm
                          // Builds new copies, with the position taken from the cell. Standing
                          // places are not included, and bSetColor is not copied.
                          SeatDesignValidMsg group = (SeatDesignValidMsg)this.Seat_Grid.Rows[i].Cells[j].Tag;
+                        if (group == null) continue;
                         temp.ID = group.ID;
                         temp.RowIndex = i + 1;
                         temp.ColumnIndex = j + 1;
@@ -1094,8 +1095,9 @@ namespace DotNet.WinForm
                 for (int j = 0; j < _ColumnsNumber; j++)
                 {
                     // Every cell in the first _RowsNumber by _ColumnsNumber area must carry a
-                    // SeatDesignValidMsg Tag, since the cast is used without a null check.
+                    // SeatDesignValidMsg Tag to be numbered; cells without one are skipped.
                     SeatDesignValidMsg temp = (SeatDesignValidMsg)this.Seat_Grid.Rows[i].Cells[j].Tag;
+                    if (temp == null) continue;
                     if (temp.Active == -1)
                     {
                         this.Seat_Grid.Rows[i].Cells[j].Value = "";
@@ -1128,6 +1130,7 @@ namespace DotNet.WinForm
                 for (int j = 0; j < _ColumnsNumber; j++)
                 {
                     SeatDesignValidMsg temp = (SeatDesignValidMsg)this.Seat_Grid.Rows[i].Cells[j].Tag;
+                    if (temp == null) continue;
                     if (temp.Active == -1)
                     {
                         this.Seat_Grid.Rows[i].Cells[j].Value = "";
@@ -1173,9 +1176,9 @@ namespace DotNet.WinForm
                 for (int j = 0; j < _ColumnsNumber; j++)
                 {
                     SeatDesignValidMsg temp = (SeatDesignValidMsg)this.Seat_Grid.Rows[i].Cells[j].Tag;
-                    if (temp.Active == -1)
+                    if (temp == null || temp.Active == -1)
                     {
-                        temp.sText = "";
+                        if (temp != null) temp.sText = "";
                         this.Seat_Grid.Rows[i].Cells[j].Value = "";
                         // A deleted seat still steps num exactly as a real seat would. Its number
                         // is skipped, and the seats beside it keep the numbers their columns would
@@ -1238,7 +1241,7 @@ namespace DotNet.WinForm
                     }
                     else if (temp.IsSeat == 0)
                         this.Seat_Grid.Rows[i].Cells[j].Value = "无座";
-                    temp.sText = this.Seat_Grid.Rows[i].Cells[j].Value.ToString();
+                    if (temp != null) temp.sText = this.Seat_Grid.Rows[i].Cells[j].Value.ToString();
                 }
                 // Carries the numbering into the next row. With 5 columns the first row ends at
                 // num 5; adding 6 gives 11, and the next row reads 9,7,6,8,10, which covers 6 to
@@ -1273,9 +1276,9 @@ namespace DotNet.WinForm
                 for (int j = 0; j < _ColumnsNumber; j++)
                 {
                     SeatDesignValidMsg temp = (SeatDesignValidMsg)this.Seat_Grid.Rows[i].Cells[j].Tag;
-                    if (temp.Active == -1)
+                    if (temp == null || temp.Active == -1)
                     {
-                        temp.sText = "";
+                        if (temp != null) temp.sText = "";
                         this.Seat_Grid.Rows[i].Cells[j].Value = "";
                         if (count2 == 0)
                         {
@@ -1335,7 +1338,7 @@ namespace DotNet.WinForm
                     }
                     else if (temp.IsSeat == 0)
                         this.Seat_Grid.Rows[i].Cells[j].Value = "无座";
-                    temp.sText = this.Seat_Grid.Rows[i].Cells[j].Value.ToString();
+                    if (temp != null) temp.sText = this.Seat_Grid.Rows[i].Cells[j].Value.ToString();
                 }
                 // Unlike SetText2, num goes back to its starting value here. Every row repeats the
                 // same pattern, and the row prefix tells the rows apart, e.g. 2排4号.
