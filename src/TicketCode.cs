@@ -475,11 +475,11 @@ namespace DotNet.WinForm
                             {
                                 string first = linestr.Substring(0, firstlineLen);
                                 outerStr = linestr.Substring(firstlineLen, linelen - firstlineLen);
-                                newDataSql += productNameStr + " " + first;
+                                newDataSql += SqlText(productNameStr) + " " + first;
                             }
                             else
                             {
-                                newDataSql += productNameStr + " " + price + " " + count + " " + allMoney;
+                                newDataSql += SqlText(productNameStr) + " " + price + " " + count + " " + allMoney;
                             }
                             newDataSql += "' as 商品 ";
                         }
@@ -487,7 +487,7 @@ namespace DotNet.WinForm
                         {
                             if (!String.IsNullOrEmpty(newDataSql)) newDataSql += " union all  ";
                             newDataSql += " select  '";
-                            newDataSql += productNameStr;
+                            newDataSql += SqlText(productNameStr);
                             if (j == 2 && !String.IsNullOrEmpty(outerStr))
                             {
                                 for (int l = 0; l < 41 - name_zf_len - 1 - outerStr.Length; l++)
@@ -613,11 +613,11 @@ namespace DotNet.WinForm
                         if (j == 1)
                         {
 
-                            newDataSql += productNameStr + "  " + count;
+                            newDataSql += SqlText(productNameStr) + "  " + count;
                         }
                         else
                         {
-                            newDataSql += addSpace(productNameStr, 20);
+                            newDataSql += SqlText(addSpace(productNameStr, 20));
                         }
                     }
                     newDataSql += "' as 商品 ";
