@@ -313,7 +313,22 @@ namespace DotNet.WinForm
                         {
                             lbSeat = item.label;
                             lbSeat.Visible = true;
+                            item.ID = null;
                             lbSeat.Tag = item.ID;
+                            item.SeatStatus = "1";
+                            item.SeatStatus2 = 0;
+                            item.SeatType = null;
+                            item.SeatTypeName = null;
+                            lbSeat.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+                            lbSeat.ForeColor = System.Drawing.Color.Black;
+                            lbSeat.Enabled = true;
+                            lbSeat.ResetBackColor();
+                            if (默认坐席类型 != null)
+                            {
+                                lbSeat.BackColor = Color.FromArgb(默认坐席类型.IColor.Value);
+                                item.SeatType = 默认坐席类型.Id;
+                                item.SeatTypeName = 默认坐席类型.Name;
+                            }
 
                             seat = item;
                             break;
@@ -672,8 +687,10 @@ namespace DotNet.WinForm
                 // Height stay positive whichever way the drag goes.
                 if (minx >= 0 && miny >= 0)
                 {
-                    MouseRect.Width = e.X - MouseRect.X;
-                    MouseRect.Height = e.Y - MouseRect.Y; //设置选择框矩形，以保证无论向哪个方向选择，矩形坐标永远对应到起始点
+                    MouseRect.X = p开始.X;
+                    MouseRect.Y = p开始.Y;
+                    MouseRect.Width = minx;
+                    MouseRect.Height = miny; //设置选择框矩形，以保证无论向哪个方向选择，矩形坐标永远对应到起始点
                 }
                 else if (minx < 0 && miny < 0)
                 {
@@ -683,15 +700,17 @@ namespace DotNet.WinForm
                     MouseRect.Y = e.Location.Y;
 
                 }
-                else if (minx > 0 && miny < 0)
+                else if (minx >= 0 && miny < 0)
                 {
+                    MouseRect.X = p开始.X;
                     MouseRect.Width = minx;
                     MouseRect.Height = -miny;
                     MouseRect.Y = e.Location.Y;
 
                 }
-                else if (minx < 0 && miny > 0)
+                else if (minx < 0 && miny >= 0)
                 {
+                    MouseRect.Y = p开始.Y;
                     MouseRect.Width = -minx;
                     MouseRect.Height = miny;
                     MouseRect.X = e.Location.X;
