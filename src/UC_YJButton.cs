@@ -12,7 +12,7 @@ namespace DotNet.WinForm
 		{
 		}
 		protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
-		{ Draw (e.ClipRectangle, e.Graphics, 18, false ,Color.FromArgb(0,122,204),Color.FromArgb(8,39,57)); }
+		{ Draw (this.ClientRectangle, e.Graphics, 18, false ,Color.FromArgb(0,122,204),Color.FromArgb(8,39,57)); }
 		private void Draw (Rectangle rectangle, Graphics g, int _radius, bool cusp, Color begin_color, Color end_color)
 		{
 			int num = 2;
