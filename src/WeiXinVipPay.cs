@@ -132,6 +132,12 @@ namespace DotNet.WinForm
             string Phone = "";
             string YZCode = "";
             string authcode = AuthCode;
+            if (authcode.Length < 17)
+            {
+                tPayinfoID = "";
+                Msg = (paytype == 1 ? "充值" : "支付") + "失败";
+                return false;
+            }
             Phone = authcode.Substring(0, 11);
             YZCode = authcode.Substring(11, 6);
             Code = authcode.Substring(17, authcode.Length - 17);
