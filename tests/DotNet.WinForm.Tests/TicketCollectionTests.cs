@@ -508,5 +508,27 @@ namespace DotNet.WinForm.Tests
                 form.Close();
             }
         }
+
+        /// <summary>
+        /// A dish whose name holds an apostrophe is printed on the receipt and the kitchen slip.
+        /// </summary>
+        [Fact]
+        public void ADishNamedWithAnApostrophePrintsOnTheReceiptAndKitchenSlip()
+        {
+            using (new TestDatabase())
+            using (new Answerer())
+            {
+                Exec("insert into tReportInfo (Code, Name, FType, Enabled) values ('CY9', '餐饮结算小票', '9', 1)");
+                Exec("insert into tReportInfo (Code, Name, FType, Enabled) values ('CY10', '餐饮厨打小票', '10', 1)");
+                PrintMsg msg = new PrintMsg { Seat = "A1", 就餐人数 = "1", AllMoney = "30" };
+                msg.PrintMsg_DetailLst.Add(new PrintMsg_Detail { Name = "Chef's 鱼", Guige = "", Price = "30.00", Count = "1", aMoney = "30.00" });
+                List<DataTable> printed = CapturePrints();
+                foreach (string print in new[] { "Print餐饮结算小票", "Print餐饮厨打小票" })
+                {
+                    typeof(BaseForm).Assembly.GetType("DotNet.WinForm.TicketCode").GetMethod(print).Invoke(null, new object[] { msg });
+                }
+                Assert.Equal(2, printed.Count(t => t.Columns.Contains("商品") && t.Rows[0]["商品"].ToString().StartsWith("Chef's 鱼")));
+            }
+        }
     }
 }
