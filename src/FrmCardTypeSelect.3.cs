@@ -382,7 +382,7 @@ namespace DotNet.WinForm
                 Entity.TicketPrice = Edt销售价格.Text.Trim().Length > 0 ? DotNet.Utilities.ConvertUtil.ToDecimal(Edt销售价格.Text.Trim()) : 0;//销售价格
                 Entity.BuPiaoPrice = Edt赠送金额.Value;
                 Entity.Yajin = upyajin.Value;   //门票押金
-                Entity.Charstart = Edt条码标识.Text;//条码标识
+                Entity.Charstart = Edt条码标识.Text.Trim();//条码标识
                 Entity.TicketGroup = ConvertUtil.ToInt32(TicketGroupID);//票类分组
                 // A template box with no selection is saved as "-1".
                 Entity.Report_ID = comboBoxExtend1.SelectedValue == null ? "-1" : comboBoxExtend1.SelectedValue.ToString(); //客户小票模版编码
