@@ -1374,7 +1374,6 @@ namespace DotNet.WinForm
             this.dataGridViewExtend3.Size = new System.Drawing.Size(284, 409);
             this.dataGridViewExtend3.TabIndex = 159;
             this.dataGridViewExtend3.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewExtend3_CellClick);
-            this.dataGridViewExtend3.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewExtend3_CellClick);
             // 
             // Colid
             // 
