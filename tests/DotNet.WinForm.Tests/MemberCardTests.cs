@@ -187,6 +187,10 @@ namespace DotNet.WinForm.Tests
                 Field<TextBox>(form, "EdtCardno2").Text = Number("8801", 4);
                 Enter(form, "EdtCardno2_KeyPress");
                 Assert.Equal("票号[" + Number("8801", 4) + "]未入库,领票失败", form.ListBoxAdd_Value);
+                // An end number whose fourth prefix character differs.
+                Field<TextBox>(form, "EdtCardno").Text = Number("8801", 3);
+                Field<TextBox>(form, "EdtCardno2").Text = Number("8802", 3);
+                Enter(form, "EdtCardno2_KeyPress");
                 Assert.Equal(1, Int(db, "select LevelUserID from CardStock where Cardno = '" + Number("8801", 3) + "'"));
                 Assert.Equal(2, Int(db, "select count(*) from m3_detail"));
 

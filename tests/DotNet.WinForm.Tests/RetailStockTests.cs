@@ -218,6 +218,9 @@ namespace DotNet.WinForm.Tests
                 DataGridView grid = Field<DataGridView>(form, "dataGridViewExtend2");
                 int column = Field<DataGridViewColumn>(form, "Col商品调拨数量").Index;
                 grid.Rows[0].Cells[column].Value = 3;
+                // 薯片 has no quantity yet: the save stops there, and is pressed again
+                Call(form, "CountAll");
+                SaveTransfer(form);
                 grid.Rows[1].Cells[column].Value = 4;
                 Call(form, "CountAll");
                 SaveTransfer(form);
@@ -228,6 +231,7 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal("17/3", Stock("S1"));
                 Assert.Equal("6/0", Stock("S2"));
                 Assert.Equal(3, Int("select StockCountValid from ticket_kind_Shop_Stock where ShopID=2 and Kindno=101"));
+                Assert.Equal(1, Int("select count(*) from ticket_kind_Shop_Stock where ShopID=2 and Kindno=101"));
                 Assert.Equal(4, Int("select StockCountAll from ticket_kind_Shop_Stock where ShopID=2 and Kindno=102"));
             }
         }
@@ -301,9 +305,11 @@ namespace DotNet.WinForm.Tests
                 // 12 cases of 可乐 at 24 a case
                 goods.Rows[0].Cells[Field<DataGridViewColumn>(receipt, "Col大件价格").Index].Value = 24;
                 Call(receipt, "CountAll");
+                Field<TextBox>(receipt, "textBoxExtend2").Text = "280";
                 Call(receipt, "btnSave_Click", null, EventArgs.Empty);
                 receipt.Close();
                 Assert.Equal(288m, Convert.ToDecimal(Query("select PayMoney1 from PurchaseInStockMain where OperType=0").Rows[0][0]));
+                Assert.Equal(280m, Convert.ToDecimal(Query("select PayMoney2 from PurchaseInStockMain where OperType=0").Rows[0][0]));
                 Assert.Equal(32, Int("select StockCountValid from ticket_kind_Shop_Stock where Id='S1'"));
                 Assert.Equal(18, Int("select StockCountValid from ticket_kind_Shop_Stock where Id='S2'"));
 
@@ -431,7 +437,7 @@ namespace DotNet.WinForm.Tests
             using (new Answerer())
             {
                 Setup();
-                foreach (string[] bad in new[] { new[] { "", "301", "2", "零售商品", "6921", "5" }, new[] { "果汁", "", "2", "零售商品", "6922", "5" } })
+                foreach (string[] bad in new[] { new[] { "", "301", "2", "零售商品", "6921", "5" }, new[] { "果汁", "", "2", "零售商品", "6922", "5" }, new[] { "果汁", "201", "2", "零售商品", "6922", "5" } })
                 {
                     string file = Workbook(new[] { "矿泉水", "201", "2", "零售商品", "6911", "30" }, bad);
                     Frm零售商品导入 form = Import(file);
