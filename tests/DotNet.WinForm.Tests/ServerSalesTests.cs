@@ -175,6 +175,31 @@ namespace DotNet.WinForm.Tests
             }
         }
 
+        /// <summary>
+        /// More items than the one-ticket limit, taken as 一票多人 when asked, make one ticket for all.
+        /// </summary>
+        [Fact]
+        public void RetailItemsTakenAsOneTicketForManyMakeOneTicket()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
+            {
+                Kinds(new object[] { 111, "矿泉水", 3, 2, "6901001" });
+                Exec("update ticket_kind set BindHandMsg = 1");
+                Exec("update SystemInfo set OnetTicketInAllLimit = 2");
+                FrmSaleTicket_Pos_Print form = Open<FrmSaleTicket_Pos_Print>();
+                TextBox scan = Field<TextBox>(form, "EdtCardno");
+                for (int i = 0; i < 3; i++)
+                {
+                    scan.Text = "6901001";
+                    Call(form, "EdtCardno_KeyPress", scan, new KeyPressEventArgs('\r'));
+                }
+                string orderno = Pay(db, form, 9m);
+                Assert.Equal("3", Scalar(db, "select group_concat(Saletimes) from card where Orderno = " + orderno));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void StoredValueCardsAreSoldThroughTheServerAndNoBuyerIsRefused()
         {
@@ -203,6 +228,27 @@ namespace DotNet.WinForm.Tests
 
                 string orderno = Pay(db, form, 500m);
                 Assert.Equal(new Dictionary<string, int> { { "100元储值卡", 1 }, { "200元储值卡", 2 } }, Tickets(db, orderno));
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// A card's deposit is charged once, beside its price.
+        /// </summary>
+        [Fact]
+        public void StoredValueCardDepositIsChargedOnce()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
+            {
+                Kinds(new object[] { 121, "100元储值卡", 100, 9, "" });
+                Exec("update ticket_kind set Yajin = 10");
+                FrmSaleTicket_SVCard_Print form = Open<FrmSaleTicket_SVCard_Print>();
+                DataGridView grid = Field<DataGridView>(form, "GridTicket");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Call(form, "GridTicket_CellClick", grid, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(form, "Col增加").Index, 0));
+                string orderno = Pay(db, form, 110m);
+                Assert.Equal("100|10", Scalar(db, "select cast(Price as int) || '|' || cast(Yajin as int) from card where Orderno = " + orderno));
                 form.Close();
             }
         }
