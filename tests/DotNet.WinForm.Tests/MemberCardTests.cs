@@ -416,5 +416,45 @@ namespace DotNet.WinForm.Tests
                 form.Close();
             }
         }
+
+        /// <summary>
+        /// A card for one to three people, sold with three IDs, holds all three.
+        /// </summary>
+        [Fact]
+        public void YearCardHoldsEveryIdUpToItsMaximum()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (Answerer answerer = new Answerer())
+            {
+                Exec("update SystemInfo set CheckTicketEndTime = '23:59:59'");
+                Exec("insert into IDType (Id, name, DeletionStateCode) values (1, '身份证', 0)");
+                Exec("insert into TicketSaleDiscount (Id, name, RateCondition, DeletionStateCode) values (1, '成人', 1, 0)");
+                Exec("insert into CardTypeDiscount (Kindno, TicketSaleDiscountID, DeletionStateCode) values (32, 1, 0)");
+                Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, SankeValibleCard, VIPMode, Isprint, ZjNum, ZjMaxNum, ValidDateType, TicketDays, TicketGroup, DeletionStateCode, SortCode, Charstart) values (32, '32', '家庭年卡', 300, 1, 1, 1, 1, 3, 0, 365, 2, 0, 1, 'Y')");
+                Exec("insert into ticket_kind_Shop (kindno, ShopID, isunsale, DeletionStateCode) values (32, " + DotNet.Utilities.BaseSystemInfo.UserInfo.MerchantID + ", 1, 0)");
+                answerer.Handlers["FrmChargeMoney"] = f => PayCash(f);
+                answerer.Handlers["FrmCardTypeSaleSelect"] = f =>
+                {
+                    Field<Timer>(f, "timer1").Enabled = false;
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        foreach (string id in new[] { "330106198505050027", "110101199001011237", "110101199202022346" })
+                        {
+                            Field<TextBox>(f, "Edt证件姓名").Text = "游客";
+                            Field<TextBox>(f, "Edt证件号码").Text = id;
+                            Call(f, "buttonExtend4_Click", null, EventArgs.Empty);
+                        }
+                        Call(f, "buttonExtend6_Click", null, EventArgs.Empty);
+                    }));
+                };
+                FrmSaleTicket_YearCard_Print form = new FrmSaleTicket_YearCard_Print();
+                form.Show();
+                Application.DoEvents();
+                Call(form, "gvCardSelect_CellContentClick", Field<DataGridView>(form, "GridTicket"), new DataGridViewCellEventArgs(Field<DataGridViewColumn>(form, "Col增加").Index, 0));
+                Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                Assert.True(3 == Int(db, "select count(*) from t_CardNoAndPeople"), string.Join(" / ", answerer.Seen));
+                form.Close();
+            }
+        }
     }
 }
