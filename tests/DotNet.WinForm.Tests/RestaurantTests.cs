@@ -243,6 +243,28 @@ namespace DotNet.WinForm.Tests
         }
 
         [Fact]
+        public void AClearedTableOpenedForAnotherBillIsNotReopened()
+        {
+            using (new TestDatabase())
+            {
+                MerchantInfoEntity store = Setup();
+                string bill = Open(store, new[] { 1 }, 2).主单号;
+                Frm点餐账单管理 form = new Frm点餐账单管理 { 当前门店 = store, 单号 = bill };
+                using (new Answerer())
+                {
+                    form.Show();
+                    DataGridView tables = Field<DataGridView>(form, "dataGridViewExtend2");
+                    Call(form, "dataGridViewExtend2_CellClick", tables, new DataGridViewCellEventArgs(tables.Columns["Col退桌"].Index, 0));
+                    string other = Open(store, new[] { 1 }, 3).主单号;
+                    Call(form, "dataGridViewExtend2_CellClick", tables, new DataGridViewCellEventArgs(tables.Columns["Col重开桌"].Index, 0));
+                    Assert.Equal(other, Query("select MainID from CanYinTable where Id=1").Rows[0][0].ToString());
+                    Assert.Equal("2", Query("select Enabled from CateringTableRcord where MainBill='" + bill + "'").Rows[0][0].ToString());
+                }
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void OrderingNothingOrCheckingOutNoDishesIsRefused()
         {
             using (new TestDatabase())
