@@ -205,7 +205,7 @@ namespace DotNet.WinForm
 					{
 
                         
-                        oGridView = new GridControlReport(gridControl11, gridControl1, "销售渠道+产品+收款方式汇总表", basePrintcondition);
+                        oGridView = new GridControlReport(gridControl11, gridControl10, "销售渠道+产品+收款方式汇总表", basePrintcondition);
                         oGridView.Preview();
 					}
 				}
