@@ -237,6 +237,12 @@ namespace DotNet.WinForm
                 iTag++;
                 if (Grd.SelectedTab == tabPage20)
                     ReportNo += iTag.ToString().PadLeft(2, '0');
+                iTag++;
+                if (Grd.SelectedTab == tabPage21)
+                    ReportNo += iTag.ToString().PadLeft(2, '0');
+                iTag++;
+                if (Grd.SelectedTab == tabPage22)
+                    ReportNo += iTag.ToString().PadLeft(2, '0');
                 //发布报表
                 if (OperType == 1)
                     ReportDesign(Title, this.MakeUpSQL(sql加打印时间), ReportNo);
