@@ -366,6 +366,32 @@ namespace DotNet.WinForm.Tests
             }
         }
 
+        /// <summary>
+        /// 销售汇总报表 and 门店销售汇总报表 print their two 按售票员 views with templates of their own.
+        /// </summary>
+        [Fact]
+        public void SellerViewsPrintWithTemplatesOfTheirOwn()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                MakeSales();
+                foreach (Form form in new Form[] { Open<FrmRptSaleCard2>(), Open<FrmRptSaleCard3>() })
+                {
+                    TabControl tabs = Field<TabControl>(form, "Grd");
+                    foreach (string view in new[] { "按售票员+票类+收款方式:0522", "按售票员+收款方式:0523" })
+                    {
+                        tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(p => p.Text == view.Split(':')[0]);
+                        using (Answerer answerer = new Answerer())
+                        {
+                            Call(form, "buttonExtend2_Click", Field<Control>(form, "buttonExtend2"), EventArgs.Empty);
+                            Assert.Contains(answerer.Seen, s => s.StartsWith("Form:" + view.Split(':')[1] + ":"));
+                        }
+                    }
+                    form.Close();
+                }
+            }
+        }
+
         private static IEnumerable<Control> Descendants(Control control)
         {
             foreach (Control child in control.Controls)
