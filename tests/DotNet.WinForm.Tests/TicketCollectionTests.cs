@@ -471,6 +471,23 @@ namespace DotNet.WinForm.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ShiftSlipCountsEachPayWayOfABillPaidTwoWays()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                CateringBill();
+                Exec("update ticketpayway set Rec_money = 40, JieSuanMoney = 40 where Orderno = 900");
+                Exec("insert into ticketpayway (Orderno, TPayWayid, Rec_money, JieSuanMoney, Add_date, Enabled) values (900, 2, 26, 26, datetime('now','localtime'), 1)");
+                Frm交班小票打印 form = new Frm交班小票打印();
+                form.Show();
+                Application.DoEvents();
+                DataTable paid = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "dataGridViewExtend4").DataSource;
+                Assert.Equal(new[] { "微信:26", "现金:40" }, paid.Rows.Cast<DataRow>().Select(r => r["收款方式"] + ":" + Convert.ToDecimal(r["收款金额"]).ToString("0")).OrderBy(s => s, StringComparer.Ordinal).ToArray());
+                form.Close();
+            }
+        }
         [Fact]
         public void DispatchStoresThePrintTasksAndPrintsEachHere()
         {
