@@ -487,9 +487,9 @@ namespace DotNet.WinForm
                     for (int j = 0; j < this.Seat_Grid.Columns.Count; j++)
                     {
                         SeatDesignValidMsg temp = (SeatDesignValidMsg)this.Seat_Grid.Rows[i].Cells[j].Tag;
-                        // Counts enabled real seats in grid cells only. Selected seats (Active 3)
-                        // and standing places are not counted.
-                        if (temp.Active == 1 && temp.IsSeat == 1)
+                        // Counts enabled real seats in grid cells only. Selected seats (Active 3),
+                        // standing places and cells without a seat are not counted.
+                        if (temp != null && temp.Active == 1 && temp.IsSeat == 1)
                         {
                             num++;
                         }
