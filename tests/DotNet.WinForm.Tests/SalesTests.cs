@@ -185,6 +185,32 @@ namespace DotNet.WinForm.Tests
             }
         }
 
+        /// <summary>
+        /// A paper number sold days ago and held by another seller, entered again in 预制散客售票:
+        /// refused, and its earlier sale stays as it was.
+        /// </summary>
+        [Fact]
+        public void ASoldNumberOfAnotherSellerIsRefusedAndStaysSold()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                Setup();
+                Exec("INSERT INTO BaseUser (Id, Code, UserName, RealName, NickName, CompanyId) VALUES (2, 'U2', 'clerk', '售票员', 'clerk', 1)");
+                Exec("insert into CardStock (Cardno, Kind_no, LevelUserID, MediumType, Status, SaleDate) values ('YZP19D000001', 11, 2, 1, 1, '2020-01-01 10:00:00')");
+                FrmSaleTicket_YuZhi form = OpeningTests.Open<FrmSaleTicket_YuZhi>();
+                Field<CheckBox>(form, "checkBox1").Checked = true;
+                Field<TextBox>(form, "textBoxExtend3").Text = "YZP19D000001";
+                Field<TextBox>(form, "textBoxExtend4").Text = "YZP19D000001";
+                using (new Answerer())
+                {
+                    Call(form, "textBoxExtend4_KeyPress", null, new KeyPressEventArgs('\r'));
+                }
+                Assert.Contains("当前用户不可销售", form.ListBoxAdd_Value);
+                Assert.Equal(1, Count(db, "select Status from CardStock"));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void SessionStockIsReleasedWhenThePaymentIsCancelledOrTheSaveFails()
         {
