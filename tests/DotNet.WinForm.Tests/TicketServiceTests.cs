@@ -84,6 +84,34 @@ namespace DotNet.WinForm.Tests
         }
 
         [Fact]
+        public void CancelledHandRefundLeavesTheTicketSold()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (Answerer answerer = new Answerer(f =>
+            {
+                if (!(f is FrmBackTicketMoney))
+                {
+                    return false;
+                }
+                f.DialogResult = DialogResult.Cancel;
+                return true;
+            }))
+            {
+                Setup();
+                Exec("update ticket_kind set BackTicketMoneyWay = 1 where Id = 21");
+                Sell("T201");
+                FrmBackTicket form = new FrmBackTicket();
+                form.Show();
+                Application.DoEvents();
+                form.HandleCardno("T201");
+                Assert.Contains(answerer.Seen, s => s.StartsWith("FrmBackTicketMoney"));
+                Assert.Equal(0, Field<DataGridView>(form, "GrdReadRecord").Rows.Count);
+                Assert.Equal("0", Scalar(db, "select CardStatus from card where Cardno = 'T201'"));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void TimedRefundFeeCountsUnitsAfterFreeAndFixedTimeUpToTheLimit()
         {
             using (TestDatabase db = new TestDatabase())
