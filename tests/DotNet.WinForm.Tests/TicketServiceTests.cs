@@ -112,6 +112,29 @@ namespace DotNet.WinForm.Tests
         }
 
         [Fact]
+        public void RefundOfASalePaidByTwoScanCodesRefundsEachOnline()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (Answerer answerer = new Answerer())
+            {
+                Setup();
+                string order = Sell("T301", "T302");
+                // The 100.00 was paid 50.00 by WeChat and 50.00 by Alipay scan codes.
+                Exec("update ticketpayway set TPayWayid = 2, Rec_money = 50, JieSuanMoney = 50 where Orderno = " + order);
+                Exec("insert into ticketpayway (Code, TPayWayid, Rec_money, JieSuanMoney, Orderno, UseDate, Enabled, DeletionStateCode) select 'P2', 3, 50, 50, Orderno, UseDate, 1, 0 from ticketpayway where Orderno = " + order);
+                Exec("insert into t_PayInfo (Code, Name, PayStatus, Payid, PayMoney, Orderno) select Code, '扫码', 3, Id, 50, Orderno from ticketpayway where Orderno = " + order);
+                FrmBackTicket form = new FrmBackTicket();
+                form.Show();
+                Application.DoEvents();
+                form.HandleCardno("T301");
+                form.HandleCardno("T302");
+                Call(form, "BtnAction_Click", form, EventArgs.Empty);
+                Assert.True(2 == answerer.Seen.Count(s => s.StartsWith("FrmOnlinePay")), answerer.ToString());
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void TimedRefundFeeCountsUnitsAfterFreeAndFixedTimeUpToTheLimit()
         {
             using (TestDatabase db = new TestDatabase())
