@@ -270,6 +270,38 @@ namespace DotNet.WinForm.Tests
         }
 
         [Fact]
+        public void ASoldIcCardOfAnotherKindIsRefusedAndKeepsItsSale()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                WristbandOrder();
+                // IC009, a card of another kind, was sold on ticket T0009.
+                Exec("insert into CardStock (Cardno, Kind_no, Status, SaleDate, LevelUserID) values ('IC009', 107, 1, '2020-01-01', " + BaseSystemInfo.UserInfo.Id + ")");
+                Exec("insert into card (Cardno, Kind_no, Orderno, Logiccardno, DeletionStateCode) values ('T0009', 107, 99, 'IC009', 0)");
+                FrmBindOtherMsg_ICCard form = new FrmBindOtherMsg_ICCard { 售票单 = 100 };
+                form.Show();
+                Application.DoEvents();
+                Field<Timer>(form, "t_ReadCard").Enabled = false;
+                try
+                {
+                    using (new Answerer())
+                    {
+                        DeviceDesk.PresentICCard("IC009");
+                        Call(form, "t_ReadCard_Tick", null, EventArgs.Empty);
+                    }
+                }
+                finally
+                {
+                    DeviceDesk.RemoveICCard();
+                }
+                Assert.Contains("卡类型不正确", form.ListBoxAdd_Value);
+                Assert.Equal("IC009", Scalar(db, "select Logiccardno from card where Cardno = 'T0009'"));
+                Assert.Equal("1", Scalar(db, "select Status from CardStock where Cardno = 'IC009'"));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void IcCardsAreBoundToTheTicketsOfAnOrderAndAnUnstockedCardIsRefused()
         {
             using (TestDatabase db = new TestDatabase())
