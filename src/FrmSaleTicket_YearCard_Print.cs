@@ -1751,11 +1751,6 @@ namespace DotNet.WinForm
                             if (FrmShowMessage.Show("当前IC卡在今天内已售出，确定继续操作吗?", ShowMessageButton.OKCancel) != DialogResult.OK)
                                 return false;
                         }
-                        //执行回库操作
-                        if (!IC卡回库(Cardno))
-                        {
-                            return false;
-                        }
                     }
                 }
 
@@ -1798,6 +1793,12 @@ namespace DotNet.WinForm
                 if (preidcount >= tkcount)
                 {
                     ListBoxAdd_Value = "票类[" + tke.Name + "]的购票数量为[" + tkcount + "]，录入该票类的票号数量超出购票数量";
+                    return false;
+                }
+
+                //执行回库操作: 已售出的卡在各项检查通过后才回库
+                if (cs.Status != 0 && !IC卡回库(Cardno))
+                {
                     return false;
                 }
 
