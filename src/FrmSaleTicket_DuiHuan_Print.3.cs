@@ -406,11 +406,6 @@ namespace DotNet.WinForm
                     {
                         if (FrmShowMessage.Show("当前IC卡在今天内已售出，确定继续操作吗?", ShowMessageButton.OKCancel) != DialogResult.OK) return false;
                     }
-                    //IC卡回库
-                    if (!IC卡回库(Cardno))
-                    {
-                        return false;
-                    }
                 }
 
                 //4.是否存在该票类查询该票类门票的权限查询该用户，无权限不能销售
@@ -458,6 +453,12 @@ namespace DotNet.WinForm
                 if (haved >= number)
                 {
                     ListBoxAdd_Value = "票类[" + kind.Name + "]的取票数量为[" + number + "]，录入该票类的票号数量超出取票数量"; return false;
+                }
+
+                //IC卡回库: 已售出的卡在各项检查通过后才回库
+                if (cse.Status != 0 && !IC卡回库(Cardno))
+                {
+                    return false;
                 }
 
                 //5.增加到当前票号激活列表
