@@ -120,10 +120,11 @@ namespace DotNet.WinForm
                     }
                     startcardno = startcardno.ToUpper();
                     endcardno = endcardno.ToUpper();
-                    // Both ends of a range must share the 3-character prefix; numbers shorter than
-                    // 6 characters throw in Substring and are reported by the outer catch.
-                    if (startcardno.Substring(0, 3) !=
-                        endcardno.Substring(0, 3))
+                    // Both ends of a range must share the 4-character prefix the range is built
+                    // from; numbers shorter than 6 characters throw in Substring and are reported
+                    // by the outer catch.
+                    if (startcardno.Substring(0, 4) !=
+                        endcardno.Substring(0, 4))
                     {
                         ListBoxAdd("起始票号和结束票号的条码标识(前三位号码)不一致,录入失败", true);
                         return;
