@@ -1630,9 +1630,9 @@ namespace DotNet.WinForm
                         return;
                     }
 
-                    // Both numbers must share their first three characters. Any mismatch is
-                    // rejected before the range is expanded.
-                    if (Start.Substring(0, 3) != End.Substring(0, 3))
+                    // Both numbers must share their first four characters, from which the range
+                    // is expanded. Any mismatch is rejected before the range is expanded.
+                    if (Start.Substring(0, 4) != End.Substring(0, 4))
                     {
                         ListBoxAdd("起始票号和结束票号的条码标识(前三位号码)不一致,录入失败", true);
                         return;
