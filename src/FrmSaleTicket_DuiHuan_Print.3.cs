@@ -283,10 +283,9 @@ namespace DotNet.WinForm
                     {
                         ListBoxAdd("请先录入结束票号", true); textBoxExtend1.Focus(); return;
                     }
-                    // Only the first three characters must match between start and end; the fourth
-                    // character of the start number becomes the prefix for every generated number
-                    // in the range.
-                    if ((begin.Substring(0, 3) != end.Substring(0, 3)))
+                    // The first four characters must match between start and end; they become the
+                    // prefix for every generated number in the range.
+                    if ((begin.Substring(0, 4) != end.Substring(0, 4)))
                     {
                         ListBoxAdd("起始票号和结束票号的条码标识(前三位号码)不一致,录入失败", true);
                         return;
