@@ -597,8 +597,6 @@ namespace DotNet.WinForm
                 string str = "";
 
                 this.Bodate = card.Bodate.Value;
-                int? 锁定前状态 = card.CardStatus;
-                DateTime? 锁定前时间 = card.LockTime;
                 card.CardStatus = (int)cCardStatus.TmpBackTicket;
                 card.LockTime = QueryServer.GetServerDateTime2(UserInfo);
                 if (DBServiceHelper.cardService.Update(UserInfo, card, out cardid, out str) != 0)
@@ -637,7 +635,7 @@ namespace DotNet.WinForm
                     if (dTurn > PTotal)
                     {
                         ListBoxAdd_Value = "退款金额不能大于售票金额";
-                        ReleaseCardLock(card, 锁定前状态, 锁定前时间);
+                        ReleaseCardLock(card);
                         return;
                     }
                     dr.Cells[8].Value = dTurn;
@@ -661,7 +659,7 @@ namespace DotNet.WinForm
                         }
                         else
                         {
-                            ReleaseCardLock(card, 锁定前状态, 锁定前时间);
+                            ReleaseCardLock(card);
                             return;
                         }
                     }
@@ -693,7 +691,7 @@ namespace DotNet.WinForm
                     }
                     else
                     {
-                        ReleaseCardLock(card, 锁定前状态, 锁定前时间);
+                        ReleaseCardLock(card);
                         return;
                     }
                 }
@@ -1539,13 +1537,12 @@ namespace DotNet.WinForm
 
         }
         /// <summary>
-        /// 票未录入待退列表时解除退票锁定: 恢复锁定前的状态与锁定时间
+        /// 票未录入待退列表时解除退票锁定, 同清空与删除行
         /// </summary>
-        private void ReleaseCardLock(cardEntity card, int? 锁定前状态, DateTime? 锁定前时间)
+        private void ReleaseCardLock(cardEntity card)
         {
             string cardid = ""; string str = "";
-            card.CardStatus = 锁定前状态;
-            card.LockTime = 锁定前时间;
+            card.CardStatus = (int)cCardStatus.Stock;
             DBServiceHelper.cardService.Update(UserInfo, card, out cardid, out str);
         }
 
