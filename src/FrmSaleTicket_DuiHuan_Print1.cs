@@ -695,7 +695,7 @@ namespace DotNet.WinForm {
                         this.textBoxExtend1.Focus();
                         return;
                     }
-                    if (begin_CardNo.Substring(0, 3) != end_CardNo.Substring(0, 3)) {
+                    if (begin_CardNo.Substring(0, 4) != end_CardNo.Substring(0, 4)) {
                         this.ListBoxAdd("起始票号和结束票号的条码标识(前三位号码)不一致,录入失败", true);
                         return;
                     }
