@@ -405,7 +405,7 @@ namespace DotNet.WinForm
                                                 string macAddress = MachineInfo.GetMacAddress(true);
                                                 strbule.AppendFormat("<mac>{0}</mac>", macAddress);
                                                 strbule.Append("</h>");
-                                                url = "http://balance.example/query.api";
+                                                url = "https://balance.example/query.api";
                                                 StringBuilder postDate = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><root>");
                                                 postDate.Append(strbule.ToString()).Append("<d>");
                                                 postDate.AppendFormat("<h>{0}</h>", GetSterilizationCode(UserInfo.CompanyCode) + GetSterilizationCode(UserInfo.CompanyName) + GetSterilizationCode(UserInfo.CompanyId));
