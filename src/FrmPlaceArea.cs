@@ -178,8 +178,8 @@ namespace DotNet.WinForm
         }
 
         /// <summary>
-        /// Shared by the row, column and standing place boxes; it returns quietly until both rows
-        /// and columns hold text.
+        /// Shared by the row and column boxes; it returns quietly until both rows and columns hold
+        /// text.
         /// </summary>
         private void Edt坐席排数_TextChanged(object sender, EventArgs e)
         {

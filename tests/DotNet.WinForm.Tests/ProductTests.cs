@@ -525,6 +525,37 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
+        /// FrmPlaceArea: a standing count typed after the grid is built is set back by the next
+        /// seat click, and the valid count that click made (5 of 2 x 3) is the one saved.
+        /// </summary>
+        [Fact]
+        public void PlaceAreaKeepsValidCountWhenClickResetsStandingBox()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (new Answerer())
+            {
+                Exec("insert into tPlaceAdmin (Id, Name, DeletionStateCode) values ('P1', '大剧院', 0)");
+                tPlaceAdminEntity place = DBServiceHelper.tPlaceAdminService.GetEntity(null, "P1");
+                using (FrmPlaceArea form = new FrmPlaceArea { tPlaceAdminEntity = place, EditType = 1 })
+                {
+                    form.Show();
+                    Field<TextBox>(form, "Edt区域名称").Text = "一楼";
+                    Field<TextBox>(form, "Edt坐席排数").Text = "2";
+                    Field<TextBox>(form, "Edt坐席列数").Text = "3";
+                    Call(form, "btn创建坐席_Click", null, EventArgs.Empty);
+                    Field<TextBox>(form, "edtnoseat").Text = "2";
+                    SeatDesign_Grid grid = Field<SeatDesign_Grid>(form, "seatDesign_Grid1");
+                    grid.OperType = 0;
+                    grid.SelectChangeSeat(0, 0);
+                    Assert.Equal("0", Field<TextBox>(form, "edtnoseat").Text);
+                    Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+                Assert.Equal("5", Scalar(db, "select ValidSeatCount from tPlaceArea where Name = '一楼'"));
+            }
+        }
+
+        /// <summary>
         /// Venue area designer with seat types (FrmSeatArea): an area of 3 x 4 with a blank row,
         /// saved and rebuilt; saving before the seats are built is refused.
         /// </summary>
