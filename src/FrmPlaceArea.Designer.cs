@@ -168,6 +168,7 @@ namespace DotNet.WinForm
             this.edtnoseat.TabIndex = 163;
             this.edtnoseat.Text = "0";
             this.edtnoseat.TextLen = 0;
+            this.edtnoseat.TextChanged += new System.EventHandler(this.Edt坐席排数_TextChanged);
             // 
             // checkBoxExtend1
             // 

@@ -137,8 +137,8 @@ namespace DotNet.WinForm
         /// </summary>
         public SeatState BtnClick(SeatDesignValidMsg nTag, int operType)
         {
-            this.textBoxExtend2.Text = seatDesign_Grid1.GetValidSeatCount().ToString();
             edtnoseat.Text = seatDesign_Grid1.GetNoSeatCount.ToString();
+            this.textBoxExtend2.Text = seatDesign_Grid1.GetValidSeatCount().ToString();
             return null;
         }
 
@@ -178,8 +178,8 @@ namespace DotNet.WinForm
         }
 
         /// <summary>
-        /// Shared by the row and column boxes; it returns quietly until both rows and columns hold
-        /// text.
+        /// Shared by the row, column and standing place boxes; it returns quietly until both rows
+        /// and columns hold text.
         /// </summary>
         private void Edt坐席排数_TextChanged(object sender, EventArgs e)
         {

@@ -338,8 +338,8 @@ namespace DotNet.WinForm
         /// </summary>
         public SeatState BtnClick(SeatDesignValidMsg nTag,int operType)
         {
-            textBoxExtend2.Text =seatDesign1.GetValidSeatCount().ToString();
             edtnoseat.Text = seatDesign1.GetNoSeatCount.ToString();
+            textBoxExtend2.Text =seatDesign1.GetValidSeatCount().ToString();
             return null;
         }
 

@@ -646,8 +646,10 @@ namespace DotNet.WinForm.Tests
                 Call(form, "btnedit_Click", null, EventArgs.Empty);
                 SeatDesign_Grid grid = Field<SeatDesign_Grid>(form, "seatDesign1");
                 grid.OperType = 0;
+                Field<TextBox>(form, "edtnoseat").Text = "2";
                 grid.SelectChangeSeat(1, 2);
                 Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
+                Assert.Equal("5", Scalar(db, "select ValidSeatCount from tActivitySessionArea where Id = '" + areaA + "'"));
                 Assert.Equal("5", Scalar(db, "select sum(Enabled) from tActivitySessionSeat where PlaceAreaID = '" + areaA + "' and DeletionStateCode = 0"));
                 Assert.Equal("6", Scalar(db, "select count(*) from tActivitySessionSeatAll where PlaceAreaID = '" + areaA + "' and DeletionStateCode = 0"));
 
