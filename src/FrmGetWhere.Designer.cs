@@ -1638,8 +1638,11 @@ namespace DotNet.WinForm
             this.comboBoxExtend5.ForeColor = System.Drawing.Color.DodgerBlue;
             this.comboBoxExtend5.FormattingEnabled = true;
             this.comboBoxExtend5.Items.AddRange(new object[] {
-            "男",
-            "女"});
+            "正常",
+            "已挂失",
+            "已退票",
+            "已退票锁定",
+            "已作废"});
             this.comboBoxExtend5.Location = new System.Drawing.Point(373, 17);
             this.comboBoxExtend5.Name = "comboBoxExtend5";
             this.comboBoxExtend5.Size = new System.Drawing.Size(130, 26);

@@ -315,6 +315,20 @@ namespace DotNet.WinForm.Tests
         }
 
         [Fact]
+        public void AdvancedSearchOnStaffTakesACardStatus()
+        {
+            using (new TestDatabase())
+            using (FrmGetWhere f = new FrmGetWhere("FrmStaffAdminNew"))
+            {
+                f.Show();
+                Field<CheckBox>(f, "checkBoxExtend12").Checked = true;
+                Field<ComboBox>(f, "comboBoxExtend5").SelectedItem = "已挂失";
+                Field<Button>(f, "BtnOK").PerformClick();
+                Assert.Contains("e.CardStatus =1", f.TargetSql);
+            }
+        }
+
+        [Fact]
         public void RePushAndRebuildFacesOnAFaceTerminal()
         {
             using (TestDatabase db = new TestDatabase())
