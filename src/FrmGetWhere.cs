@@ -167,9 +167,9 @@ namespace DotNet.WinForm
                 // an outer string literal, where '' stands for one quote.
                 if (this.checkBoxExtend10.Checked) TargetSql += " and a.Gender=''" + this.comboBoxExtend4.Text + "''";
                 if (this.checkBoxExtend12.Checked) TargetSql += " and e.CardStatus =" + this.comboBoxExtend5.SelectedIndex;
-                // DateTime values are formatted with the current culture's default ToString, so
-                // the database must be able to read that format.
-                if (this.checkBoxExtend11.Checked) TargetSql += " and a.JoinInDate >=''" + this.dateTimePicker1.Value + "'' and a.JoinInDate  <=''" + this.dateTimePicker2.Value + "''";
+                // Whole days from the start of the first picked date to the end of the second, in a
+                // fixed format that does not depend on the current culture.
+                if (this.checkBoxExtend11.Checked) TargetSql += " and a.JoinInDate >=''" + this.dateTimePicker1.Value.ToString("yyyy-MM-dd") + " 00:00:00'' and a.JoinInDate  <=''" + this.dateTimePicker2.Value.ToString("yyyy-MM-dd") + " 23:59:59''";
                 if (this.checkBoxExtend13.Checked) TargetSql += " and a.DutyId  =" + this.comboBoxExtend6.SelectedValue;
             }
         }

@@ -315,7 +315,7 @@ namespace DotNet.WinForm.Tests
         }
 
         [Fact]
-        public void AdvancedSearchOnStaffTakesACardStatus()
+        public void AdvancedSearchOnStaffTakesACardStatusAndWholeJoinDays()
         {
             using (new TestDatabase())
             using (FrmGetWhere f = new FrmGetWhere("FrmStaffAdminNew"))
@@ -323,8 +323,12 @@ namespace DotNet.WinForm.Tests
                 f.Show();
                 Field<CheckBox>(f, "checkBoxExtend12").Checked = true;
                 Field<ComboBox>(f, "comboBoxExtend5").SelectedItem = "已挂失";
+                Field<CheckBox>(f, "checkBoxExtend11").Checked = true;
+                Field<DateTimePicker>(f, "dateTimePicker1").Value = new DateTime(2024, 3, 5, 14, 30, 0);
+                Field<DateTimePicker>(f, "dateTimePicker2").Value = new DateTime(2024, 3, 9, 9, 15, 0);
                 Field<Button>(f, "BtnOK").PerformClick();
                 Assert.Contains("e.CardStatus =1", f.TargetSql);
+                Assert.Contains("a.JoinInDate >=''2024-03-05 00:00:00'' and a.JoinInDate  <=''2024-03-09 23:59:59''", f.TargetSql);
             }
         }
 
