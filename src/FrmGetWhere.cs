@@ -164,8 +164,9 @@ namespace DotNet.WinForm
             if (ActivePage == this.TabFrmStaffAdminNew)
             {
                 // The doubled single quotes are there because the caller embeds this text inside
-                // an outer string literal, where '' stands for one quote.
-                if (this.checkBoxExtend10.Checked) TargetSql += " and a.Gender=''" + this.comboBoxExtend4.Text + "''";
+                // an outer string literal, where '' stands for one quote; a quote in the value is
+                // doubled for both literals.
+                if (this.checkBoxExtend10.Checked) TargetSql += " and a.Gender=''" + this.comboBoxExtend4.Text.Replace("'", "''''") + "''";
                 if (this.checkBoxExtend12.Checked) TargetSql += " and e.CardStatus =" + this.comboBoxExtend5.SelectedIndex;
                 // Whole days from the start of the first picked date to the end of the second, in a
                 // fixed format that does not depend on the current culture.
