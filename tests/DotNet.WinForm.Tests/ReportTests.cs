@@ -220,6 +220,28 @@ namespace DotNet.WinForm.Tests
             }
         }
 
+        /// <summary>
+        /// 销售汇总报表's six views that take each order's kinds from its tickets keep, with a seller ticked, to that seller's 微信 order.
+        /// </summary>
+        [Fact]
+        public void SaleStatisticsPayWayViewsByOrderKeepToTheCheckedSeller()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                MakeSales();
+                Exec("INSERT INTO BaseUser (Id, Code, UserName, RealName, NickName, CompanyId) VALUES (2, 'U2', 'clerk', '售票员', 'clerk', 1)");
+                Exec("update ticketpayway set CreateUserId = 2 where tPayWayid = 2");
+                FrmRptSaleCard2 form = Open<FrmRptSaleCard2>();
+                CheckedListBox sellers = Field<CheckedListBox>(form, "Edt售票人员");
+                sellers.SetItemChecked(Enumerable.Range(0, sellers.Items.Count).First(i => sellers.GetItemText(sellers.Items[i]) == "售票员"), true);
+                foreach (string view in new[] { "按票类+收款方式", "按售票单位+票类+收款方式", "按售票渠道+票类+收款方式", "按售票渠道+售票单位+票类+收款方式", "按日期+售票渠道+售票单位+票类+收款方式", "按售票员+票类+收款方式" })
+                {
+                    Assert.Equal(new[] { "儿童票:30,30", "成人票:50,50" }, Lines(Search(form, view), "票类", "合计金额", "微信").OrderBy(l => l, StringComparer.Ordinal).ToArray());
+                }
+                form.Close();
+            }
+        }
+
         [Fact]
         public void OlderSalesReportAddsStoreSubtotalsAndAGrandTotal()
         {
