@@ -1397,7 +1397,7 @@ namespace DotNet.WinForm
                                                 // People who already have a FaceID are skipped. A
                                                 // new face id is saved to the person only if the
                                                 // capture returned an id above 0.
-                                                if (Convert.ToInt32(cardLog.Rows[j]["FaceID"]) > 0)
+                                                if (ConvertUtil.ToInt(cardLog.Rows[j]["FaceID"]) > 0)
                                                 {
                                                     ListBoxAdd_Value = "取票,【" + cardLog.Rows[j]["Name"].ToString() + "】已采集人脸,不需要再次采集";
                                                     continue;

@@ -132,6 +132,37 @@ namespace DotNet.WinForm.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void FaceIsTakenAtPickupForAVisitorOnFileWithoutOne()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
+            using (Answerer answerer = new Answerer())
+            {
+                Kinds();
+                Exec("update ticket_kind set IsFeatures = 1, FeaturesType = '人脸' where Id = 11");
+                server.Put("orders", "WS005", OnlineOrder("WS005"));
+                string picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8))
+                {
+                    bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+                }
+                DotNet.Business.CardRW.DeviceDesk.PresentCameraImage(picture);
+                FrmSaleTicket_DuiHuan_Print form = new FrmSaleTicket_DuiHuan_Print();
+                form.Show();
+                Application.DoEvents();
+                Find(form, "WS005", true);
+                // 李四 is on file (BaseStaffNew) with no face yet, and is the visitor of one adult ticket.
+                string orderno = Scalar(db, "select Orderno from tb_ticketsale where Tb_ticketsale_id = 'WS005'");
+                Exec("insert into BaseStaffNew (Id, Name, IDNumber) values (5, '李四', '110101199001011234')");
+                Exec("insert into t_CardNoAndPeople (Cardno, Kind_No, PeopleID, IDNumber, Name, Orderno) select min(Cardno), 11, 5, '110101199001011234', '李四', Orderno from card where Kind_no = 11 and Orderno = " + orderno);
+                Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                DotNet.Business.CardRW.DeviceDesk.PresentCameraImage(null);
+                Assert.True("1" == Scalar(db, "select count(*) from BaseStaffNew a join tFaceFingerInfo b on b.Id = a.FaceID where a.Id = 5"), answerer.ToString());
+                form.Close();
+            }
+        }
         [Fact]
         public void ItineraryIsFetchedForAnOnlineOrderAndKeptWithThePickup()
         {
