@@ -746,7 +746,7 @@ namespace DotNet.WinForm
                         dTurn = 0;
                         dr2.Cells[6].Value = "按售票金额倍数";
                         dr2.Cells[7].Value = 1;
-                        dTurn = PTotal2 * (ticketkindEntity.BackTicketMoneyValue ?? 0);
+                        dTurn = PTotal2 * (ticketkindEntity.BackTicketMoneyValue ?? 1);
                         if (dTurn > PTotal2)
                         {
                             ListBoxAdd_Value = "退款金额不能大于售票金额";
@@ -880,7 +880,7 @@ namespace DotNet.WinForm
                             dTurn = 0;
                             dr4.Cells[6].Value = "按售票金额倍数";
                             dr4.Cells[7].Value = 1;
-                            dTurn = PTotal22 * (ticketkindEntity押金.BackTicketMoneyValue ?? 0);
+                            dTurn = PTotal22 * (ticketkindEntity押金.BackTicketMoneyValue ?? 1);
                             if (dTurn > PTotal22)
                             {
                                 ListBoxAdd_Value = "退款金额不能大于售票金额";

@@ -84,6 +84,30 @@ namespace DotNet.WinForm.Tests
         }
 
         [Fact]
+        public void DepositOfTheSameSaleIsRefundedInFullWithTheTicket()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (Answerer answerer = new Answerer())
+            {
+                Setup();
+                // T501 was sold with a 20.00 deposit Y501 of the built-in kind 租赁押金, which has
+                // no refund multiplier set.
+                string order = Sell("T501", "Y501");
+                Exec("update card set Yajin = 20 where Cardno = 'T501'");
+                Exec("update card set Kind_no = (select Id from ticket_kind where Name = '租赁押金'), Price2 = 20 where Cardno = 'Y501'");
+                Exec("insert into CardBind (Id, MainCardNo, CardNo, Kindno, OperType) select 'B501', 'T501', 'Y501', Kind_no, 0 from card where Cardno = 'Y501'");
+                FrmBackTicket form = new FrmBackTicket();
+                form.Show();
+                Application.DoEvents();
+                form.HandleCardno("T501");
+                DataGridView rows = Field<DataGridView>(form, "GrdReadRecord");
+                Assert.True(2 == rows.Rows.Count, string.Join("|", answerer.Seen));
+                Assert.Equal(20m, Convert.ToDecimal(rows.Rows[1].Cells["Col实退金额"].Value));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void CancelledHandRefundLeavesTheTicketSold()
         {
             using (TestDatabase db = new TestDatabase())
