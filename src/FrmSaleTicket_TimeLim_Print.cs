@@ -1568,7 +1568,7 @@ namespace DotNet.WinForm
                                     tFaceFingerInfoEntity tFaceFingerInfoEntity = null;
                                     string strmsg = "";
                                     // People who already have a FaceID are skipped.
-                                    if (Convert.ToInt32(dt.Rows[i]["FaceID"]) > 0)
+                                    if (ConvertUtil.ToInt(dt.Rows[i]["FaceID"]) > 0)
                                     {
                                         ListBoxAdd_Value = "售票," + "【" + dt.Rows[i]["Name"].ToString() + "】已采集人脸,不需要再次采集";
                                         continue;

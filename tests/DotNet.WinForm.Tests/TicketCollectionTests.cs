@@ -163,6 +163,7 @@ namespace DotNet.WinForm.Tests
                 form.Close();
             }
         }
+
         [Fact]
         public void ItineraryIsFetchedForAnOnlineOrderAndKeptWithThePickup()
         {
