@@ -280,7 +280,7 @@ namespace DotNet.WinForm
             pagePrint.AutoWidth = true;
 
             //日期，时间
-            pagePrint = e.Graph.DrawPageInfo(PageInfo.DateTime, "打印时间:" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"), Color.Black, bounds, BorderSide.None);
+            pagePrint = e.Graph.DrawPageInfo(PageInfo.DateTime, "打印时间:" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Color.Black, bounds, BorderSide.None);
             pagePrint.Alignment = BrickAlignment.Near;
             pagePrint.AutoWidth = true;
         }
