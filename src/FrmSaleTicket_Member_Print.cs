@@ -186,9 +186,13 @@ namespace DotNet.WinForm
                 DotNet.Business.OneCard.ticketkindEntity entity = new DotNet.Business.OneCard.ticketkindEntity(tag);
                 this.edtprice.Text = entity.TicketPrice.ToString();
                 this.edtnum.Text = entity.ZjMaxNum.ToString();
-                // Before any rows exist, the totals show one card at the list price.
-                this.EdtNeedPay.Text = this.edtprice.Text;
-                this.EdtTicketCount.Text = "1";
+                // Before any rows exist, the totals show one card at the list price; once rows
+                // exist they keep the totals CountAll made from the rows.
+                if (this.Grid证件.Rows.Count == 0)
+                {
+                    this.EdtNeedPay.Text = this.edtprice.Text;
+                    this.EdtTicketCount.Text = "1";
+                }
                 DateTime serverDateTime2 = QueryServer.GetServerDateTime2(this.UserInfo);
                 DateTime beginDate = serverDateTime2;
                 DateTime date = serverDateTime2.Date.AddDays(1.0);

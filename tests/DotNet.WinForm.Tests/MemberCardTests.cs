@@ -215,6 +215,9 @@ namespace DotNet.WinForm.Tests
             using (Answerer answerer = new Answerer())
             {
                 SetupMemberKind();
+                // A second kind is on offer.
+                Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, SankeValibleCard, VIPMode, Isprint, ZjNum, ZjMaxNum, ValidDateType, TicketDays, DeletionStateCode, SortCode, Charstart) values (22, '22', '亲子年卡', 300, 1, 1, 1, 1, 2, 0, 365, 0, 2, 'W')");
+                Exec("insert into ticket_kind_Shop (kindno, ShopID, isunsale, DeletionStateCode) values (22, " + DotNet.Utilities.BaseSystemInfo.UserInfo.MerchantID + ", 1, 0)");
                 answerer.Handlers["FrmChargeMoney"] = f => PayCash(f);
                 FrmSaleTicket_Member_Print form = new FrmSaleTicket_Member_Print();
                 form.Show();
@@ -242,6 +245,9 @@ namespace DotNet.WinForm.Tests
                 Assert.Contains(answerer.Seen, m => m.EndsWith(":办卡人证件不能为空"));
                 Assert.Equal(2, holders.Rows.Count);
                 Assert.Equal(3, users.Rows.Count);
+                // Looking at the other kind and back keeps the totals of the two rows.
+                Field<ComboBox>(form, "cbsocial").SelectedIndex = 1;
+                Field<ComboBox>(form, "cbsocial").SelectedIndex = 0;
                 Assert.Equal("400", Field<TextBox>(form, "EdtNeedPay").Text);
 
                 Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
