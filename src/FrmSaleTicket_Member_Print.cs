@@ -1045,20 +1045,29 @@ namespace DotNet.WinForm
 
                 #endregion
 
-                // Existing sale records for these card numbers are marked deleted before the new
-                // ones are saved, so each card keeps one current sale record.
-                if (tcardsaledNoList.Count > 0)
-                {
-                    DotNet.Business.OneCard.DBServiceHelper.tcardsaledService.BatchSetDeleteByCardno(UserInfo, tcardsaledNoList);
-                }
                 string strMsg = "";
                 string strDesc = "";
+                string outSaveNo = "";
                 ListBoxAdd("保存中,请勿关闭系统", true);
                 Application.DoEvents();
 
-                // Every prepared list goes to the service in a single save call. Any status other
-                // than OK stops here and shows the description, and the grids are kept.
-                string outSaveNo = DotNet.Business.OneCard.DBServiceHelper.tpaidformainService.SaveNew2(UserInfo, tpaidformainEntity, ticketpaywayEntityLst, tPayInfoEntity, cardList, tCardFTInPosItemList, ticketmoneyList, tCardNoAndPeopleList, CardStockList, tCardResCountList, tcardsaledList, tVIPMemberCardLst, out strMsg, out strDesc);
+                // Every prepared list goes to the service in a single save call. Existing sale
+                // records for these card numbers are marked deleted in the same transaction, so
+                // each card keeps one current sale record and a failed save keeps the old ones.
+                // Any status other than OK stops here and shows the description, and the grids
+                // are kept.
+                DotNet.Business.OneCard.DBServiceHelper.Run(() =>
+                {
+                    if (tcardsaledNoList.Count > 0)
+                    {
+                        DotNet.Business.OneCard.DBServiceHelper.tcardsaledService.BatchSetDeleteByCardno(UserInfo, tcardsaledNoList);
+                    }
+                    outSaveNo = DotNet.Business.OneCard.DBServiceHelper.tpaidformainService.SaveNew2(UserInfo, tpaidformainEntity, ticketpaywayEntityLst, tPayInfoEntity, cardList, tCardFTInPosItemList, ticketmoneyList, tCardNoAndPeopleList, CardStockList, tCardResCountList, tcardsaledList, tVIPMemberCardLst, out strMsg, out strDesc);
+                    if (strMsg != StatusCode.OK.ToString())
+                    {
+                        throw new BusinessException(strDesc);
+                    }
+                }, out strDesc);
                 if (strMsg != StatusCode.OK.ToString())
                 {
                     base.ListBoxAdd_Value = strDesc;

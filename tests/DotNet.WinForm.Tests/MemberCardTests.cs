@@ -280,6 +280,12 @@ namespace DotNet.WinForm.Tests
                 }));
                 Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
                 Assert.Equal(2, loaded);
+                // The first try fails to save (the ticket table is gone): the card keeps its sale.
+                Exec("alter table card rename to card_gone");
+                Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                Exec("alter table card_gone rename to card");
+                Assert.Equal(1, Int(db, "select count(*) from tpaidfor_main"));
+                Assert.Equal(1, Int(db, "select count(*) from t_card_saled where Cardno = '" + prefix + "000001' and isnull(DeletionStateCode, 0) = 0"));
                 Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
                 Assert.Equal(2, Int(db, "select count(*) from tpaidfor_main"));
                 cards = db.Query("select Cardno, Edate, LastOrderno from tVIPMemberCard order by Cardno");
