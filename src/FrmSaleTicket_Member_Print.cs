@@ -1125,10 +1125,9 @@ namespace DotNet.WinForm
                         {
                             tFaceFingerInfoEntity tFaceFinger = null;
                             string strmess = "";
-                            // People who already have a face record are skipped. A row whose
-                            // FaceID is null makes Convert.ToInt32 throw, and the per-row catch
-                            // logs it and moves to the next person.
-                            if (Convert.ToInt32(peopledt.Rows[i]["FaceID"]) > 0)
+                            // People who already have a face record are skipped. A null FaceID
+                            // (no face record yet) counts as 0, so that person is captured.
+                            if (DotNet.Utilities.ConvertUtil.ToInt(peopledt.Rows[i]["FaceID"]) > 0)
                             {
                                 this.ListBoxAdd_Value = "售票,【" + peopledt.Rows[i]["Name"].ToString() + "】已采集人脸,不需要再次采集";
                                 continue;
