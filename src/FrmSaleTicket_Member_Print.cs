@@ -717,7 +717,9 @@ namespace DotNet.WinForm
                                 tCardNoAndPeopleEntity entity5 = new tCardNoAndPeopleEntity();
                                 entity5.Cardno = tVIPMemberCardEntity.Cardno;
                                 entity5.Kind_No = typeid;
-                                entity5.PeopleID = 0;
+                                // The user's staff record (saved when the user was entered), which
+                                // the face capture after the sale links the photo to.
+                                entity5.PeopleID = DotNet.Utilities.ConvertUtil.ToInt(DotNet.Business.OneCard.DBServiceHelper.BaseStaffNewService.GetEntityBy("IDNumber", drusername.Cells[this.Col使用人员证件.Name].Value.ToString()).Id);
                                 entity5.DisCount = 1;
                                 entity5.TicketSaleDiscountID = 0;
                                 entity5.WillMoney = RecMoney;

@@ -215,6 +215,14 @@ namespace DotNet.WinForm.Tests
             using (Answerer answerer = new Answerer())
             {
                 SetupMemberKind();
+                // The kind takes a face photo of each user after the sale.
+                Exec("update ticket_kind set IsFeatures = 1, FeaturesType = '人脸' where Id = 21");
+                string photo = Path.Combine(Path.GetTempPath(), "face-" + Guid.NewGuid().ToString("N") + ".png");
+                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8))
+                {
+                    bitmap.Save(photo);
+                }
+                DeviceDesk.PresentCameraImage(photo);
                 // A second kind is on offer.
                 Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, SankeValibleCard, VIPMode, Isprint, ZjNum, ZjMaxNum, ValidDateType, TicketDays, DeletionStateCode, SortCode, Charstart) values (22, '22', '亲子年卡', 300, 1, 1, 1, 1, 2, 0, 365, 0, 2, 'W')");
                 Exec("insert into ticket_kind_Shop (kindno, ShopID, isunsale, DeletionStateCode) values (22, " + DotNet.Utilities.BaseSystemInfo.UserInfo.MerchantID + ", 1, 0)");
@@ -251,6 +259,8 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal("400", Field<TextBox>(form, "EdtNeedPay").Text);
 
                 Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                DeviceDesk.PresentCameraImage(null);
+                File.Delete(photo);
                 Assert.Equal(0, holders.Rows.Count);
                 DataTable paid = db.Query("select Id, Totalmoney, SaleCount from tpaidfor_main");
                 Assert.True(paid.Rows.Count == 1, string.Join(" / ", answerer.Seen));
@@ -264,6 +274,8 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(2, Int(db, "select count(*) from t_CardNoAndPeople where Cardno = '" + prefix + "000001' and Orderno = " + orderno));
                 Assert.Equal(Id1 + "," + Id2, db.Query("select Idnolist from card where Cardno = '" + prefix + "000001'").Rows[0][0]);
                 Assert.Equal(3, Int(db, "select count(*) from BaseStaffNew where IDNumber in ('" + Id1 + "', '" + Id2 + "', '" + Id3 + "')"));
+                // Each user's photo was taken and is the face of that person.
+                Assert.Equal(3, Int(db, "select count(*) from t_CardNoAndPeople a join BaseStaffNew b on a.PeopleID = b.Id join tFaceFingerInfo c on b.FaceID = c.Id where a.Orderno = " + orderno));
                 Assert.Equal(400m, Convert.ToDecimal(db.Query("select sum(Rec_money) from ticketpayway where Orderno = " + orderno).Rows[0][0]));
 
                 // Holder 1 buys again: the dialog shows the card and its two users, and the sale
