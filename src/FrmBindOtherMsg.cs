@@ -110,10 +110,10 @@ namespace DotNet.WinForm
                 {
                     ticketkindEntity ticketkindEntity = DBServiceHelper.ticketkindService.GetEntity(UserInfo, GridSFZ.Rows[e.RowIndex].Cells[Col票类ID.Name].Value.ToString());
                     // Holder binding is offered when the type has a binding count above zero or
-                    // Isprint is 1.
+                    // Isprint is 1; a type without a count binds any number of people (0).
                     if ((ticketkindEntity.BindIDNumber != null && ticketkindEntity.BindIDNumber > 0) || ticketkindEntity.Isprint == 1)
                     {
-                        frm_p = new FrmBindOtherMsg_People() { ParentText = ParentText, 限制数量 = ticketkindEntity.BindIDNumber.Value, cardEntity = DBServiceHelper.cardService.GetEntity(UserInfo, GridSFZ.Rows[e.RowIndex].Cells[Col票ID.Name].Value.ToString()) };
+                        frm_p = new FrmBindOtherMsg_People() { ParentText = ParentText, 限制数量 = ticketkindEntity.BindIDNumber ?? 0, cardEntity = DBServiceHelper.cardService.GetEntity(UserInfo, GridSFZ.Rows[e.RowIndex].Cells[Col票ID.Name].Value.ToString()) };
                         frm_p.ShowDialog();
                         frm_p.Dispose();
                     }
