@@ -186,9 +186,13 @@ namespace DotNet.WinForm
                 DotNet.Business.OneCard.ticketkindEntity entity = new DotNet.Business.OneCard.ticketkindEntity(tag);
                 this.edtprice.Text = entity.TicketPrice.ToString();
                 this.edtnum.Text = entity.ZjMaxNum.ToString();
-                // Before any rows exist, the totals show one card at the list price.
-                this.EdtNeedPay.Text = this.edtprice.Text;
-                this.EdtTicketCount.Text = "1";
+                // Before any rows exist, the totals show one card at the list price; once rows
+                // exist they keep the totals CountAll made from the rows.
+                if (this.Grid证件.Rows.Count == 0)
+                {
+                    this.EdtNeedPay.Text = this.edtprice.Text;
+                    this.EdtTicketCount.Text = "1";
+                }
                 DateTime serverDateTime2 = QueryServer.GetServerDateTime2(this.UserInfo);
                 DateTime beginDate = serverDateTime2;
                 DateTime date = serverDateTime2.Date.AddDays(1.0);
@@ -713,7 +717,9 @@ namespace DotNet.WinForm
                                 tCardNoAndPeopleEntity entity5 = new tCardNoAndPeopleEntity();
                                 entity5.Cardno = tVIPMemberCardEntity.Cardno;
                                 entity5.Kind_No = typeid;
-                                entity5.PeopleID = 0;
+                                // The user's staff record (saved when the user was entered), which
+                                // the face capture after the sale links the photo to.
+                                entity5.PeopleID = DotNet.Utilities.ConvertUtil.ToInt(DotNet.Business.OneCard.DBServiceHelper.BaseStaffNewService.GetEntityBy("IDNumber", drusername.Cells[this.Col使用人员证件.Name].Value.ToString()).Id);
                                 entity5.DisCount = 1;
                                 entity5.TicketSaleDiscountID = 0;
                                 entity5.WillMoney = RecMoney;
@@ -1041,20 +1047,29 @@ namespace DotNet.WinForm
 
                 #endregion
 
-                // Existing sale records for these card numbers are marked deleted before the new
-                // ones are saved, so each card keeps one current sale record.
-                if (tcardsaledNoList.Count > 0)
-                {
-                    DotNet.Business.OneCard.DBServiceHelper.tcardsaledService.BatchSetDeleteByCardno(UserInfo, tcardsaledNoList);
-                }
                 string strMsg = "";
                 string strDesc = "";
+                string outSaveNo = "";
                 ListBoxAdd("保存中,请勿关闭系统", true);
                 Application.DoEvents();
 
-                // Every prepared list goes to the service in a single save call. Any status other
-                // than OK stops here and shows the description, and the grids are kept.
-                string outSaveNo = DotNet.Business.OneCard.DBServiceHelper.tpaidformainService.SaveNew2(UserInfo, tpaidformainEntity, ticketpaywayEntityLst, tPayInfoEntity, cardList, tCardFTInPosItemList, ticketmoneyList, tCardNoAndPeopleList, CardStockList, tCardResCountList, tcardsaledList, tVIPMemberCardLst, out strMsg, out strDesc);
+                // Every prepared list goes to the service in a single save call. Existing sale
+                // records for these card numbers are marked deleted in the same transaction, so
+                // each card keeps one current sale record and a failed save keeps the old ones.
+                // Any status other than OK stops here and shows the description, and the grids
+                // are kept.
+                DotNet.Business.OneCard.DBServiceHelper.Run(() =>
+                {
+                    if (tcardsaledNoList.Count > 0)
+                    {
+                        DotNet.Business.OneCard.DBServiceHelper.tcardsaledService.BatchSetDeleteByCardno(UserInfo, tcardsaledNoList);
+                    }
+                    outSaveNo = DotNet.Business.OneCard.DBServiceHelper.tpaidformainService.SaveNew2(UserInfo, tpaidformainEntity, ticketpaywayEntityLst, tPayInfoEntity, cardList, tCardFTInPosItemList, ticketmoneyList, tCardNoAndPeopleList, CardStockList, tCardResCountList, tcardsaledList, tVIPMemberCardLst, out strMsg, out strDesc);
+                    if (strMsg != StatusCode.OK.ToString())
+                    {
+                        throw new BusinessException(strDesc);
+                    }
+                }, out strDesc);
                 if (strMsg != StatusCode.OK.ToString())
                 {
                     base.ListBoxAdd_Value = strDesc;
@@ -1112,10 +1127,9 @@ namespace DotNet.WinForm
                         {
                             tFaceFingerInfoEntity tFaceFinger = null;
                             string strmess = "";
-                            // People who already have a face record are skipped. A row whose
-                            // FaceID is null makes Convert.ToInt32 throw, and the per-row catch
-                            // logs it and moves to the next person.
-                            if (Convert.ToInt32(peopledt.Rows[i]["FaceID"]) > 0)
+                            // People who already have a face record are skipped. A null FaceID
+                            // (no face record yet) counts as 0, so that person is captured.
+                            if (DotNet.Utilities.ConvertUtil.ToInt(peopledt.Rows[i]["FaceID"]) > 0)
                             {
                                 this.ListBoxAdd_Value = "售票,【" + peopledt.Rows[i]["Name"].ToString() + "】已采集人脸,不需要再次采集";
                                 continue;

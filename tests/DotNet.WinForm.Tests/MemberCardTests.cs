@@ -215,6 +215,17 @@ namespace DotNet.WinForm.Tests
             using (Answerer answerer = new Answerer())
             {
                 SetupMemberKind();
+                // The kind takes a face photo of each user after the sale.
+                Exec("update ticket_kind set IsFeatures = 1, FeaturesType = '人脸' where Id = 21");
+                string photo = Path.Combine(Path.GetTempPath(), "face-" + Guid.NewGuid().ToString("N") + ".png");
+                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8))
+                {
+                    bitmap.Save(photo);
+                }
+                DeviceDesk.PresentCameraImage(photo);
+                // A second kind is on offer.
+                Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, SankeValibleCard, VIPMode, Isprint, ZjNum, ZjMaxNum, ValidDateType, TicketDays, DeletionStateCode, SortCode, Charstart) values (22, '22', '亲子年卡', 300, 1, 1, 1, 1, 2, 0, 365, 0, 2, 'W')");
+                Exec("insert into ticket_kind_Shop (kindno, ShopID, isunsale, DeletionStateCode) values (22, " + DotNet.Utilities.BaseSystemInfo.UserInfo.MerchantID + ", 1, 0)");
                 answerer.Handlers["FrmChargeMoney"] = f => PayCash(f);
                 FrmSaleTicket_Member_Print form = new FrmSaleTicket_Member_Print();
                 form.Show();
@@ -242,9 +253,14 @@ namespace DotNet.WinForm.Tests
                 Assert.Contains(answerer.Seen, m => m.EndsWith(":办卡人证件不能为空"));
                 Assert.Equal(2, holders.Rows.Count);
                 Assert.Equal(3, users.Rows.Count);
+                // Looking at the other kind and back keeps the totals of the two rows.
+                Field<ComboBox>(form, "cbsocial").SelectedIndex = 1;
+                Field<ComboBox>(form, "cbsocial").SelectedIndex = 0;
                 Assert.Equal("400", Field<TextBox>(form, "EdtNeedPay").Text);
 
                 Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                DeviceDesk.PresentCameraImage(null);
+                File.Delete(photo);
                 Assert.Equal(0, holders.Rows.Count);
                 DataTable paid = db.Query("select Id, Totalmoney, SaleCount from tpaidfor_main");
                 Assert.True(paid.Rows.Count == 1, string.Join(" / ", answerer.Seen));
@@ -258,6 +274,8 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(2, Int(db, "select count(*) from t_CardNoAndPeople where Cardno = '" + prefix + "000001' and Orderno = " + orderno));
                 Assert.Equal(Id1 + "," + Id2, db.Query("select Idnolist from card where Cardno = '" + prefix + "000001'").Rows[0][0]);
                 Assert.Equal(3, Int(db, "select count(*) from BaseStaffNew where IDNumber in ('" + Id1 + "', '" + Id2 + "', '" + Id3 + "')"));
+                // Each user's photo was taken and is the face of that person.
+                Assert.Equal(3, Int(db, "select count(*) from t_CardNoAndPeople a join BaseStaffNew b on a.PeopleID = b.Id join tFaceFingerInfo c on b.FaceID = c.Id where a.Orderno = " + orderno));
                 Assert.Equal(400m, Convert.ToDecimal(db.Query("select sum(Rec_money) from ticketpayway where Orderno = " + orderno).Rows[0][0]));
 
                 // Holder 1 buys again: the dialog shows the card and its two users, and the sale
@@ -274,6 +292,12 @@ namespace DotNet.WinForm.Tests
                 }));
                 Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
                 Assert.Equal(2, loaded);
+                // The first try fails to save (the ticket table is gone): the card keeps its sale.
+                Exec("alter table card rename to card_gone");
+                Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                Exec("alter table card_gone rename to card");
+                Assert.Equal(1, Int(db, "select count(*) from tpaidfor_main"));
+                Assert.Equal(1, Int(db, "select count(*) from t_card_saled where Cardno = '" + prefix + "000001' and isnull(DeletionStateCode, 0) = 0"));
                 Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
                 Assert.Equal(2, Int(db, "select count(*) from tpaidfor_main"));
                 cards = db.Query("select Cardno, Edate, LastOrderno from tVIPMemberCard order by Cardno");
