@@ -1487,27 +1487,32 @@ namespace DotNet.WinForm
                 }
                 #endregion
 
-                // Pre-printed numbers already present as earlier sale records are marked deleted
-                // before the new save. This call is separate from SaveNew2, so it takes effect
-                // even if the save below fails.
-                if (_deleteCardnoList.Count > 0)
-                {
-                    //  将之前售票预售的票号删除掉
-                    DBServiceHelper.tcardsaledService.BatchSetDeleteByCardno(UserInfo, _deleteCardnoList);
-                }
-
                 #region 保存记录
                 string statusCode1 = "";
                 string message1 = "";
+                string returnstr = "";
                 ListBoxAdd("保存中,请勿关闭系统", true);
                 Application.DoEvents();
-                // All records for the sale are written in one service call. Only an OK status
-                // counts as success, and any other status leaves the screen contents in place for
-                // a retry.
-                string returnstr = DBServiceHelper.tpaidformainService.SaveNew2(UserInfo, _tpaidformain, ticketpaywayEntityLst, _tPayInfoEntity, _cardEntityList,
+                // All records for the sale are written in one service call. Pre-printed numbers
+                // already present as earlier sale records are marked deleted in the same
+                // transaction, so a failed save keeps them. Only an OK status counts as success,
+                // and any other status leaves the screen contents in place for a retry.
+                DBServiceHelper.Run(() =>
+                {
+                    if (_deleteCardnoList.Count > 0)
+                    {
+                        //  将之前售票预售的票号删除掉
+                        DBServiceHelper.tcardsaledService.BatchSetDeleteByCardno(UserInfo, _deleteCardnoList);
+                    }
+                    returnstr = DBServiceHelper.tpaidformainService.SaveNew2(UserInfo, _tpaidformain, ticketpaywayEntityLst, _tPayInfoEntity, _cardEntityList,
                             _tCardFTInPosItemEntityList, _ticketmoneyListEntityList, _tCardNoAndPeopleEntityList,
                             _CardStockEntityList, _tCardResCountEntityList, _tcardsaledEntityList, 
                             _tVIPMemberCardEntityList, out statusCode1, out message1);
+                    if (statusCode1 != StatusCode.OK.ToString())
+                    {
+                        throw new BusinessException(message1);
+                    }
+                }, out message1);
                 if (statusCode1 != StatusCode.OK.ToString())
                 {
                     ListBoxAdd_Value = message1;

@@ -1008,22 +1008,28 @@ namespace DotNet.WinForm
                     }
                 }
 
-                // Pre-printed numbers may already have sale records; these are marked deleted by
-                // card number before the new ones are saved. This step is separate from the save
-                // below.
-                if (Updatesalecardnos.Count > 0)
-                {
-                    DBServiceHelper.tcardsaledService.BatchSetDeleteByCardno(UserInfo, Updatesalecardnos);
-                }
-
                 string str11 = "";
                 string str12 = "";
+                string str13 = "";
                 ListBoxAdd("保存中,请勿关闭系统", true);
                 Application.DoEvents();
                 // Saves the whole sale (payment, cards, visitors, stock, seats, usage records) in
-                // one call. On failure the reserved session stock is released in the finally block.
-                string str13 = DBServiceHelper.tpaidformainService.SaveNew2(UserInfo, paid,
-                    ticketpaywayEntityLst, payinfo, addcardmodel, addftinposite, addtcmodel, addnatmodel, cardstockupdatelst, addseatmodel, addccmodel, addcsmodel, out str11, out str12);
+                // one call. Pre-printed numbers may already have sale records; these are marked
+                // deleted by card number in the same transaction, so a failed save keeps them. On
+                // failure the reserved session stock is released in the finally block.
+                DBServiceHelper.Run(() =>
+                {
+                    if (Updatesalecardnos.Count > 0)
+                    {
+                        DBServiceHelper.tcardsaledService.BatchSetDeleteByCardno(UserInfo, Updatesalecardnos);
+                    }
+                    str13 = DBServiceHelper.tpaidformainService.SaveNew2(UserInfo, paid,
+                        ticketpaywayEntityLst, payinfo, addcardmodel, addftinposite, addtcmodel, addnatmodel, cardstockupdatelst, addseatmodel, addccmodel, addcsmodel, out str11, out str12);
+                    if (str11 != StatusCode.OK.ToString())
+                    {
+                        throw new BusinessException(str12);
+                    }
+                }, out str12);
                 if (str11 != StatusCode.OK.ToString())
                 {
                     ListBoxAdd_Value = str12;
