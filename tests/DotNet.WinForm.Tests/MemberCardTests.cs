@@ -380,6 +380,7 @@ namespace DotNet.WinForm.Tests
                 // IC0003 was sold yesterday and bound to ticket T0001.
                 Exec("insert into CardStock (Cardno, Kind_no, LevelUserID, MediumType, Status, SaleDate) values ('IC0003', 31, 1, 0, 1, '" + DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss") + "')");
                 Exec("insert into card (Cardno, Logiccardno, Kind_no) values ('T0001', 'IC0003', 31)");
+                Exec("insert into t_card_saled (Cardno, Logiccardno, Kind_no, DeletionStateCode) values ('IC0003', 'IC0003', 31, 0)");
                 answerer.Handlers["FrmChargeMoney"] = f => PayCash(f);
 
                 FrmSaleTicket_YearCard_Print form = new FrmSaleTicket_YearCard_Print();
@@ -414,6 +415,12 @@ namespace DotNet.WinForm.Tests
                 Assert.Contains(answerer.Seen, m => m.EndsWith(":票类[年卡IC]的购票数量为[2]，录入该票类的票号数量超出购票数量"));
                 Assert.Equal(2, numbers.Rows.Count);
 
+                // The first try fails to save (the ticket table is gone): IC0003 keeps its sale record.
+                Exec("alter table card rename to card_gone");
+                Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                Exec("alter table card_gone rename to card");
+                Assert.Equal(0, Int(db, "select count(*) from tpaidfor_main"));
+                Assert.Equal(1, Int(db, "select count(*) from t_card_saled where Cardno = 'IC0003' and isnull(DeletionStateCode, 0) = 0"));
                 Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
                 Assert.False(Field<Timer>(form, "t_ReadCard").Enabled);
                 DataTable paid = db.Query("select Id, Totalmoney from tpaidfor_main");
@@ -426,6 +433,7 @@ namespace DotNet.WinForm.Tests
                 Assert.Equal(2, Int(db, "select count(*) from card where Yajin = 0 and Orderno = " + orderno));
                 Assert.Equal(0, Int(db, "select Status from CardStock where Cardno = 'IC0002'"));
                 Assert.Equal(2, Int(db, "select count(*) from tVIPMemberCard where LastOrderno = '" + orderno + "' and Cardno in ('IC0001', 'IC0003')"));
+                Assert.Equal(orderno, db.Query("select Orderno from t_card_saled where Cardno = 'IC0003' and isnull(DeletionStateCode, 0) = 0").Rows[0][0].ToString());
                 Assert.Equal(0, numbers.Rows.Count);
 
                 // With "sold IC cards must come back to stock first" set, a sold card is refused.

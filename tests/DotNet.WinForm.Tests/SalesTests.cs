@@ -94,6 +94,21 @@ namespace DotNet.WinForm.Tests
                 {
                     SellPaperRange(11);
                     Assert.True(2 == Count(db, "select count(*) from card where Kind_no = 11 and Orderno = (select Id from tpaidfor_main where Totalmoney = 100)"), answerer.ToString());
+
+                    // YZP19D000001 is sold again; the first try fails to save (the ticket table is
+                    // gone) and the number keeps its earlier sale record.
+                    FrmSaleTicket_YuZhi form = OpeningTests.Open<FrmSaleTicket_YuZhi>();
+                    Field<CheckBox>(form, "checkBox1").Checked = true;
+                    Field<TextBox>(form, "textBoxExtend3").Text = "YZP19D000001";
+                    Field<TextBox>(form, "textBoxExtend4").Text = "YZP19D000001";
+                    Call(form, "textBoxExtend4_KeyPress", null, new KeyPressEventArgs('\r'));
+                    Exec("alter table card rename to card_gone");
+                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                    Exec("alter table card_gone rename to card");
+                    Assert.Equal(1, Count(db, "select count(*) from t_card_saled where Cardno = 'YZP19D000001' and isnull(DeletionStateCode, 0) = 0"));
+                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                    form.Close();
+                    Assert.True(1 == Count(db, "select count(*) from t_card_saled where Cardno = 'YZP19D000001' and isnull(DeletionStateCode, 0) = 0 and Orderno = (select Id from tpaidfor_main where Totalmoney = 50)"), answerer.ToString());
                 }
                 Assert.Equal(2, Count(db, "select count(*) from CardStock where Status = 1"));
             }
