@@ -97,6 +97,65 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
+        /// A face kind sold in 分时售票 with the visitor's ID entered when the pay asks: the visitor, on file with no
+        /// face yet, has the face taken from the camera after the sale.
+        /// </summary>
+        [Fact]
+        public void AFaceKindsVisitorHasTheFaceTakenAfterTheTimedSale()
+        {
+            using (TestDatabase db = new TestDatabase())
+            using (LocalServer server = new LocalServer(db, LocalServer.SecondServer, LocalServer.TcpPorts))
+            {
+                Kinds(new object[] { 101, "人脸票", 50, 0, "" });
+                Exec("update ticket_kind set Isprint = 1, ZjNum = 1, IsFeatures = 1, FeaturesType = '人脸' where Id = 101");
+                Exec("insert into IDType (Id, name, DeletionStateCode) values (0, '身份证', 0)");
+                Exec("insert into TicketSaleDiscount (Id, name, DeletionStateCode) values (1, '成人', 0)");
+                Exec("insert into CardTypeDiscount (Kindno, TicketSaleDiscountID, DeletionStateCode) values (101, 1, 0)");
+                // 张三 is on file (BaseStaffNew) with no face yet, as a hotel booking puts a guest.
+                Exec("insert into BaseStaffNew (Name, Phone, IDNumber, IDTypeID, HotelYuer, Enabled, DeletionStateCode) values ('张三', '13800000000', '110101199001011237', 0, 0, 1, 0)");
+                string picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8))
+                {
+                    bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+                }
+                DeviceDesk.PresentCameraImage(picture);
+                FrmSaleTicket_TimeLim_Print form = Open<FrmSaleTicket_TimeLim_Print>();
+                TreeView tree = Field<TreeView>(form, "tvOrganize");
+                tree.SelectedNode = tree.Nodes[0];
+                Call(form, "LoadData");
+                Field<DataGridView>(form, "GridTicket").CurrentCell = Field<DataGridView>(form, "GridTicket").Rows[0].Cells[0];
+                Call(form, "GridTicketADD", 0, 1);
+                using (Answerer answerer = new Answerer(f =>
+                {
+                    if (form.ListBoxAdd_Value == "开始采集人员的人脸信息...")
+                    {
+                        // The sale's visitors as the ticket server keeps them (the stand-in keeps none).
+                        Exec("insert into t_CardNoAndPeople (Cardno, Kind_No, PeopleID, IDNumber, Name, Orderno) select a.Cardno, a.Kind_no, b.Id, b.IDNumber, b.Name, a.Orderno from card a, BaseStaffNew b");
+                    }
+                    if (!(f is FrmCardTypeSaleSelect))
+                    {
+                        return PayCash(f);
+                    }
+                    Field<Timer>(f, "timer1").Enabled = false;
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        Field<TextBox>(f, "Edt证件姓名").Text = "张三";
+                        Field<TextBox>(f, "Edt证件号码").Text = "110101199001011237";
+                        Call(f, "buttonExtend4_Click", null, EventArgs.Empty);
+                        Call(f, "buttonExtend6_Click", null, EventArgs.Empty);
+                    }));
+                    return true;
+                }))
+                {
+                    Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
+                    DeviceDesk.PresentCameraImage(null);
+                    Assert.True("1" == Scalar(db, "select count(*) from BaseStaffNew a join tFaceFingerInfo b on b.Id = a.FaceID where a.IDNumber = '110101199001011237'"), answerer.ToString());
+                }
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// 选座售票 of a session of one seat whose area was made in 新建场次区域 (two VIP seats, five standing places):
         /// the VIP stops at the session's one seat, the sale takes a place of each ticket's type and counts the
         /// session's seated and standing sales; a VIP put in a second window before that sale is refused, storing nothing.
