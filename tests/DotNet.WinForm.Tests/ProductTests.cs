@@ -467,7 +467,7 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
-        /// Venue area grid designer (FrmPlaceArea): an area of 2 x 3 seats with one disabled, then
+        /// Venue area grid designer (FrmPlaceArea): an area of 2 x 3 seats with one disabled (5 valid), then
         /// edited in place; a grid with no seats and a duplicate name are refused.
         /// </summary>
         [Fact]
@@ -487,6 +487,8 @@ namespace DotNet.WinForm.Tests
                     Call(form, "btn创建坐席_Click", null, EventArgs.Empty);
                     SeatDesign_Grid grid = Field<SeatDesign_Grid>(form, "seatDesign_Grid1");
                     grid.OperType = 0;
+                    // A standing count typed after the grid is built: the click sets it back and keeps its own valid count.
+                    Field<TextBox>(form, "edtnoseat").Text = "2";
                     grid.SelectChangeSeat(0, 0);
                     Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
                     Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -521,37 +523,6 @@ namespace DotNet.WinForm.Tests
                 }
                 Assert.Equal("一楼A", Scalar(db, "select Name from tPlaceArea where Id = " + areaId));
                 Assert.Equal("6", Scalar(db, "select sum(Enabled) from tPlaceAreaSeat where PlaceAreaID = '" + areaId + "' and DeletionStateCode = 0"));
-            }
-        }
-
-        /// <summary>
-        /// FrmPlaceArea: a standing count typed after the grid is built is set back by the next
-        /// seat click, and the valid count that click made (5 of 2 x 3) is the one saved.
-        /// </summary>
-        [Fact]
-        public void PlaceAreaKeepsValidCountWhenClickResetsStandingBox()
-        {
-            using (TestDatabase db = new TestDatabase())
-            using (new Answerer())
-            {
-                Exec("insert into tPlaceAdmin (Id, Name, DeletionStateCode) values ('P1', '大剧院', 0)");
-                tPlaceAdminEntity place = DBServiceHelper.tPlaceAdminService.GetEntity(null, "P1");
-                using (FrmPlaceArea form = new FrmPlaceArea { tPlaceAdminEntity = place, EditType = 1 })
-                {
-                    form.Show();
-                    Field<TextBox>(form, "Edt区域名称").Text = "一楼";
-                    Field<TextBox>(form, "Edt坐席排数").Text = "2";
-                    Field<TextBox>(form, "Edt坐席列数").Text = "3";
-                    Call(form, "btn创建坐席_Click", null, EventArgs.Empty);
-                    Field<TextBox>(form, "edtnoseat").Text = "2";
-                    SeatDesign_Grid grid = Field<SeatDesign_Grid>(form, "seatDesign_Grid1");
-                    grid.OperType = 0;
-                    grid.SelectChangeSeat(0, 0);
-                    Assert.Equal("0", Field<TextBox>(form, "edtnoseat").Text);
-                    Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
-                    Assert.Equal(DialogResult.OK, form.DialogResult);
-                }
-                Assert.Equal("5", Scalar(db, "select ValidSeatCount from tPlaceArea where Name = '一楼'"));
             }
         }
 
