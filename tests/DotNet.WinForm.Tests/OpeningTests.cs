@@ -36,7 +36,7 @@ namespace DotNet.WinForm.Tests
                 return false;
             }
             Field<TextBox>(form, "txtInput").Text = text;
-            Field<Button>(form, "btnOK").PerformClick();
+            Call(form, "btnOK_Click", null, EventArgs.Empty);
             return true;
         }
 
