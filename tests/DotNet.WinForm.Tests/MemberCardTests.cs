@@ -217,12 +217,7 @@ namespace DotNet.WinForm.Tests
                 SetupMemberKind();
                 // The kind takes a face photo of each user after the sale.
                 Exec("update ticket_kind set IsFeatures = 1, FeaturesType = '人脸' where Id = 21");
-                string photo = Path.Combine(Path.GetTempPath(), "face-" + Guid.NewGuid().ToString("N") + ".png");
-                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8))
-                {
-                    bitmap.Save(photo);
-                }
-                DeviceDesk.PresentCameraImage(photo);
+                PresentCameraPicture();
                 // A second kind is on offer.
                 Exec("insert into ticket_kind (Id, Code, Name, TicketPrice, SankeValibleCard, VIPMode, Isprint, ZjNum, ZjMaxNum, ValidDateType, TicketDays, DeletionStateCode, SortCode, Charstart) values (22, '22', '亲子年卡', 300, 1, 1, 1, 1, 2, 0, 365, 0, 2, 'W')");
                 Exec("insert into ticket_kind_Shop (kindno, ShopID, isunsale, DeletionStateCode) values (22, " + DotNet.Utilities.BaseSystemInfo.UserInfo.MerchantID + ", 1, 0)");
@@ -260,7 +255,6 @@ namespace DotNet.WinForm.Tests
 
                 Call(form, "BtnCashRec_Click", null, EventArgs.Empty);
                 DeviceDesk.PresentCameraImage(null);
-                File.Delete(photo);
                 Assert.Equal(0, holders.Rows.Count);
                 DataTable paid = db.Query("select Id, Totalmoney, SaleCount from tpaidfor_main");
                 Assert.True(paid.Rows.Count == 1, string.Join(" / ", answerer.Seen));

@@ -113,12 +113,7 @@ namespace DotNet.WinForm.Tests
                 Exec("insert into CardTypeDiscount (Kindno, TicketSaleDiscountID, DeletionStateCode) values (101, 1, 0)");
                 // 张三 is on file (BaseStaffNew) with no face yet, as a hotel booking puts a guest.
                 Exec("insert into BaseStaffNew (Name, Phone, IDNumber, IDTypeID, HotelYuer, Enabled, DeletionStateCode) values ('张三', '13800000000', '110101199001011237', 0, 0, 1, 0)");
-                string picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
-                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8))
-                {
-                    bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
-                }
-                DeviceDesk.PresentCameraImage(picture);
+                PresentCameraPicture();
                 FrmSaleTicket_TimeLim_Print form = Open<FrmSaleTicket_TimeLim_Print>();
                 TreeView tree = Field<TreeView>(form, "tvOrganize");
                 tree.SelectedNode = tree.Nodes[0];

@@ -122,6 +122,20 @@ namespace DotNet.WinForm.Tests
         }
 
         /// <summary>
+        /// Puts a small picture in front of the camera stand-in (a face to capture); the caller
+        /// takes it away with DeviceDesk.PresentCameraImage(null).
+        /// </summary>
+        internal static void PresentCameraPicture()
+        {
+            string picture = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8))
+            {
+                bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            DotNet.Business.CardRW.DeviceDesk.PresentCameraImage(picture);
+        }
+
+        /// <summary>
         /// Answers each modal window open now that was not answered before: the hook may handle it,
         /// otherwise it is closed with OK. Each window is listed in seen (see <see cref="Describe"/>).
         /// </summary>

@@ -143,12 +143,7 @@ namespace DotNet.WinForm.Tests
                 Kinds();
                 Exec("update ticket_kind set IsFeatures = 1, FeaturesType = '人脸' where Id = 11");
                 server.Put("orders", "WS005", OnlineOrder("WS005"));
-                string picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
-                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8))
-                {
-                    bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
-                }
-                DotNet.Business.CardRW.DeviceDesk.PresentCameraImage(picture);
+                PresentCameraPicture();
                 FrmSaleTicket_DuiHuan_Print form = new FrmSaleTicket_DuiHuan_Print();
                 form.Show();
                 Application.DoEvents();
