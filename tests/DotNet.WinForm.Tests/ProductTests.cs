@@ -602,6 +602,13 @@ namespace DotNet.WinForm.Tests
                     Field<TextBox>(form, "Edt坐席排数").Text = area == "A区" ? "2" : "3";
                     Field<TextBox>(form, "Edt坐席列数").Text = "3";
                     Call(form, "btn创建坐席_Click", null, EventArgs.Empty);
+                    if (area == "B区")
+                    {
+                        // A standing count typed after the grid is built: the seat click sets it back and keeps its valid count.
+                        Field<TextBox>(form, "edtnoseat").Text = "2";
+                        Field<SeatDesign_Grid>(form, "seatDesign1").OperType = 0;
+                        Field<SeatDesign_Grid>(form, "seatDesign1").SelectChangeSeat(0, 0);
+                    }
                     ComboBox standing = Field<ComboBox>(form, "cbplacce");
                     standing.SelectedIndex = standing.Items.Cast<ComboboxItem>().ToList().FindIndex(i => i.Text == "甲票");
                     ComboBox seated = Field<ComboBox>(form, "cbpricegroup");
@@ -609,6 +616,7 @@ namespace DotNet.WinForm.Tests
                     Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
                     Assert.True(form.EditType == 0, form.ListBoxAdd_Value);
                 }
+                Assert.Equal("8", Scalar(db, "select ValidSeatCount from tActivitySessionArea where Name = 'B区'"));
                 string areaA = Scalar(db, "select Id from tActivitySessionArea where Name = 'A区'");
                 Assert.Equal("6", Scalar(db, "select count(*) from tActivitySessionSeat where PlaceAreaID = '" + areaA + "' and Priceareaid = 'G2' and DeletionStateCode = 0"));
                 Assert.Equal("6", Scalar(db, "select count(*) from tActivitySessionSeatAll a join tActivitySessionSeat b on a.Id = b.Id where a.PlaceAreaID = '" + areaA + "'"));
@@ -617,10 +625,8 @@ namespace DotNet.WinForm.Tests
                 Call(form, "btnedit_Click", null, EventArgs.Empty);
                 SeatDesign_Grid grid = Field<SeatDesign_Grid>(form, "seatDesign1");
                 grid.OperType = 0;
-                Field<TextBox>(form, "edtnoseat").Text = "2";
                 grid.SelectChangeSeat(1, 2);
                 Call(form, "buttonExtend2_Click", null, EventArgs.Empty);
-                Assert.Equal("5", Scalar(db, "select ValidSeatCount from tActivitySessionArea where Id = '" + areaA + "'"));
                 Assert.Equal("5", Scalar(db, "select sum(Enabled) from tActivitySessionSeat where PlaceAreaID = '" + areaA + "' and DeletionStateCode = 0"));
                 Assert.Equal("6", Scalar(db, "select count(*) from tActivitySessionSeatAll where PlaceAreaID = '" + areaA + "' and DeletionStateCode = 0"));
 
